@@ -1,0 +1,17 @@
+using UnityEngine;
+using Framework;
+using Game;
+using Log = Framework.Log;
+using Framework.UI;
+
+namespace Framework
+{
+    /// <summary>
+    /// Static slots shared process-wide. Both start null and must be assigned before use.
+    /// </summary>
+    public class ActionCore
+    {
+        public static ActionViewDepthChangeChecker actionViewDepthChangeChecker = null;
+        public static ActionRendererDepthCalculator actionRendererDepthCalculator = null;
+    }
+}

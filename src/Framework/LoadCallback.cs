@@ -1,0 +1,7 @@
+namespace Framework
+{
+    /// <summary>
+    /// Invoked with the LoadItem whose load has finished or changed state.
+    /// </summary>
+    public delegate void LoadCallback(LoadItem loadItem);
+}

@@ -1,0 +1,29 @@
+using Framework;
+using UnityEngine;
+
+namespace Game
+{
+    public class EffectFactory
+    {
+        /// <summary>
+        /// FIXED gives a plain looping-lifetime Effect. ONCE and any unknown type give an
+        /// OnceEffect. The caller must still assign effectData and effectObject.
+        /// </summary>
+        public static Effect CreateEffect(EffectData effectData)
+        {
+            Effect effect;
+            EffectType type = effectData.type;
+            switch (type)
+            {
+                case EffectType.FIXED:
+                    effect = App.objectPoolManager.GetObject<Effect>();
+                    break;
+                case EffectType.ONCE:
+                default:
+                    effect = App.objectPoolManager.GetObject<OnceEffect>();
+                    break;
+            }
+            return effect;
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace Game
+{
+    /// <summary>
+    /// none = 0 is the default, so an unset state means nothing is clickable. The rest count up
+    /// implicitly, so kua_fu_zheng_ba is 18. Reordering renumbers every later entry.
+    /// </summary>
+    public enum EnumClickState { 
+        /// <summary>
+        /// 空
+        /// </summary>
+        none         = 0         ,
+        /// <summary>
+        /// 采集夺旗帜(攻城战中)
+        /// </summary>
+        flag_gcz                         ,
+        /// <summary>
+        /// 斩首(攻城战中)
+        /// </summary>
+        behead                           ,
+        /// <summary>
+        /// 采集夺旗帜(守卫沙城)
+        /// </summary>
+        flag_sw                          ,
+        /// <summary>
+        /// 采集夺尸体(守卫沙城)
+        /// </summary>
+        corpse_sw                        ,
+        /// <summary>
+        /// 采集龙鱼秘果宝箱盒(绑)
+        /// </summary>
+        box_lymg                         ,
+        /// <summary>
+        /// 采集沉龙古船宝箱盒(非绑)
+        /// </summary>
+        box_clfb                         ,
+        /// <summary>
+        /// 灭火
+        /// </summary>
+        guild_fire                       ,
+        /// <summary>
+        /// 吹灭蜡烛
+        /// </summary>
+        guild_person_fire                ,
+        /// <summary>
+        /// 边界祭祀
+        /// </summary>
+        territory_flag                   ,
+        /// <summary>
+        /// 修缮矿道
+        /// </summary>
+        xuhuandongku_dutiao              ,
+        /// <summary>
+        /// 点击解锁休闲探险点
+        /// </summary>
+        guild_mission                    ,
+        /// <summary>
+        /// 斩杀（我龙雪山火炉收集物）
+        /// </summary>
+        wo_long_shan_zhuang_yan_huo      ,
+        /// <summary>
+        /// 斩纛夺旗（战骄夺旗任务收集物）
+        /// </summary>
+        zhan_jiang_duo_qi                ,
+        /// <summary>
+        /// 点击完成任务
+        /// </summary>
+        mission                          ,
+        /// <summary>
+        /// 通天塔宝图
+        /// </summary>
+        treasure_book                    ,
+        /// <summary>
+        /// 采集旗帜(幸运沙城)
+        /// </summary>
+        flag_xzsc                        ,
+        /// <summary>
+        /// 采集矿石
+        /// </summary>
+        mine                             ,
+        /// <summary>
+        /// 采集夺取据点
+        /// </summary>
+        kua_fu_zheng_ba                  ,
+    }
+}

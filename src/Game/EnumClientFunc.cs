@@ -1,0 +1,85 @@
+namespace Game
+{
+    /// <summary>
+    /// Commands count up from open_dialog = 1, so transfer_with_mapID is 19. Only appending keeps
+    /// the existing codes stable.
+    /// </summary>
+    public enum EnumClientFunc { 
+        /// <summary>
+        /// 打开对话框
+        /// </summary>
+        open_dialog     = 1                   ,
+        /// <summary>
+        /// 移动到
+        /// </summary>
+        move                                  ,
+        /// <summary>
+        /// 传送
+        /// </summary>
+        transfer                              ,
+        /// <summary>
+        /// 点击NPC
+        /// </summary>
+        click_unit                            ,
+        /// <summary>
+        /// 关闭对话框
+        /// </summary>
+        close_dialog                          ,
+        /// <summary>
+        /// 自动做任务
+        /// </summary>
+        auto_do_task                          ,
+        /// <summary>
+        /// 自动战斗
+        /// </summary>
+        auto_fight                            ,
+        /// <summary>
+        /// 跟随
+        /// </summary>
+        follow                                ,
+        /// <summary>
+        /// 显示指引
+        /// </summary>
+        show_guide                            ,
+        /// <summary>
+        /// 显示任务指引
+        /// </summary>
+        show_task_guide                       ,
+        /// <summary>
+        /// 移除指引
+        /// </summary>
+        remove_guide                          ,
+        /// <summary>
+        /// 显示活动对话框
+        /// </summary>
+        open_activity_dialog                  ,
+        /// <summary>
+        /// 显示挖宝指引
+        /// </summary>
+        show_dig_guide                        ,
+        /// <summary>
+        /// 显示主界面指引
+        /// </summary>
+        show_script_right_item_effect         ,
+        /// <summary>
+        /// 显示对话框指引
+        /// </summary>
+        show_script_dialog_item_effect        ,
+        /// <summary>
+        /// 坐标位移
+        /// </summary>
+        move_pos                              ,
+        /// <summary>
+        /// 完成规定任务
+        /// </summary>
+        mission_special                       ,
+        /// <summary>
+        /// 震动手机
+        /// </summary>
+        shake                                 ,
+        /// <summary>
+        /// 点击传送
+        /// </summary>
+        transfer_with_mapID                   ,
+    }
+}
