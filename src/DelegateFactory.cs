@@ -3,7 +3,6 @@ using UnityEngine;
 using System.Linq;
 using FairyGUI;
 using DG.Tweening;
-using UnityEngine.UI;
 using Framework;
 using Game;
 using LuaInterface;

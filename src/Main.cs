@@ -8,8 +8,6 @@ using System.IO;
 
 using Framework;
 using Game;
-using CString;
-using Game.UI;
 
 //-------------------------------------------------
 public class Main : MonoBehaviour {

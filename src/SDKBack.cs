@@ -1,7 +1,5 @@
 using UnityEngine;
 using Framework;
-using XLua;
-using UnityEngine.SocialPlatforms;
 
 /// <summary>
 /// Receiver for native SDK callbacks, which arrive by GameObject name, so it must live on the

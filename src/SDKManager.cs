@@ -1,6 +1,5 @@
 using UnityEngine;
 using Framework;
-using XLua;
 
 /// <summary>
 /// Empty; it holds no state or members.

@@ -1,8 +1,6 @@
 using UnityEngine;
 using Framework;
 using Game;
-using Log = Framework.Log;
-using Framework.UI;
 
 namespace Framework
 {

@@ -1,7 +1,6 @@
 using Game;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 using ZXing;
 using System.IO;
 

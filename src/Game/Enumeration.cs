@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
 
-using CDictionary = System.Collections.Generic.Dictionary<string, RoleDataHelper.CSValue>;
-using CSArray = System.Collections.Generic.List<RoleDataHelper.CSValue>;
 
 namespace Game{
 /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Framework;
 using UnityEngine;
-using Framework.DataMappings;
 using System.Linq;
 
 namespace Game

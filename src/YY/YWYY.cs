@@ -5,7 +5,6 @@ using UnityEngine;
 using Game;
 using YunvaIM;
 using Framework;
-using Debuger;
 using System.Threading;
 
 namespace YY

@@ -1,0 +1,4 @@
+namespace Framework
+{
+    public delegate bool BinaryHeapComparison<T>(T a, T b);
+}
