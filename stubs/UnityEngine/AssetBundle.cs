@@ -1,0 +1,168 @@
+// Stand-in for UnityEngine.AssetBundle: a zip file. Entries are TextAssets named by their file name without folders and
+// extension; an entry ending in ".prefab" is a GameObject described in plain text, one line per object:
+// "path/below/root = ComponentType, ComponentType" (the root is the path "."; '#' starts a comment line).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public class AssetBundle : Object
+    {
+        private readonly Dictionary<string, byte[]> _entries = new Dictionary<string, byte[]>();
+        private readonly List<Object> _loaded = new List<Object>();
+
+        public static AssetBundle LoadFromFile(string path)
+        {
+            if (!File.Exists(path))
+            {
+                Debug.LogError("Unable to open archive file: " + path);
+                return null;
+            }
+            AssetBundle bundle = LoadFromMemory(File.ReadAllBytes(path));
+            if (bundle != null)
+            {
+                bundle.name = Path.GetFileName(path);
+            }
+            return bundle;
+        }
+
+        public static AssetBundle LoadFromMemory(byte[] binary)
+        {
+            AssetBundle bundle = new AssetBundle();
+            try
+            {
+                using (ZipArchive zip = new ZipArchive(new MemoryStream(binary)))
+                {
+                    foreach (ZipArchiveEntry entry in zip.Entries)
+                    {
+                        if (!entry.FullName.EndsWith("/"))
+                        {
+                            MemoryStream data = new MemoryStream();
+                            using (Stream s = entry.Open())
+                            {
+                                s.CopyTo(data);
+                            }
+                            bundle._entries[Path.GetFileName(entry.FullName)] = data.ToArray();
+                        }
+                    }
+                }
+            }
+            catch (InvalidDataException e)
+            {
+                Debug.LogError("Failed to read data for the AssetBundle: " + e.Message);
+                return null;
+            }
+            return bundle;
+        }
+
+        private static bool IsPrefab(string file)
+        {
+            return file.EndsWith(".prefab", StringComparison.OrdinalIgnoreCase);
+        }
+
+        private Object Load(string file)
+        {
+            string assetName = Path.GetFileNameWithoutExtension(file);
+            Object asset = IsPrefab(file) ? BuildPrefab(assetName, _entries[file]) : new TextAsset(assetName, _entries[file]);
+            _loaded.Add(asset);
+            return asset;
+        }
+
+        public Object LoadAsset(string name, Type type)
+        {
+            foreach (string file in _entries.Keys)
+            {
+                if ((string.Equals(file, name, StringComparison.OrdinalIgnoreCase)
+                    || string.Equals(Path.GetFileNameWithoutExtension(file), name, StringComparison.OrdinalIgnoreCase))
+                    && type.IsAssignableFrom(IsPrefab(file) ? typeof(GameObject) : typeof(TextAsset)))
+                {
+                    return Load(file);
+                }
+            }
+            return null;
+        }
+
+        public T LoadAsset<T>(string name) where T : Object
+        {
+            return (T)LoadAsset(name, typeof(T));
+        }
+
+        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
+        {
+            return new AssetBundleRequest(LoadAsset(name, typeof(T)));
+        }
+
+        public T[] LoadAllAssets<T>() where T : Object
+        {
+            return _entries.Keys.Where(f => typeof(T).IsAssignableFrom(IsPrefab(f) ? typeof(GameObject) : typeof(TextAsset)))
+                .Select(f => (T)Load(f)).ToArray();
+        }
+
+        public void Unload(bool unloadAllLoadedObjects)
+        {
+            if (unloadAllLoadedObjects)
+            {
+                foreach (Object asset in _loaded)
+                {
+                    DestroyImmediate(asset, true);
+                }
+            }
+            _entries.Clear();
+            _loaded.Clear();
+            _destroyed = true;
+        }
+
+        private static GameObject BuildPrefab(string name, byte[] description)
+        {
+            GameObject root = new GameObject(name, new Transform(), true);
+            using (StringReader reader = new StringReader(System.Text.Encoding.UTF8.GetString(description)))
+            {
+                for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
+                {
+                    if (line.Trim().Length == 0 || line.TrimStart().StartsWith("#"))
+                    {
+                        continue;
+                    }
+                    string[] parts = line.Split('=');
+                    GameObject go = root;
+                    foreach (string segment in parts[0].Trim().Split('/'))
+                    {
+                        if (segment == "." || segment.Length == 0)
+                        {
+                            continue;
+                        }
+                        Transform child = go.transform.Find(segment);
+                        if (child == null)
+                        {
+                            child = new GameObject(segment, new Transform(), true).transform;
+                            child.SetParent(go.transform, false);
+                        }
+                        go = child.gameObject;
+                    }
+                    string types = parts.Length > 1 ? parts[1] : string.Empty;
+                    foreach (string typeName in types.Split(',').Select(t => t.Trim()).Where(t => t.Length > 0))
+                    {
+                        go.AddComponent(FindType(typeName));
+                    }
+                }
+            }
+            return root;
+        }
+
+        private static Type FindType(string typeName)
+        {
+            foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type t = assembly.GetType(typeName) ?? assembly.GetType("UnityEngine." + typeName);
+                if (t != null && typeof(Component).IsAssignableFrom(t))
+                {
+                    return t;
+                }
+            }
+            throw new ArgumentException("No component type " + typeName);
+        }
+    }
+}

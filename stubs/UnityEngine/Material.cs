@@ -1,0 +1,27 @@
+// Stand-in for UnityEngine.Material: a shader and its property values (kept, never drawn).
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Material : Object
+    {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+        public Material(Shader shader)
+        {
+            this.shader = shader;
+        }
+
+        public Shader shader { get; set; }
+
+        public void SetFloat(string name, float value)
+        {
+            _values[name] = value;
+        }
+
+        public void SetInt(string name, int value)
+        {
+            _values[name] = value;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+// Stand-in for UnityEngine.Networking.UnityWebRequest: a GET download (see WebFetch) with progress; HTTP error codes
+// leave error null and show in responseCode.
+using System;
+
+namespace UnityEngine.Networking
+{
+    public class UnityWebRequest : IDisposable
+    {
+        private readonly string _url;
+        private WebFetch _fetch;
+
+        private UnityWebRequest(string url)
+        {
+            _url = url;
+        }
+
+        public static UnityWebRequest Get(string url)
+        {
+            return new UnityWebRequest(url);
+        }
+
+        public AsyncOperation Send()
+        {
+            _fetch = new WebFetch(_url, null);
+            return new AsyncOperation(() => isDone);
+        }
+
+        public bool isDone
+        {
+            get { return _fetch != null && _fetch.done; }
+        }
+
+        public float downloadProgress
+        {
+            get
+            {
+                if (isDone)
+                {
+                    return 1f;
+                }
+                return _fetch != null && _fetch.total > 0 ? (float)_fetch.received / _fetch.total : 0f;
+            }
+        }
+
+        public ulong downloadedBytes
+        {
+            get { return _fetch == null ? 0 : (ulong)_fetch.received; }
+        }
+
+        public string error
+        {
+            get { return isDone ? _fetch.error : null; }
+        }
+
+        public long responseCode
+        {
+            get { return isDone ? _fetch.responseCode : 0; }
+        }
+
+        public DownloadHandler downloadHandler
+        {
+            get { return new DownloadHandler(isDone ? _fetch.data : null); }
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}

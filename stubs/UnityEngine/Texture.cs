@@ -1,0 +1,10 @@
+// Stand-in for UnityEngine.Texture: the base of images.
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+        public int width { get; protected set; }
+
+        public int height { get; protected set; }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.TextureFormat: the pixel layout of a texture.
+namespace UnityEngine
+{
+    public enum TextureFormat
+    {
+        RGB24 = 3,
+        RGBA32 = 4,
+    }
+}
