@@ -24,11 +24,6 @@ namespace UnityEngine
             set { _gameObject.name = value; }
         }
 
-        public T GetComponent<T>()
-        {
-            return _gameObject.GetComponent<T>();
-        }
-
         public T[] GetComponentsInChildren<T>()
         {
             return _gameObject.GetComponentsInChildren<T>();

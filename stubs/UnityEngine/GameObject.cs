@@ -104,7 +104,7 @@ namespace UnityEngine
             return default(T);
         }
 
-        public Component GetComponent(Type type)
+        internal Component GetComponent(Type type)
         {
             return _components.Find(type.IsInstanceOfType);
         }

@@ -9,12 +9,6 @@ namespace UnityEngine
 
         public Material sharedMaterial { get; set; }
 
-        public Material material
-        {
-            get { return sharedMaterial; }
-            set { sharedMaterial = value; }
-        }
-
         public string sortingLayerName { get; set; } = "Default";
 
         public int sortingOrder { get; set; }
