@@ -1,6 +1,4 @@
-// Stand-in for UnityEngine.AssetBundle: a zip file. Entries are TextAssets named by their file name without folders and
-// extension; an entry ending in ".prefab" is a GameObject described in plain text, one line per object:
-// "path/below/root = ComponentType, ComponentType" (the root is the path "."; '#' starts a comment line).
+// Stand-in for UnityEngine.AssetBundle: a zip file whose entries are TextAssets, or GameObjects for entries ending in ".prefab".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -115,6 +113,7 @@ namespace UnityEngine
             _destroyed = true;
         }
 
+        // A prefab entry is text, one line per object: "path/below/root = ComponentType, ComponentType"; the root is ".", '#' starts a comment.
         private static GameObject BuildPrefab(string name, byte[] description)
         {
             GameObject root = new GameObject(name, new Transform(), true);

@@ -64,7 +64,7 @@ namespace UnityEngine
             }
             foreach (string path in _screenshots)
             {
-                File.WriteAllBytes(path, new Texture2D(Screen.width, Screen.height).EncodeToPNG());
+                File.WriteAllBytes(path, new Texture2D(Screen.width, Screen.height, TextureFormat.RGB24, false).EncodeToPNG());
             }
             _screenshots.Clear();
         }

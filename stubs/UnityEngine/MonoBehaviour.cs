@@ -1,5 +1,7 @@
 // Stand-in for UnityEngine.MonoBehaviour: a script component whose messages and coroutines the frame loop runs.
+using System;
 using System.Collections;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -20,9 +22,14 @@ namespace UnityEngine
 
         internal override Component CloneFor(GameObject owner)
         {
-            MonoBehaviour b = (MonoBehaviour)base.CloneFor(owner);
-            b._awoken = false;
-            b._started = false;
+            // Like Unity's serialisation: a new instance that takes over the public fields.
+            MonoBehaviour b = (MonoBehaviour)Activator.CreateInstance(GetType(), true);
+            foreach (FieldInfo f in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                f.SetValue(b, f.GetValue(this));
+            }
+            b._gameObject = owner;
+            b.enabled = enabled;
             return b;
         }
 

@@ -1,5 +1,4 @@
-// Download behind the WWW and UnityWebRequest stand-ins: paths and file:// URLs read from disk, http(s) through HttpClient
-// on a background task; the setting UNITY_HOST_MAP ("name=127.0.0.1:port,...") sends a host name to another address.
+// Download behind the WWW and UnityWebRequest stand-ins: files from disk, http(s) through HttpClient, hosts redirected by UNITY_HOST_MAP.
 using System;
 using System.IO;
 using System.Net.Http;

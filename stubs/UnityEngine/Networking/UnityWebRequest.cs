@@ -1,5 +1,4 @@
-// Stand-in for UnityEngine.Networking.UnityWebRequest: a GET download (see WebFetch) with progress; HTTP error codes
-// leave error null and show in responseCode.
+// Stand-in for UnityEngine.Networking.UnityWebRequest: a GET download (see WebFetch); HTTP error codes show in responseCode, not error.
 using System;
 
 namespace UnityEngine.Networking
