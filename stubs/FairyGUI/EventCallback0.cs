@@ -1,0 +1,5 @@
+// Stand-in for FairyGUI's EventCallback0 delegate.
+namespace FairyGUI
+{
+    public delegate void EventCallback0();
+}

@@ -1,0 +1,5 @@
+// Stand-in for FairyGUI's GTweenCallback delegate.
+namespace FairyGUI
+{
+    public delegate void GTweenCallback();
+}

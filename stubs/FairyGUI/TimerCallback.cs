@@ -1,0 +1,5 @@
+// Stand-in for FairyGUI's TimerCallback delegate.
+namespace FairyGUI
+{
+    public delegate void TimerCallback(object param);
+}

@@ -1,0 +1,5 @@
+// Stand-in for FairyGUI's TransitionHook delegate.
+namespace FairyGUI
+{
+    public delegate void TransitionHook();
+}
