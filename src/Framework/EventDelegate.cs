@@ -1,0 +1,4 @@
+namespace Framework
+{
+    public delegate void EventDelegate(EventArguments e);
+}
