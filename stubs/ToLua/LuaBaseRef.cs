@@ -1,6 +1,7 @@
 // Stand-in for ToLua's LuaBaseRef: a Lua value held from C# through a registry reference.
 using System;
 using KLua = KeraLua.Lua;
+using LuaRegistry = KeraLua.LuaRegistry;
 
 namespace LuaInterface
 {
@@ -20,9 +21,9 @@ namespace LuaInterface
             luaState.Unref(_reference, true);
         }
 
-        internal void Push(KLua l)
+        internal void PushRef(KLua l)
         {
-            l.RawGetInteger(KeraLua.LuaRegistry.Index, _reference);
+            l.RawGetInteger(LuaRegistry.Index, _reference);
         }
 
         public void Dispose()

@@ -2,6 +2,7 @@
 using System;
 using UnityEngine;
 using KLua = KeraLua.Lua;
+using LuaRegistry = KeraLua.LuaRegistry;
 using LuaType = KeraLua.LuaType;
 
 namespace LuaInterface
@@ -90,7 +91,7 @@ namespace LuaInterface
             Debug.LogWarning("Lua module " + name + " is not available here: opened as an empty table");
             KLua l = KLua.FromIntPtr(L);
             l.NewTable();
-            l.GetField(KeraLua.LuaRegistry.Index, "_LOADED");
+            l.GetField(LuaRegistry.Index, "_LOADED");
             l.PushString(name);
             l.PushCopy(-3);
             l.RawSet(-3);

@@ -29,12 +29,14 @@ namespace LuaInterface
                 (_outer = _outer ?? new Stack<int>()).Push(_oldTop);
             }
             _oldTop = Lua.GetTop();
+            Lua.CheckStack(4);
             luaState.PushRt(Lua, "traceback");
-            Push(Lua);
+            PushRef(Lua);
         }
 
         public void Push(object o)
         {
+            Lua.CheckStack(4);
             ToLua.Push(Lua.Handle, o);
         }
 

@@ -6,13 +6,13 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
 using KLua = KeraLua.Lua;
+using LuaRegistry = KeraLua.LuaRegistry;
 using LuaType = KeraLua.LuaType;
 
 namespace LuaInterface
 {
     public class LuaState : IDisposable
     {
-        internal const int Registry = (int)KeraLua.LuaRegistry.Index;
         static readonly Dictionary<IntPtr, LuaState> _states = new Dictionary<IntPtr, LuaState>();
         static readonly KeraLua.LuaFunction _dispatch = Dispatch;
         static readonly IntPtr _errTag = new IntPtr(0x70E1);
@@ -106,13 +106,13 @@ return rt
             lua.PushLightUserData(_errTag);
             lua.PushGlobalTable();
             lua.PCall(2, 1, 0);
-            _rt = lua.Ref(KeraLua.LuaRegistry.Index);
+            _rt = lua.Ref(LuaRegistry.Index);
             lua.NewTable();
             lua.NewTable();
             lua.PushString("v");
             lua.SetField(-2, "__mode");
             lua.SetMetaTable(-2);
-            _ubox = lua.Ref(KeraLua.LuaRegistry.Index);
+            _ubox = lua.Ref(LuaRegistry.Index);
 
             lua.NewTable();
             BeginClass(typeof(object), null);
@@ -146,11 +146,6 @@ return rt
             return s;
         }
 
-        internal static KLua Lua(IntPtr L)
-        {
-            return KLua.FromIntPtr(L);
-        }
-
         internal static void Raise()
         {
             _raised = true;
@@ -162,7 +157,7 @@ return rt
             int n;
             try
             {
-                n = Get(L)._funcs[(int)lua.ToInteger(lua.UpValueIndex(1))](L);
+                n = Get(L)._funcs[(int)lua.ToInteger(KLua.UpValueIndex(1))](L);
             }
             catch (Exception e)
             {
@@ -205,7 +200,7 @@ return rt
 
         internal void PushRt(KLua l, string name)
         {
-            l.RawGetInteger(KeraLua.LuaRegistry.Index, _rt);
+            l.RawGetInteger(LuaRegistry.Index, _rt);
             l.PushString(name);
             l.RawGet(-2);
             l.Remove(-2);
@@ -241,7 +236,7 @@ return rt
             int r;
             if (_metas.TryGetValue(t, out r))
             {
-                lua.RawGetInteger(KeraLua.LuaRegistry.Index, r);
+                lua.RawGetInteger(LuaRegistry.Index, r);
                 return;
             }
             lua.NewTable();
@@ -261,7 +256,7 @@ return rt
             PushFunction(ToLua.op_ToString);
             SetRaw(m, "__tostring");
             lua.PushCopy(m);
-            _metas[t] = lua.Ref(KeraLua.LuaRegistry.Index);
+            _metas[t] = lua.Ref(LuaRegistry.Index);
             _pushMetas.Clear();
         }
 
@@ -349,7 +344,7 @@ return rt
 
         public void BeginPreLoad()
         {
-            lua.GetField(KeraLua.LuaRegistry.Index, "_PRELOAD");
+            lua.GetField(LuaRegistry.Index, "_PRELOAD");
         }
 
         public void EndPreLoad()
@@ -493,7 +488,7 @@ return rt
         {
             int top = lua.GetTop();
             PushRt("get");
-            table.Push(lua);
+            table.PushRef(lua);
             ToLua.Push(lua.Handle, key);
             return CallGet(top, 2);
         }
@@ -546,7 +541,7 @@ return rt
             {
                 while (_deadRefs.Count > 0)
                 {
-                    lua.Unref(KeraLua.LuaRegistry.Index, _deadRefs.Dequeue());
+                    lua.Unref(LuaRegistry.Index, _deadRefs.Dequeue());
                 }
             }
         }
@@ -565,7 +560,7 @@ return rt
                 }
                 return;
             }
-            lua.Unref(KeraLua.LuaRegistry.Index, reference);
+            lua.Unref(LuaRegistry.Index, reference);
         }
 
         public void Dispose()
@@ -614,7 +609,7 @@ return rt
             int slot;
             if (cached && _slotOf.TryGetValue(o, out slot))
             {
-                l.RawGetInteger(KeraLua.LuaRegistry.Index, _ubox);
+                l.RawGetInteger(LuaRegistry.Index, _ubox);
                 if (l.RawGetInteger(-1, slot) == LuaType.UserData)
                 {
                     l.Remove(-2);
@@ -637,9 +632,9 @@ return rt
                 _slotOf[o] = slot;
             }
             Marshal.WriteInt32(l.NewUserData(4), slot);
-            l.RawGetInteger(KeraLua.LuaRegistry.Index, MetaFor(o.GetType()));
+            l.RawGetInteger(LuaRegistry.Index, MetaFor(o.GetType()));
             l.SetMetaTable(-2);
-            l.RawGetInteger(KeraLua.LuaRegistry.Index, _ubox);
+            l.RawGetInteger(LuaRegistry.Index, _ubox);
             l.PushCopy(-2);
             l.RawSetInteger(-2, slot);
             l.Pop(1);
@@ -657,7 +652,7 @@ return rt
                 return 0;
             }
             n = l.AbsIndex(n);
-            l.RawGetInteger(KeraLua.LuaRegistry.Index, _ubox);
+            l.RawGetInteger(LuaRegistry.Index, _ubox);
             l.RawGetInteger(-1, slot);
             bool ours = l.RawEqual(-1, n);
             l.Pop(2);
@@ -707,7 +702,7 @@ return rt
                 return d;
             }
             l.PushCopy(n);
-            d = create(new LuaFunction(this, l.Ref(KeraLua.LuaRegistry.Index)));
+            d = create(new LuaFunction(this, l.Ref(LuaRegistry.Index)));
             if (_delegates.Count > 256 && _delegates.Count % 256 == 0)
             {
                 List<(Type, IntPtr)> dead = new List<(Type, IntPtr)>();

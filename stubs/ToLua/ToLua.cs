@@ -4,6 +4,7 @@ using System.Collections;
 using System.Text;
 using UnityEngine;
 using KLua = KeraLua.Lua;
+using LuaRegistry = KeraLua.LuaRegistry;
 using LuaType = KeraLua.LuaType;
 
 namespace LuaInterface
@@ -119,10 +120,10 @@ namespace LuaInterface
                     return ToString(L, stackPos);
                 case LuaType.Table:
                     l.PushCopy(stackPos);
-                    return new LuaTable(LuaState.Get(L), l.Ref(KeraLua.LuaRegistry.Index));
+                    return new LuaTable(LuaState.Get(L), l.Ref(LuaRegistry.Index));
                 case LuaType.Function:
                     l.PushCopy(stackPos);
-                    return new LuaFunction(LuaState.Get(L), l.Ref(KeraLua.LuaRegistry.Index));
+                    return new LuaFunction(LuaState.Get(L), l.Ref(LuaRegistry.Index));
                 case LuaType.UserData:
                     return ToObject(L, stackPos);
             }
@@ -232,7 +233,7 @@ namespace LuaInterface
             LuaDelegate target = d.Target as LuaDelegate;
             if (target != null && target.self == null && d.GetInvocationList().Length == 1)
             {
-                target.func.Push(KLua.FromIntPtr(L));
+                target.func.PushRef(KLua.FromIntPtr(L));
                 return;
             }
             PushObject(L, d);
@@ -277,7 +278,7 @@ namespace LuaInterface
                     PushTable(L, "rgba", c.r, c.g, c.b, c.a);
                     break;
                 case LuaBaseRef r:
-                    r.Push(l);
+                    r.PushRef(l);
                     break;
                 case Array a:
                     PushArray(L, a);
