@@ -134,9 +134,11 @@ namespace LuaInterface
         {
             KLua l = KLua.FromIntPtr(L);
             LuaType lt = l.Type(stackPos);
+            bool given = lt != LuaType.Nil && lt != LuaType.None;
             object o = null;
-            if (lt == LuaType.Nil || lt == LuaType.None)
+            if (!given)
             {
+                o = null;
             }
             else if (t == typeof(string))
             {
@@ -167,7 +169,7 @@ namespace LuaInterface
             {
                 o = ToVarObject(L, stackPos);
             }
-            if (o != null && !t.IsInstanceOfType(o) || o == null && (t.IsValueType || lt != LuaType.Nil && lt != LuaType.None))
+            if (o == null ? t.IsValueType || given : !t.IsInstanceOfType(o))
             {
                 if (check)
                 {
