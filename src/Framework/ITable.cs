@@ -3,6 +3,9 @@ using LuaInterface;
 using Framework;
 
 namespace Framework {
+    public interface ITable {
+    }
+
     /// <summary>
     /// Base for JSON tables. FillData returns 0 and ClonePrototype returns null unless a subclass
     /// overrides them.

@@ -1,0 +1,8 @@
+namespace Framework
+{
+    public interface IJSONTable : ITable
+    {
+        int FillData(string jsonStr);
+        IJSONTable ClonePrototype();
+    }
+}

@@ -1,0 +1,9 @@
+namespace Framework
+{
+    public interface IPooledObject
+    {
+        void OnPoolGet();
+        void OnPoolReset();
+        void OnPoolDispose();
+    }
+}

@@ -1,0 +1,8 @@
+namespace Framework
+{
+    public interface IScene
+    {
+        void EnterScene();
+        void ExitScene();
+    }
+}

@@ -1,0 +1,47 @@
+using UnityEngine;
+
+namespace Framework
+{
+    public class StageManager : Manager, IStageManager
+    {
+        public int designWidth { get; private set; }
+        public int designHeight { get; private set; }
+        public int screenWidth { get; private set; }
+        public int screenHeight { get; private set; }
+        public float minScaleFactor { get; private set; }
+        public int baseFps { get; set; }
+
+        public int fps
+        {
+            get { return Application.targetFrameRate > 0 ? Application.targetFrameRate : baseFps; }
+        }
+
+        public float interval
+        {
+            get { return 1f / fps; }
+        }
+
+        public void SetDesignSize(int width, int height)
+        {
+            designWidth = width;
+            designHeight = height;
+        }
+
+        public void SetScreenSize(int width, int height)
+        {
+            screenWidth = width;
+            screenHeight = height;
+            minScaleFactor = Mathf.Min((float)width / designWidth, (float)height / designHeight);
+        }
+
+        public int BaseFramesToCurrentFrames(int baseFrames)
+        {
+            return baseFrames * fps / baseFps;
+        }
+
+        public int TimeToFrames(float time)
+        {
+            return Mathf.RoundToInt(time * fps);
+        }
+    }
+}

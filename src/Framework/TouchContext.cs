@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Framework
+{
+    public class TouchContext
+    {
+        public Vector3 position { get; set; }
+    }
+}
