@@ -1,0 +1,4 @@
+namespace Framework
+{
+    public delegate void HttpRequestCallback(string response);
+}

@@ -1,0 +1,7 @@
+namespace Framework
+{
+    public static class StringUtil
+    {
+        public static readonly string[] WARP = new string[] { "\r\n", "\n", "\r" };
+    }
+}
