@@ -1,0 +1,144 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Framework
+{
+    // Every autoClearCheckTime seconds, while enabled, an asset with autoClear that nobody uses
+    // and that was last used autoClearTime seconds ago is removed and disposed, unless
+    // checkAutoClearDelegate answers true for it.
+    public class AssetManager : Manager, IAssetManager
+    {
+        private Dictionary<string, IAsset> _assets = new Dictionary<string, IAsset>();
+        private bool _autoClearRunning;
+
+        public bool enabled { get; set; } = true;
+        public float autoClearTime { get; set; } = 60f;
+        public float autoClearCheckTime { get; set; } = 5f;
+        public CheckAutoClearDelegate checkAutoClearDelegate { get; set; }
+
+        public void AddAsset(string id, IAsset asset)
+        {
+            asset.id = id;
+            _assets[id] = asset;
+            asset.OnAdd();
+            if (!_autoClearRunning)
+            {
+                _autoClearRunning = true;
+                behaviour.StartCoroutine(AutoClear());
+            }
+        }
+
+        public bool HasAsset(string id)
+        {
+            return _assets.ContainsKey(id);
+        }
+
+        public void RemoveAsset(string id, bool autoDispose = true)
+        {
+            IAsset asset = GetAsset(id);
+            if (asset != null)
+            {
+                _assets.Remove(id);
+                if (autoDispose)
+                {
+                    asset.Dispose();
+                }
+            }
+        }
+
+        public IAsset GetAsset(string id)
+        {
+            IAsset asset;
+            _assets.TryGetValue(id, out asset);
+            return asset;
+        }
+
+        public IAssetPackage GetAssetPackage(string id)
+        {
+            return GetAsset(id) as IAssetPackage;
+        }
+
+        public object GetAssetInPackage(string package, string name)
+        {
+            return GetAssetPackage(package).GetAsset(name);
+        }
+
+        public T GetAssetInPackage<T>(string package, string name) where T : class
+        {
+            return GetAssetPackage(package).GetAsset(name, typeof(T)) as T;
+        }
+
+        public void UseAsset(string id, int count = 1)
+        {
+            IAsset asset = GetAsset(id);
+            if (asset != null)
+            {
+                asset.Use(count);
+            }
+        }
+
+        public void UnuseAsset(string id, int count = 1)
+        {
+            IAsset asset = GetAsset(id);
+            if (asset != null)
+            {
+                asset.Unuse(count);
+            }
+        }
+
+        public void SaveAsset(IAsset asset, string path, bool force)
+        {
+            App.fileManager.WriteFilePersistent(path, asset.GetBytes(), force);
+        }
+
+        public void DeleteAsset(IAsset asset)
+        {
+            DeleteAsset(asset.url);
+        }
+
+        public void DeleteAsset(string path)
+        {
+            App.fileManager.DeleteFilePersistent(path);
+        }
+
+        // Removes the assets that hold a GameObject.
+        public void ClearGameObjects()
+        {
+            foreach (string id in Select((asset) => (asset as AbstractAsset)?.asset is GameObject))
+            {
+                RemoveAsset(id, true);
+            }
+        }
+
+        private IEnumerator AutoClear()
+        {
+            while (true)
+            {
+                yield return new WaitForSeconds(autoClearCheckTime);
+                if (enabled)
+                {
+                    double now = Time.time;
+                    foreach (string id in Select((asset) => asset.autoClear && asset.useCount <= 0 && now - asset.lastUseTime >= autoClearTime
+                        && (checkAutoClearDelegate == null || !checkAutoClearDelegate(asset))))
+                    {
+                        RemoveAsset(id, true);
+                    }
+                }
+            }
+        }
+
+        private List<string> Select(System.Predicate<IAsset> match)
+        {
+            List<string> ids = new List<string>();
+            foreach (KeyValuePair<string, IAsset> kv in _assets)
+            {
+                if (match(kv.Value))
+                {
+                    ids.Add(kv.Key);
+                }
+            }
+            return ids;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace Framework
+{
+    public class BinaryLoader : WWWLoader
+    {
+        protected override void OnLoaded(WWW www)
+        {
+            Complete(www.bytes, www.bytes);
+        }
+    }
+}

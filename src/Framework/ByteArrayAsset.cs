@@ -1,0 +1,10 @@
+namespace Framework
+{
+    public class ByteArrayAsset : AbstractAsset
+    {
+        public ByteArray byteArray
+        {
+            get { return asset as ByteArray; }
+        }
+    }
+}
