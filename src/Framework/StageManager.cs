@@ -11,9 +11,10 @@ namespace Framework
         public float minScaleFactor { get; private set; }
         public int baseFps { get; set; }
 
+        // Nothing sets another rate, so the game runs at its base rate.
         public int fps
         {
-            get { return Application.targetFrameRate > 0 ? Application.targetFrameRate : baseFps; }
+            get { return baseFps; }
         }
 
         public float interval

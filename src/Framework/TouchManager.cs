@@ -77,7 +77,7 @@ namespace Framework
             {
                 _touching = false;
                 Fire(OnTouchUp, position);
-                Fire(Vector3.Distance(_downPosition, position) > gestureDistance ? OnTouchGesture : OnTouchClick, position);
+                Fire((position - _downPosition).magnitude > gestureDistance ? OnTouchGesture : OnTouchClick, position);
             }
             if (_checkIdle && !_idle && Time.realtimeSinceStartup - lastTouchTime > maxIdleTime)
             {
