@@ -1,0 +1,26 @@
+using Framework;
+using UnityEngine;
+using Xunit;
+
+// App, the engine's frame loop and the managers are process-wide, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Game.Tests
+{
+    internal static class AppRunner
+    {
+        public static void Start()
+        {
+            App.inst.Init();
+            App.inst.InitDefaultManagers();
+        }
+
+        public static void Frames(int count, float deltaTime = 0.1f)
+        {
+            for (int i = 0; i < count; i++)
+            {
+                FrameLoop.RunFrame(deltaTime);
+            }
+        }
+    }
+}
