@@ -2,6 +2,7 @@ namespace Framework
 {
     public interface IPathManager : IManager
     {
+        string streamingAssetPathFile { get; }
         string persistentDataPathFile { get; }
         string streamingAssetPathWWW { get; }
         string externalPath { get; set; }
