@@ -1,9 +1,5 @@
 using Framework;
 using UnityEngine;
-using Xunit;
-
-// App, the engine's frame loop and the managers are process-wide, so tests run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Game.Tests
 {
