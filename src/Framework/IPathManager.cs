@@ -5,6 +5,7 @@ namespace Framework
         string streamingAssetPathFile { get; }
         string persistentDataPathFile { get; }
         string streamingAssetPathWWW { get; }
+        string persistentDataPathWWW { get; }
         string externalPath { get; set; }
         string lua { get; }
         string ui { get; }
