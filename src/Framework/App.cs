@@ -54,6 +54,11 @@ namespace Framework
             _gameObject = new GameObject("App");
             Object.DontDestroyOnLoad(_gameObject);
             _behaviour = _gameObject.AddComponent<AppBehaviour>();
+            // Managers made before a lost object was replaced follow the new one.
+            foreach (Manager manager in _managers)
+            {
+                Hand(manager);
+            }
         }
 
         // Order matters: later managers use the earlier ones.
@@ -82,10 +87,15 @@ namespace Framework
 
         private T Add<T>(T manager) where T : Manager
         {
-            manager.behaviour = _behaviour;
-            manager.gameObject = _gameObject;
+            Hand(manager);
             _managers.Add(manager);
             return manager;
+        }
+
+        private void Hand(Manager manager)
+        {
+            manager.behaviour = _behaviour;
+            manager.gameObject = _gameObject;
         }
 
         public void Update(float deltaTime)
