@@ -50,7 +50,7 @@ namespace Framework
             set
             {
                 _realX = value;
-                _x = Mathf.FloorToInt((float)value / MapSetting.gridWidth);
+                _x = (int)Math.Floor((double)value / MapSetting.gridWidth);
                 _hasValue = true;
             }
         }
@@ -61,7 +61,7 @@ namespace Framework
             set
             {
                 _realY = value;
-                _y = Mathf.FloorToInt((float)value / MapSetting.gridHeight);
+                _y = (int)Math.Floor((double)value / MapSetting.gridHeight);
                 _hasValue = true;
             }
         }

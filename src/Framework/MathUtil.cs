@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace Framework
@@ -12,26 +13,26 @@ namespace Framework
 
         public static Vector2 GetLinePoint2(Vector3 origin, float dist, float radians)
         {
-            return new Vector2(origin.x + dist * Mathf.Cos(radians), origin.y + dist * Mathf.Sin(radians));
+            return new Vector2(origin.x + dist * (float)Math.Cos(radians), origin.y + dist * (float)Math.Sin(radians));
         }
 
         // Velocity of the given speed from from toward to.
         public static Vector3 GetRightSide(Vector3 from, Vector3 to, float speed)
         {
-            float rad = GetDeg(from, to) * Mathf.Deg2Rad;
-            return new Vector3(speed * Mathf.Cos(rad), speed * Mathf.Sin(rad), 0);
+            Vector2 step = GetLinePoint2(Vector3.zero, speed, GetDeg(from, to) * Mathf.Deg2Rad);
+            return new Vector3(step.x, step.y, 0);
         }
 
         public static float GetDeg(Vector3 from, Vector3 to)
         {
-            return Mathf.Atan2(to.y - from.y, to.x - from.x) * Mathf.Rad2Deg;
+            return (float)Math.Atan2(to.y - from.y, to.x - from.x) * Mathf.Rad2Deg;
         }
 
         public static float GetDistance(Vector3 from, Vector3 to)
         {
             float dx = to.x - from.x;
             float dy = to.y - from.y;
-            return Mathf.Sqrt(dx * dx + dy * dy);
+            return (float)Math.Sqrt(dx * dx + dy * dy);
         }
     }
 }
