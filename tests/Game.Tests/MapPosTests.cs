@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Framework;
+using LuaInterface;
 using Xunit;
 
 namespace Game.Tests
@@ -128,6 +129,28 @@ namespace Game.Tests
             Dictionary<MapPos, int> byPos = new Dictionary<MapPos, int>(new MapPos());
             byPos[new MapPos(1, 1)] = 7;
             Assert.Equal(7, byPos[new MapPos(1, 1)]);
+        }
+
+        [Fact]
+        public void LuaMutatesThroughTheBindingAndSetBack()
+        {
+            using (LuaState lua = new LuaState())
+            {
+                LuaBinder.Bind(lua);
+                lua.Start();
+                lua.DoString(@"function test()
+                    local p = Framework.MapPos.New(3, 4)
+                    p:SetPosition(5, 6)
+                    p.x = 7
+                    local q = p:GetPosByDirection(Framework.ActionDirection.RIGHT_DOWN, 2)
+                    local n = Framework.MapPos.New()
+                    return p.x, p.y, p.realX, q.x, q.y, n.isNone, p:GetMapDistByMapPos(q), (p + q).x, p == Framework.MapPos.New(7, 6)
+                end");
+                LuaFunction func = lua.GetFunction("test");
+                object[] r = func.LazyCall();
+                func.Dispose();
+                Assert.Equal(new object[] { 7.0, 6.0, 7 * 72 + 36.0, 9.0, 8.0, true, 2.0, 16.0, true }, r);
+            }
         }
     }
 }
