@@ -12,12 +12,16 @@ public static class LuaBinder
         Framework_ByteUtilWrap.Register(L);
         Framework_ColorUtilWrap.Register(L);
         Framework_CryptographyUtilWrap.Register(L);
+        Framework_EventDispatcherWrap.Register(L);
         Framework_GlobalSettingWrap.Register(L);
         Framework_LoadPriorityWrap.Register(L);
         Framework_LoadTypeWrap.Register(L);
+        Framework_LogItemWrap.Register(L);
         Framework_LogLevelWrap.Register(L);
         Framework_MapPosWrap.Register(L);
+        Framework_PathManagerWrap.Register(L);
         Framework_SystemUtilWrap.Register(L);
+        Framework_TimerManagerWrap.Register(L);
         L.EndModule();
         L.BeginModule("UnityEngine");
         UnityEngine_AnimationBlendModeWrap.Register(L);
