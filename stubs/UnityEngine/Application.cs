@@ -14,6 +14,13 @@ namespace UnityEngine
 
         public static event LowMemoryCallback lowMemory;
 
+        public static event LogCallback logMessageReceived;
+
+        public static NetworkReachability internetReachability
+        {
+            get { return NetworkReachability.ReachableViaLocalAreaNetwork; }
+        }
+
         public static string persistentDataPath
         {
             get
@@ -65,6 +72,15 @@ namespace UnityEngine
         public static void CaptureScreenshot(string filename)
         {
             FrameLoop.QueueScreenshot(Path.Combine(persistentDataPath, filename));
+        }
+
+        internal static void RaiseLog(string condition, LogType type)
+        {
+            LogCallback callback = logMessageReceived;
+            if (callback != null)
+            {
+                callback(condition, Environment.StackTrace, type);
+            }
         }
     }
 }

@@ -51,6 +51,7 @@ namespace UnityEngine
             Each(live, "LateUpdate", true);
             Each(live, "OnGUI", true);
             GUI.EndFrame();
+            Input.EndFrame();
             foreach (KeyValuePair<Object, float> d in _destroys.ToArray())
             {
                 if (d.Value <= Time.time)

@@ -17,6 +17,10 @@ namespace UnityEngine
             return _clicks.Remove(content.text);
         }
 
+        public static void Label(Rect position, string text)
+        {
+        }
+
         internal static void EndFrame()
         {
             _clicks.Clear();
