@@ -69,13 +69,27 @@ namespace UnityEngine
             return asset;
         }
 
+        private static bool Matches(string file, string name)
+        {
+            return string.Equals(file, name, StringComparison.OrdinalIgnoreCase)
+                || string.Equals(Path.GetFileNameWithoutExtension(file), name, StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool IsOfType(string file, Type type)
+        {
+            return type.IsAssignableFrom(IsPrefab(file) ? typeof(GameObject) : typeof(TextAsset));
+        }
+
+        public bool Contains(string name)
+        {
+            return _entries.Keys.Any(f => Matches(f, name));
+        }
+
         public Object LoadAsset(string name, Type type)
         {
             foreach (string file in _entries.Keys)
             {
-                if ((string.Equals(file, name, StringComparison.OrdinalIgnoreCase)
-                    || string.Equals(Path.GetFileNameWithoutExtension(file), name, StringComparison.OrdinalIgnoreCase))
-                    && type.IsAssignableFrom(IsPrefab(file) ? typeof(GameObject) : typeof(TextAsset)))
+                if (Matches(file, name) && IsOfType(file, type))
                 {
                     return Load(file);
                 }
@@ -95,8 +109,12 @@ namespace UnityEngine
 
         public T[] LoadAllAssets<T>() where T : Object
         {
-            return _entries.Keys.Where(f => typeof(T).IsAssignableFrom(IsPrefab(f) ? typeof(GameObject) : typeof(TextAsset)))
-                .Select(f => (T)Load(f)).ToArray();
+            return LoadAllAssets(typeof(T)).Cast<T>().ToArray();
+        }
+
+        public Object[] LoadAllAssets(Type type)
+        {
+            return _entries.Keys.Where(f => IsOfType(f, type)).Select(Load).ToArray();
         }
 
         public void Unload(bool unloadAllLoadedObjects)

@@ -40,6 +40,16 @@ namespace UnityEngine
             get { return Encoding.UTF8.GetString(bytes); }
         }
 
+        public float progress
+        {
+            get { return isDone ? 1f : _fetch.total > 0 ? (float)_fetch.received / _fetch.total : 0f; }
+        }
+
+        public AudioClip GetAudioClip()
+        {
+            return new AudioClip(bytes);
+        }
+
         public void Dispose()
         {
         }
