@@ -195,7 +195,7 @@ namespace Game
         {
             switch (effect.effectType)
             {
-                case SkillEffectType.SKILL_OBJECT:
+                case SkillEffectType.SELF:
                     if (effect.category == 1)//显示特效
                     {
                         GameModules.effect.AddEffect2D(effect.effectID, roleObject, Vector2.zero, roleData.roleOwnerID, EffectType.Skill, 1, ActionDirection.DOWN, false, effect.isBackEffect, null);
@@ -205,7 +205,7 @@ namespace Game
                         GameModules.effect.AddEffect3D(effect.effectID, roleObject, Vector3.zero, roleData.roleOwnerID, EffectType.Skill, 1, ActionDirection.DOWN, false, effect.isBackEffect, false, null);
                     }
                     break;
-                case SkillEffectType.MAP_OBJECT:
+                case SkillEffectType.DIRECTION:
                     if (effect.category == 1)
                     {
                         if (_moveable)

@@ -6,7 +6,7 @@ namespace Game
     public class EffectFactory
     {
         /// <summary>
-        /// FIXED gives a plain looping-lifetime Effect. ONCE and any unknown type give an
+        /// Common gives a plain looping-lifetime Effect. Once and any unknown type give an
         /// OnceEffect. The caller must still assign effectData and effectObject.
         /// </summary>
         public static Effect CreateEffect(EffectData effectData)
@@ -15,10 +15,10 @@ namespace Game
             EffectType type = effectData.type;
             switch (type)
             {
-                case EffectType.FIXED:
+                case EffectType.Common:
                     effect = App.objectPoolManager.GetObject<Effect>();
                     break;
-                case EffectType.ONCE:
+                case EffectType.Once:
                 default:
                     effect = App.objectPoolManager.GetObject<OnceEffect>();
                     break;

@@ -17,5 +17,10 @@ namespace Game
 		deco = 9, //装饰
 		jin_jun = 10, //近军
 		mission_mars = 11, //任务分身
+		BOSS = 12,
+		mainfacetarget = 13,
+		specialmonster = 14,
+		monster_object = 15,
+		npcshopguard = 16,
     }
 }

@@ -975,15 +975,15 @@ namespace Game
             SkillData skill = GameModels.skill.GetSkillByCategory(skillCategory);
 
 
-            // A request marked self takes its real targeting mode from the skill's own
-            // targetSelect, so the type sent to the script is the skill's mode, not self. This
+            // A request marked none takes its real targeting mode from the skill's own
+            // targetSelect, so the type sent to the script is the skill's mode, not none. This
             // lookup happens before the switch so the parameter below is chosen from the resolved
             // type.
-            if (targetType == EnumTargetSelect.self)
+            if (targetType == EnumTargetSelect.none)
                 targetType = (EnumTargetSelect)skill.targetSelect;
 
-            // Target types not listed in the switch, including a self that the skill also resolves
-            // to self, send 0 as the parameter.
+            // Target types not listed in the switch, including a none that the skill also resolves
+            // to none, send 0 as the parameter.
             int param = 0;
             switch (targetType)
             {

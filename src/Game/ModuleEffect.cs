@@ -148,7 +148,7 @@ namespace Game
 				targetObject = role.roleObject;
 			}
 
-			EffectType type = loop ? EffectType.Loop : EffectType.Once;
+			EffectType type = loop ? EffectType.Common : EffectType.Once;
 
 			return AddEffect2D(avatarID, targetObject, new Vector3(x, y), ownerID, type, 1, ActionDirection.DOWN, loop, isBackEffect, callback);
 		}
@@ -220,7 +220,7 @@ namespace Game
 				targetObject = role.roleObject;
 			}
 
-			EffectType type = loop ? EffectType.Loop : EffectType.Once;
+			EffectType type = loop ? EffectType.Common : EffectType.Once;
 
 			return AddEffect3D(avatarID, targetObject, new Vector3(x, y), ownerID, type, 1, ActionDirection.DOWN, loop, isBackEffect, false, callback);
 		}

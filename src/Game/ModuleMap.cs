@@ -417,7 +417,7 @@ namespace Game
                     }
                     else
                     {
-                        pathPos.Add(new MapMoveNode(nNode));
+                        pathPos.Add(new MapMoveNode(nNode, true));
                         start = target;
                     }
                 }

@@ -191,9 +191,9 @@ namespace Game
 
             EnumPosChangeReason posChangeReason = (EnumPosChangeReason)reason;
             GameModules.role.controller.SetFrozenTime(RoleSetting.MAP_CHANGE_FROZEN_TIME);
-            // For act or teleport moves, automatic play stops and the controller's callback runs
+            // For item or teleport moves, automatic play stops and the controller's callback runs
             // after 0.5 seconds; for any other reason the controller resets the role.
-            if(posChangeReason == EnumPosChangeReason.act || posChangeReason == EnumPosChangeReason.teleport)
+            if(posChangeReason == EnumPosChangeReason.item || posChangeReason == EnumPosChangeReason.teleport)
             {
                 GameModules.role.StopAuto();
                 GameModules.role.controller.DelayExecuteCallback(0.5f);
@@ -581,14 +581,14 @@ namespace Game
                         if (role.isControlRole)
                         {
                             GameModules.role.controller.SetFrozenTime(RoleSetting.TRANSFER_FROZEN_TIME);
-                            if (reasonType == EnumPosChangeReason.act || reasonType == EnumPosChangeReason.teleport)
+                            if (reasonType == EnumPosChangeReason.item || reasonType == EnumPosChangeReason.teleport)
                             {
                                 GameModules.role.StopAuto();
                                 GameModules.role.controller.DelayExecuteCallback(0.5f);
                             }
                             else
                             {
-                                // For non-act transfers the controller resumes automatic movement
+                                // For non-item transfers the controller resumes automatic movement
                                 // by repathing, leaves auto fight as is, or otherwise resets the
                                 // role.
                                 GameModules.role.controller.ClearDelayExecuteCallback();
@@ -710,7 +710,7 @@ namespace Game
                             {
                                 MapPos startPos = roleData.position;
                                 UnityEngine.Vector3 startpos = new UnityEngine.Vector3(startPos.realX, roleData.position.realY + RoleSetting.MISSILE_HEIGHT);
-                                GameModules.effect.EmitMissile(skillEffectCfg, startpos, null, values);
+                                GameModules.effect.EmitMissile(skillEffectCfg, startpos, null, values, null);
                             }
                         }
                     }

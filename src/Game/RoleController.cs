@@ -544,7 +544,7 @@ namespace Game
             this._isAutoMove = false;
             this._autoMoveController.Stop();
             GameLuaHelper.MapShowMovePath();
-            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_none);
+            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_stand);
         }
 
         public void StartAutoFight()
@@ -568,7 +568,7 @@ namespace Game
             this._autoPickUpTarget = null;
             this.StopAutoMove();
             this.StopIdleAutoPickup();
-            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_none);
+            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_stand);
         }
 
         public void StartIdleAutoPickup()

@@ -210,9 +210,9 @@ namespace Game
             ROLE_TYPE_SORTING_MAP[(int)EnumSpriteType.npc] = 5;
             ROLE_TYPE_SORTING_MAP[(int)EnumSpriteType.monster] = 6;
             ROLE_TYPE_SORTING_MAP[(int)EnumSpriteType.drop] = 7;
-            ROLE_TYPE_SORTING_MAP[(int)EnumSpriteType.decoration] = 8;
+            ROLE_TYPE_SORTING_MAP[(int)EnumSpriteType.deco] = 8;
             //角色点击渲染优先级map，数值越小优先级越高
-            ROLE_TYPE_CLICK_SORTING_MAP[(int)EnumSpriteType.decoration] = 1;
+            ROLE_TYPE_CLICK_SORTING_MAP[(int)EnumSpriteType.deco] = 1;
 
 
             //怪物技能危险区方向

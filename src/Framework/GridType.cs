@@ -1,0 +1,7 @@
+namespace Framework
+{
+    public enum GridType
+    {
+        DIRECTION_8,
+    }
+}
