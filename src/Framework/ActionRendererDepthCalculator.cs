@@ -1,0 +1,4 @@
+namespace Framework
+{
+    public delegate int ActionRendererDepthCalculator(ActionDirection direction, int type);
+}

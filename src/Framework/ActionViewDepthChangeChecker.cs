@@ -1,0 +1,4 @@
+namespace Framework
+{
+    public delegate bool ActionViewDepthChangeChecker(ActionDirection oldDirection, ActionDirection newDirection);
+}
