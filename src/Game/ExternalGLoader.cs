@@ -1,0 +1,17 @@
+using Framework;
+using FairyGUI;
+
+namespace Game
+{
+    /// <summary>
+    /// A GLoader whose external art goes through the resource manager with these load settings.
+    /// </summary>
+    public class ExternalGLoader : GLoader
+    {
+        public bool useOptimizeGO { get; set; }
+        public LoadType loadType { get; set; } = LoadType.TEXTURE;
+        public LoadPriority loadPriority { get; set; } = LoadPriority.LV_2;
+        public bool save { get; set; } = true;
+        public bool cache { get; set; } = true;
+    }
+}
