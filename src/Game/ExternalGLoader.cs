@@ -4,7 +4,7 @@ using FairyGUI;
 namespace Game
 {
     /// <summary>
-    /// A GLoader whose external art goes through the resource manager with these load settings.
+    /// A GLoader carrying the load settings of its external art: type, priority, save and cache.
     /// </summary>
     public class ExternalGLoader : GLoader
     {
