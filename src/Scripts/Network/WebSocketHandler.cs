@@ -21,21 +21,19 @@ namespace  Scripts.Network
         {
             //编码协议
             _protocolBytes.Clear();
-            // Leaves room for the length, which is written once the encoded size is known.
-            _protocolBytes.Position = HEADER_LENGTH;
             //协议ID
             _protocolBytes.WriteShort((short)protocol.protocolID);
             //编码协议内容
             protocol.Encode(_protocolBytes);
 
-            int len2 = _protocolBytes.Position;
-            _protocolBytes.Position = 0;
+            // Position is only the read cursor, so the length is written first into _sendBytes
+            // and the ID and body are copied after it.
+            short len2 = (short)_protocolBytes.Length;
+            _sendBytes.Clear();
             //实际协议长度
-            _protocolBytes.WriteShort((short)(len2 - HEADER_LENGTH));
-
-            // Rewinds to the start so callers read the whole frame, including the length.
-            _protocolBytes.Position = 0;
-            return _protocolBytes;
+            _sendBytes.WriteShort(len2);
+            _sendBytes.WriteBytes(_protocolBytes.ReadBytes(len2));
+            return _sendBytes;
         }
 
     }
