@@ -132,6 +132,10 @@ namespace Framework
             asset.url = urlRelative;
             stats.Done();
             state = LoadState.LOADED;
+            if (progressCallback != null)
+            {
+                progressCallback(this);
+            }
             if (completeCallback != null)
             {
                 completeCallback(this);

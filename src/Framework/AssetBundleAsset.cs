@@ -4,7 +4,7 @@ namespace Framework
     {
         public override object GetAsset(string name)
         {
-            return assetBundle.LoadAsset(name);
+            return assetBundle.LoadAsset(name, typeof(UnityEngine.Object));
         }
 
         public override object GetAsset(string name, System.Type type)

@@ -113,11 +113,13 @@ namespace Framework
 
         private IEnumerator AutoClear()
         {
+            float lastCheck = Time.time;
             while (true)
             {
-                yield return new WaitForSeconds(autoClearCheckTime);
-                if (enabled)
+                yield return null;
+                if (enabled && Time.time - lastCheck >= autoClearCheckTime)
                 {
+                    lastCheck = Time.time;
                     double now = Time.time;
                     foreach (string id in Select((asset) => asset.autoClear && asset.useCount <= 0 && now - asset.lastUseTime >= autoClearTime
                         && (checkAutoClearDelegate == null || !checkAutoClearDelegate(asset))))

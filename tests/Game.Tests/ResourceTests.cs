@@ -99,14 +99,15 @@ namespace Game.Tests
             List<string> order = new List<string>();
             LoadCallback done = (item) => order.Add(Path.GetFileName(item.url));
 
-            // The first load starts at once, as nothing waits; the others wait for it in priority order.
+            // The download starts at once, as nothing waits; the others wait for it in priority order.
+            rm.Load(_dir + "d.txt", LoadType.TEXT, LoadPriority.LV_4, done, true, true, false);
             rm.Load(_dir + "b.bin", LoadType.BINARY, LoadPriority.LV_3, done, true, true, false);
             rm.Load(_dir + "a.txt", LoadType.TEXT, LoadPriority.LV_2, done, true, true, false);
             rm.Load(_dir + "c.ab", LoadType.ASSETBUNDLE, LoadPriority.LV_FIRST, done, true, true, false);
-            rm.Load(_dir + "d.txt", LoadType.TEXT, LoadPriority.LV_0, done, true, true, false);
+            Assert.Empty(order);
             RunUntil(() => order.Count == 4);
 
-            Assert.Equal(new[] { "b.bin", "c.ab", "d.txt", "a.txt" }, order);
+            Assert.Equal(new[] { "d.txt", "c.ab", "a.txt", "b.bin" }, order);
             Assert.Equal("hello", AssetOf(_dir + "a.txt"));
             Assert.Equal(new byte[] { 1, 2, 3 }, App.assetManager.GetAsset(_dir + "b.bin").GetBytes());
             Assert.IsType<AssetBundleAsset>(App.assetManager.GetAsset(_dir + "c.ab"));
@@ -163,6 +164,7 @@ namespace Game.Tests
         public void AnUnusedAssetIsClearedAfterTheAutoClearTimeUnlessTheDelegateKeepsIt()
         {
             AssetManager am = (AssetManager)App.assetManager;
+            float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
             am.autoClearTime = 1f;
             am.autoClearCheckTime = 0.25f;
             am.checkAutoClearDelegate = (asset) => asset.id == _dir + "kept";
@@ -184,6 +186,8 @@ namespace Game.Tests
             finally
             {
                 am.checkAutoClearDelegate = null;
+                am.autoClearTime = time;
+                am.autoClearCheckTime = checkTime;
             }
         }
 
