@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Text;
 using Framework;
 using Xunit;
 
@@ -14,9 +16,25 @@ namespace Game.Tests
             ResourceTests.StartApp();
         }
 
-        private string Clip(string name)
+        // A silent 8-bit mono PCM WAV of the given length at 1000 Hz.
+        private string Clip(string name, int seconds = 60)
         {
-            ResourceTests.Persist(_dir + name, new byte[64]);
+            MemoryStream ms = new MemoryStream();
+            BinaryWriter w = new BinaryWriter(ms);
+            w.Write(Encoding.ASCII.GetBytes("RIFF"));
+            w.Write(36 + seconds * 1000);
+            w.Write(Encoding.ASCII.GetBytes("WAVEfmt "));
+            w.Write(16);
+            w.Write((short)1);
+            w.Write((short)1);
+            w.Write(1000);
+            w.Write(1000);
+            w.Write((short)1);
+            w.Write((short)8);
+            w.Write(Encoding.ASCII.GetBytes("data"));
+            w.Write(seconds * 1000);
+            w.Write(new byte[seconds * 1000]);
+            ResourceTests.Persist(_dir + name, ms.ToArray());
             return _dir + name;
         }
 
@@ -30,9 +48,22 @@ namespace Game.Tests
             Assert.True(item.player.audioSource.isPlaying);
             Assert.NotNull(item.player.audioSource.clip);
             Assert.True(App.audioManager.HasAudiosByGroup("g1"));
-            Assert.False(App.audioManager.HasAudiosByGroup("g2"));
+            Assert.False(App.audioManager.HasAudiosByGroup("other"));
             Assert.True(App.audioManager.HasAudiosByOwner(url, "r1"));
             Assert.False(App.audioManager.HasAudiosByOwner(url, "r2"));
+            ((AudioManager)App.audioManager).Stop(item);
+        }
+
+        [Fact]
+        public void AnEffectThatEndsFreesItsGroupAndCallsBack()
+        {
+            string url = Clip("short.wav", 1);
+            bool done = false;
+            App.audioManager.PlayEffect(url, url, "g2", 1f, true, (item) => done = true);
+            Assert.True(App.audioManager.HasAudiosByGroup("g2"));
+            ResourceTests.RunUntil(() => done);
+
+            Assert.False(App.audioManager.HasAudiosByGroup("g2"));
         }
 
         [Fact]
