@@ -46,7 +46,7 @@ namespace Framework
 
         private static Sprite Get(Sprite[] sprites, int index)
         {
-            return sprites.Length == 0 ? null : sprites[Mathf.Clamp(index, 0, sprites.Length - 1)];
+            return sprites.Length == 0 ? null : sprites[System.Math.Min(System.Math.Max(index, 0), sprites.Length - 1)];
         }
     }
 }

@@ -332,7 +332,7 @@ namespace Framework
                 int index = _frameIndex;
                 if (_frames != null && _frames.Length > 0)
                 {
-                    index = _frames[Mathf.Clamp(index, 0, _frames.Length - 1)];
+                    index = _frames[System.Math.Min(System.Math.Max(index, 0), _frames.Length - 1)];
                 }
                 return index;
             }

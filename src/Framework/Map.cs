@@ -77,10 +77,10 @@ namespace Framework
             {
                 return;
             }
-            int minX = Mathf.Max(0, (int)System.Math.Floor((_center.x - _mapVo.renderWidthHalf) / _mapVo.tileWidth));
-            int maxX = Mathf.Min(_mapVo.maxTileX, (int)System.Math.Floor((_center.x + _mapVo.renderWidthHalf) / _mapVo.tileWidth));
-            int minY = Mathf.Max(0, (int)System.Math.Floor((_center.y - _mapVo.renderHeightHalf) / _mapVo.tileHeight));
-            int maxY = Mathf.Min(_mapVo.maxTileY, (int)System.Math.Floor((_center.y + _mapVo.renderHeightHalf) / _mapVo.tileHeight));
+            int minX = System.Math.Max(0, (int)System.Math.Floor((_center.x - _mapVo.renderWidthHalf) / _mapVo.tileWidth));
+            int maxX = System.Math.Min(_mapVo.maxTileX, (int)System.Math.Floor((_center.x + _mapVo.renderWidthHalf) / _mapVo.tileWidth));
+            int minY = System.Math.Max(0, (int)System.Math.Floor((_center.y - _mapVo.renderHeightHalf) / _mapVo.tileHeight));
+            int maxY = System.Math.Min(_mapVo.maxTileY, (int)System.Math.Floor((_center.y + _mapVo.renderHeightHalf) / _mapVo.tileHeight));
             HashSet<int> shown = new HashSet<int>();
             for (int i = _tiles.Count - 1; i >= 0; i--)
             {

@@ -1,3 +1,5 @@
+using Framework;
+
 namespace Game
 {
 	public class Effect3DFactory
