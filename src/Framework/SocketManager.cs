@@ -5,6 +5,7 @@ namespace Framework
     public class SocketManager : Manager
     {
         private Dictionary<string, LuaSocketClient> _sockets = new Dictionary<string, LuaSocketClient>();
+        private Dictionary<string, ISocketHandler> _handlers = new Dictionary<string, ISocketHandler>();
         private Dictionary<int, ProtocolCallback> _protocolCallbacks = new Dictionary<int, ProtocolCallback>();
 
         // The client of a socket handler, made on first use and kept under the handler's id.
@@ -17,6 +18,33 @@ namespace Framework
                 _sockets[id] = socket;
             }
             return socket;
+        }
+
+        // A client registers itself, with the handler that decodes its frames, when it is made.
+        public void AddSocket(LuaSocketClient socket, ISocketHandler handler)
+        {
+            _sockets[socket.id] = socket;
+            _handlers[socket.id] = handler;
+        }
+
+        public void RemoveSocket(string id)
+        {
+            _sockets.Remove(id);
+            _handlers.Remove(id);
+        }
+
+        public ISocketHandler GetSocketHandler(string id)
+        {
+            return _handlers[id];
+        }
+
+        // Raises the clients' queued events on the main thread.
+        public override void Update(float deltaTime)
+        {
+            foreach (LuaSocketClient socket in new List<LuaSocketClient>(_sockets.Values))
+            {
+                socket.Update();
+            }
         }
 
         public void AddProtocolCallback(int protocolID, ProtocolCallback callback)
