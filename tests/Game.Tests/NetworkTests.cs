@@ -45,8 +45,7 @@ namespace Game.Tests
 
         static NetworkTests()
         {
-            App.inst.Init();
-            App.inst.InitDefaultManagers();
+            AppRunner.Start();
             ProtocolHandler.RegisterProtocol(0x0102, typeof(TestProtocol));
             App.socketManager.AddProtocolCallback(0x0102, (protocol) => _received.Add(((TestProtocol)protocol).value));
         }
