@@ -6,14 +6,13 @@ using Xunit;
 
 namespace Game.Tests
 {
-    [Collection("App")]
     public class AudioTests
     {
         private readonly string _dir = "audio/" + Guid.NewGuid().ToString("N") + "/";
 
         public AudioTests()
         {
-            ResourceTests.StartApp();
+            AppRunner.Start();
         }
 
         // A silent 8-bit mono PCM WAV of the given length at 1000 Hz.

@@ -14,7 +14,6 @@ using Xunit;
 
 namespace Game.Tests
 {
-    [Collection("App")]
     public class ResourceTests : IDisposable
     {
         private readonly TestServer _server = new TestServer();
@@ -22,7 +21,7 @@ namespace Game.Tests
 
         public ResourceTests()
         {
-            StartApp();
+            AppRunner.Start();
             App.pathManager.externalPath = _server.url;
         }
 
@@ -31,27 +30,9 @@ namespace Game.Tests
             _server.Dispose();
         }
 
-        internal static void StartApp()
-        {
-            if (Environment.GetEnvironmentVariable("UNITY_PERSISTENT_DATA") == null)
-            {
-                Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", Directory.CreateTempSubdirectory("persistent").FullName);
-            }
-            App.inst.Init();
-            App.inst.InitDefaultManagers();
-        }
-
         internal static void Persist(string url, byte[] bytes)
         {
             App.fileManager.WriteFilePersistent(url, bytes, true);
-        }
-
-        internal static void RunFrames(float seconds)
-        {
-            for (float t = 0; t < seconds; t += 0.05f)
-            {
-                FrameLoop.RunFrame(0.05f);
-            }
         }
 
         internal static void RunUntil(Func<bool> done)
@@ -173,13 +154,13 @@ namespace Game.Tests
                 am.AddAsset(_dir + "used", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 am.AddAsset(_dir + "kept", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 am.UseAsset(_dir + "used", 1);
-                RunFrames(2f);
+                AppRunner.Frames(20);
                 Assert.True(am.HasAsset(_dir + "used"));
 
                 am.UnuseAsset(_dir + "used", 1);
-                RunFrames(0.5f);
+                AppRunner.Frames(5);
                 Assert.True(am.HasAsset(_dir + "used"));
-                RunFrames(1f);
+                AppRunner.Frames(10);
                 Assert.False(am.HasAsset(_dir + "used"));
                 Assert.True(am.HasAsset(_dir + "kept"));
             }
