@@ -9,6 +9,7 @@ public static class LuaBinder
         L.BeginModule("Framework");
         Framework_AbstractAssetWrap.Register(L);
         Framework_AbstractAssetPackageWrap.Register(L);
+        Framework_AssetBundleAssetWrap.Register(L);
         Framework_ActionDirectionWrap.Register(L);
         Framework_AudioAssetWrap.Register(L);
         Framework_BinaryAssetWrap.Register(L);
