@@ -31,7 +31,7 @@ namespace UnityEngine
                 data = File.ReadAllBytes(path);
                 received = total = data.Length;
             }
-            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException || e is ArgumentException)
             {
                 error = "Couldn't open file " + path;
             }
