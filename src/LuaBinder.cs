@@ -11,6 +11,7 @@ public static class LuaBinder
         Framework_LoadPriorityWrap.Register(L);
         Framework_LoadTypeWrap.Register(L);
         Framework_LogLevelWrap.Register(L);
+        Framework_SDKSendWrap.Register(L);
         L.EndModule();
         L.BeginModule("UnityEngine");
         UnityEngine_AnimationBlendModeWrap.Register(L);

@@ -79,6 +79,7 @@ public class Main : MonoBehaviour {
     }
 
     void Update() {
+        YY.YWYY.DoMainThreadLoop();
     }
 
 	void OnApplicationFocus(bool focus){

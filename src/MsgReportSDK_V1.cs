@@ -54,11 +54,7 @@ public class MsgReportSDK_V1
 	}
 	public static string DomainURL = "http://report.slcq.example/sdk";
 	public static string RTCQ_LOGGEDIN_URL = "http://report.rtcq.example/sdk/loggedin";
-	/// <summary>
-	/// Holds and returns a MsgReportSDK, not this class, so Init here does not set the appId used
-	/// by that instance.
-	/// </summary>
-	private static MsgReportSDK _instance = null;
+	private static MsgReportSDK_V1 _instance = null;
 	private static string FIRST_OPEN_GAME_URL{
 		get{
 			return string.Format("{0}/install", DomainURL);
@@ -113,10 +109,10 @@ public class MsgReportSDK_V1
 		}
 	}
 
-	public static MsgReportSDK Instance{
+	public static MsgReportSDK_V1 Instance{
 		get{
 			if(_instance == null){
-				_instance = new MsgReportSDK();
+				_instance = new MsgReportSDK_V1();
 			}
 			return _instance;
 		}
@@ -164,11 +160,8 @@ public class MsgReportSDK_V1
 		HttpHelper.SendRequest1(jsonData, LOGOUT_URL);
 	}
 	
-	/// <summary>
-	/// Posts a pre-built payload to the slcq login endpoint, not to RTCQ_LOGGEDIN_URL.
-	/// </summary>
 	public void RTCQLogin( string context){
-		string url = LOGIN_URL;
+		string url = RTCQ_LOGGEDIN_URL;
 		HttpHelper.SendRequest1(context, url);
 		App.logManager.Info("RTCQLogin  jsonData:" + context + " url:" + url);
 	}

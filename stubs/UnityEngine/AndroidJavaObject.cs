@@ -1,10 +1,13 @@
-// Stand-in for UnityEngine.AndroidJavaObject: there is no JVM here; calls are logged and answer the default value.
+// Stand-in for UnityEngine.AndroidJavaObject: there is no JVM here; calls are logged and go to the Java-side stand-in registered for the class name, if any, else answer the default value.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class AndroidJavaObject : IDisposable
     {
+        public static readonly Dictionary<string, Func<string, object[], object>> javaClasses = new Dictionary<string, Func<string, object[], object>>();
+
         private readonly string _className;
 
         public AndroidJavaObject(string className, params object[] args)
@@ -12,31 +15,33 @@ namespace UnityEngine
             _className = className;
         }
 
-        private void LogCall(string kind, string name, object[] args)
+        private object Invoke(string kind, string name, object[] args)
         {
             Debug.Log("AndroidJava " + kind + " " + _className + "." + name + "(" + string.Join(", ", args) + ")");
+            Func<string, object[], object> javaClass;
+            return javaClasses.TryGetValue(_className, out javaClass) ? javaClass(name, args) : null;
         }
 
         public T GetStatic<T>(string fieldName)
         {
-            LogCall("GetStatic", fieldName, new object[0]);
-            return default(T);
+            object answer = Invoke("GetStatic", fieldName, new object[0]);
+            return answer == null ? default(T) : (T)answer;
         }
 
         public void Call(string methodName, params object[] args)
         {
-            LogCall("Call", methodName, args);
+            Invoke("Call", methodName, args);
         }
 
         public T Call<T>(string methodName, params object[] args)
         {
-            LogCall("Call", methodName, args);
-            return default(T);
+            object answer = Invoke("Call", methodName, args);
+            return answer == null ? default(T) : (T)answer;
         }
 
         public void CallStatic(string methodName, params object[] args)
         {
-            LogCall("CallStatic", methodName, args);
+            Invoke("CallStatic", methodName, args);
         }
 
         public void Dispose()
