@@ -1,0 +1,48 @@
+using System.IO;
+using Framework;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class VoiceTests
+    {
+        [Fact]
+        public void RecordStopUploadAndPlayReachTheirLuaCallbacks()
+        {
+            using (TestServer server = new TestServer("voice.example"))
+            {
+                AppRunner.Start();
+                LuaManager lua = (LuaManager)App.luaManager;
+                if (lua.luaState == null)
+                {
+                    lua.InitLua();
+                }
+                lua.DoString(@"
+                    voice = {}
+                    GameLuaInterface = {
+                        ChatVoiceStopRecordStopEvent = function(self, time, path, result) voice.time, voice.path = time, path end,
+                        ChatVoiceStopUploadFileEvent = function(self, url, result) voice.url = url end,
+                        ChatVoicePlayRecordFinishPlayEvent = function(self, result) voice.played = result end,
+                    }
+                    function Voice(name) return voice[name] end");
+                GameLuaHelper.Init();
+
+                lua.DoString("yy = YY.YWYY.Instance yy:Init() yy:RecordStartRequest()");
+                AppRunner.Frames(20);
+                lua.DoString("yy:RecordStopRequest()");
+                string path = (string)lua.CallFunction("Voice", "path")[0];
+                TestServer.RunUntil(() => lua.CallFunction("Voice", "url")[0] != null);
+                lua.DoString("yy:RecordStartPlayRequest(voice.path, voice.url)");
+                AppRunner.Frames(5);
+                object playedEarly = lua.CallFunction("Voice", "played")[0];
+                TestServer.RunUntil(() => lua.CallFunction("Voice", "played")[0] != null);
+
+                Assert.Equal(2000.0, lua.CallFunction("Voice", "time")[0]);
+                Assert.Equal("http://voice.example/yunva/" + Path.GetFileName(path), lua.CallFunction("Voice", "url")[0]);
+                Assert.Equal(File.ReadAllBytes(path), server.PostedBytes("/yunva/" + Path.GetFileName(path)));
+                Assert.Null(playedEarly);
+                Assert.Equal(0.0, lua.CallFunction("Voice", "played")[0]);
+            }
+        }
+    }
+}
