@@ -27,9 +27,9 @@ namespace Game.Tests
             _listener.Prefixes.Add("http://127.0.0.1:" + _port + "/");
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
-            // Later entries win, so this server takes its hosts over from any earlier one.
+            // The first entry for a host wins, so this server takes its hosts over from any earlier one.
             string map = Environment.GetEnvironmentVariable("UNITY_HOST_MAP");
-            Environment.SetEnvironmentVariable("UNITY_HOST_MAP", string.Join(",", hosts.Select(h => h + "=127.0.0.1:" + _port).Prepend(map)));
+            Environment.SetEnvironmentVariable("UNITY_HOST_MAP", string.Join(",", hosts.Select(h => h + "=127.0.0.1:" + _port).Append(map)));
         }
 
         // The body posted to path, once it has arrived; frames run while waiting (10 s at most).
