@@ -30,6 +30,7 @@ public static class LuaBinder
         Framework_SystemUtilWrap.Register(L);
         Framework_TextureAssetWrap.Register(L);
         Framework_TimerManagerWrap.Register(L);
+        Framework_SDKSendWrap.Register(L);
         L.EndModule();
         L.BeginModule("UnityEngine");
         UnityEngine_AnimationBlendModeWrap.Register(L);
