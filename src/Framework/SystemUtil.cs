@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
-using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using UnityEngine;
@@ -114,7 +113,14 @@ namespace Framework
 
         public static string GetNetworkType()
         {
-            return NetworkInterface.GetIsNetworkAvailable() ? "WIFI" : "NONE";
+            switch (Application.internetReachability)
+            {
+                case NetworkReachability.ReachableViaLocalAreaNetwork:
+                    return "WIFI";
+                case NetworkReachability.ReachableViaCarrierDataNetwork:
+                    return "MOBILE";
+            }
+            return "NONE";
         }
 
         public static string GetResolution()
