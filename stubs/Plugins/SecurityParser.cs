@@ -92,7 +92,7 @@ namespace Mono.Xml
                 {
                     throw Error("unclosed attribute value");
                 }
-                element.AddAttribute(name, _text.Substring(_pos, end - _pos));
+                element.AddAttribute(name, _text.Substring(_pos, end - _pos).Replace(">", "&gt;").Replace("\"", "&quot;"));
                 _pos = end + 1;
             }
             string text = string.Empty;
@@ -130,7 +130,7 @@ namespace Mono.Xml
             text = text.Trim();
             if (text.Length > 0)
             {
-                element.Text = text;
+                element.Text = text.Replace(">", "&gt;");
             }
             return element;
         }
