@@ -6,6 +6,10 @@ public static class LuaBinder
     {
         L.BeginModule(null);
         TouTiaoSDKWrap.Register(L);
+        L.BeginModule("FairyGUI");
+        FairyGUI_FillMethodWrap.Register(L);
+        FairyGUI_FlipTypeWrap.Register(L);
+        L.EndModule();
         L.BeginModule("Framework");
         Framework_AbstractAssetWrap.Register(L);
         Framework_AbstractAssetPackageWrap.Register(L);

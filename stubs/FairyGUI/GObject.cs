@@ -7,6 +7,7 @@ namespace FairyGUI
     public class GObject
     {
         private float _z;
+        private readonly DisplayObject _displayObject = new DisplayObject();
 
         public string name;
         public GComponent parent { get; internal set; }
@@ -23,6 +24,11 @@ namespace FairyGUI
         public virtual string text { get; set; }
         public EventListener onClick { get; } = new EventListener();
         public EventListener onTouchBegin { get; } = new EventListener();
+
+        public virtual DisplayObject displayObject
+        {
+            get { return _displayObject; }
+        }
 
         public float actualWidth
         {
