@@ -23,5 +23,17 @@ namespace UnityEngine
         {
             _values[name] = value;
         }
+
+        public float GetFloat(string name)
+        {
+            object value;
+            return _values.TryGetValue(name, out value) ? System.Convert.ToSingle(value) : 0;
+        }
+
+        public int GetInt(string name)
+        {
+            object value;
+            return _values.TryGetValue(name, out value) ? System.Convert.ToInt32(value) : 0;
+        }
     }
 }

@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Text;
 using Framework;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -58,6 +63,62 @@ namespace Game.Tests
             Assert.Null(astar.Find(0, 2, 6, 6));
             Assert.Null(astar.Find(0, 2, 3, 0));
             Assert.Null(astar.Find(0, 2, 9, 2));
+        }
+
+        // Shows map 1 (two rows, a bend at (3,1)) through ModuleMap, as ShowMap does in the game.
+        private static ModuleMap ShowCorridorMap()
+        {
+            AppRunner.Start();
+            App.tableManager.txtStructFolder = "Game.";
+            MapSetting.maxGridSize = 20;
+            MapSetting.tileWidth = MapSetting.tileHeight = 256;
+            MapSetting.renderWidth = 1280;
+            MapSetting.renderHeight = 720;
+            MapSetting.gridWidth = 72;
+            MapSetting.gridHeight = 36;
+            MapSetting.gridWidthHalf = 36;
+            MapSetting.gridHeightHalf = 18;
+            MapSetting.maxLoadCount = 2;
+            MapSetting.sortingLayer = "Map";
+            new GameObject("mapContainer");
+            new GameObject("Main Camera").AddComponent<Camera>();
+
+            string[] cells = Enumerable.Repeat("", 81).ToArray();
+            cells[0] = "1";
+            cells[29] = cells[30] = "corridor";
+            App.tableManager.RegisterTxtTables("MapCFG", "header\n" + string.Join("\t", cells));
+            string json = "{\"mapWidth\":432,\"mapHeight\":72,\"areas\":[],\"blocks\":[[0,0,0,1,1,1],[1,1,1,0,0,0]]}";
+            MemoryStream zip = new MemoryStream();
+            using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            {
+                using (Stream entry = archive.CreateEntry("corridor.txt").Open())
+                {
+                    entry.Write(Encoding.UTF8.GetBytes(json));
+                }
+            }
+            AssetBundle bundle = AssetBundle.LoadFromMemory(zip.ToArray());
+            App.assetManager.AddAsset("mapdata", AssetFactory.CreateAsset(LoadType.ASSETBUNDLE, bundle, bundle, null));
+
+            ModuleMap map = new ModuleMap(GameModules.MODULE_MAP);
+            map.ShowMap(1, 0, 0);
+            return map;
+        }
+
+        private static string Moves(List<MapMoveNode> moves)
+        {
+            return string.Join(" ", moves.Select(m => m.node.x + "," + m.node.y + (m.walk ? "w" : "r")));
+        }
+
+        [Fact]
+        public void FindNodePathMergesStepsIntoWalkAndRunMoves()
+        {
+            ModuleMap map = ShowCorridorMap();
+
+            // Walking keeps every step after the start cell.
+            Assert.Equal("1,0w 2,0w 3,1w 4,1w 5,1w", Moves(map.FindNodePath(0, 0, 5, 1, true)));
+            // Running merges two equal steps into one run; the bend stays a single walk step.
+            Assert.Equal("2,0r 3,1w 5,1r", Moves(map.FindNodePath(0, 0, 5, 1)));
+            Assert.Null(map.FindNodePath(0, 0, 3, 0));
         }
     }
 }
