@@ -1,3 +1,6 @@
+using System.IO;
+using System.IO.Compression;
+using System.Text;
 using Framework;
 using UnityEngine;
 using Xunit;
@@ -40,6 +43,36 @@ namespace Game.Tests
             view.RefreshColorFilter(RoleSetting.GRAY_FILTER);
             Assert.Equal(1, material.GetInt("_ApplyColorFilter"));
             Assert.Equal(0.3086f, material.GetFloat("_ColorMatrix0"), 4);
+        }
+    
+        [Fact]
+        public void LoadedActionShowsItsBlankFrames()
+        {
+            MemoryStream ms = new MemoryStream();
+            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+            {
+                using (Stream s = zip.CreateEntry("action.txt").Open())
+                {
+                    s.Write(Encoding.UTF8.GetBytes("100\t4\t64\t96\n"));
+                }
+            }
+            string url = "action/1/100/100_1_5.ab";
+            App.fileManager.WriteFilePersistent(url, ms.ToArray(), true);
+
+            ActionRenderer renderer = App.objectPoolManager.GetObject<ActionRenderer>();
+            renderer.maxFrameIndex = 3;
+            renderer.frameIndex = 2;
+            bool loaded = false;
+            renderer.LoadAction(url, null, LoadPriority.LV_2, () => loaded = true);
+            ResourceTests.RunUntil(() => loaded);
+            Assert.True(renderer.isLoadingEnd);
+            Assert.Equal(100, renderer.actionAsset.actionData.actionID);
+            Assert.Equal(1, ((AbstractAsset)renderer.actionAsset).useCount);
+            Assert.Equal(64, renderer.sprite.rect.width);
+            Assert.Equal(96, renderer.sprite.rect.height);
+            renderer.visible = false;
+            Assert.Null(renderer.sprite);
+            App.objectPoolManager.ReleaseObject(renderer);
         }
     }
 }
