@@ -41,7 +41,7 @@ namespace Framework
                     offset = new Vector3(Mathf.RoundToInt(offset.x), Mathf.RoundToInt(offset.y), 0);
                 }
                 target.localPosition = origin + offset;
-            }, 1f, duration);
+            }, 1f, duration).SetEase(Ease.Linear);
             tween.onComplete = () =>
             {
                 target.localPosition = origin;
