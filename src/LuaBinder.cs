@@ -27,6 +27,7 @@ public static class LuaBinder
         Framework_LogLevelWrap.Register(L);
         Framework_MapPosWrap.Register(L);
         Framework_PathManagerWrap.Register(L);
+        Framework_SDKSendWrap.Register(L);
         Framework_SystemUtilWrap.Register(L);
         Framework_TextureAssetWrap.Register(L);
         Framework_TimerManagerWrap.Register(L);
