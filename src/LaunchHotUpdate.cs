@@ -671,7 +671,7 @@ public class LaunchHotUpdate
 			{
 				Debug.LogError("加载Lua 加载AB资源:" + luaFile + "\n异常：" + e.Message);
 			}
-			ShowLoadingProgress((float)completeCount / luaFiles.Count);
+			ShowLoadingProgress((float)completeCount / luaFiles.Count * 100);
 
 			yield return null;
 		}
@@ -761,7 +761,7 @@ public class LaunchHotUpdate
 				}
 			}
 
-			ShowLoadingProgress((float)downloadItems.Count / totalItems.Count);
+			ShowLoadingProgress((float)downloadItems.Count / totalItems.Count * 100);
 		}
 		if (faildList.Count > 0)
 		{

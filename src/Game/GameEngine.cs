@@ -165,9 +165,8 @@ namespace Game
                 App.tableManager.RegisterTxtTables(key, txt);
             }
 
-            // This removes "table", while the loop above reads from "tables", so the two names
-            // differ.
-            App.assetManager.RemoveAsset("table", true);
+            // Releases the "tables" package the loop above reads from.
+            App.assetManager.RemoveAsset("tables", true);
         }
 
         private static void InitLocalTables()

@@ -180,7 +180,7 @@ namespace Game
             versionTxt = null;
             circleBg = null;
             FairyGUIHelper.RemovePackage("Loading");
-            App.assetManager.RemoveAsset("Loading", true);
+            App.assetManager.RemoveAsset(_packageName, true);
         }
 
         public void ShowText(string text)

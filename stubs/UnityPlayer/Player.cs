@@ -34,7 +34,7 @@ public static class Player
         FrameLoop.Quit();
     }
 
-    private static void BuildScene()
+    public static void BuildScene()
     {
         GameObject cameraContainer = new GameObject("CameraContainer");
         GameObject mainCamera = new GameObject("Main Camera");

@@ -1,0 +1,8 @@
+-- Example game script: the Lua host's part of the start, packed into assets/lua_ab/game.ab.
+
+-- The callbacks GameLuaHelper binds by name; a name left out is not forwarded.
+GameLuaInterface = {}
+
+function Main()
+    Framework.CSharpHelper.logManager:Info("GameMain: Lua Main ran")
+end

@@ -1,0 +1,29 @@
+#!/usr/bin/env python3
+# Stand-in for the resource/config web server on 127.0.0.1: serve.py ROOT PORT. Answers the config request
+# (/mg/Config) with config.json pointing at the host the request came to, serves the files under ROOT,
+# and accepts the report POSTs.
+import functools, http.server, os, sys
+
+CONFIG = open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'config.json')).read()
+
+
+class Handler(http.server.SimpleHTTPRequestHandler):
+    def answer(self, body, kind):
+        self.send_response(200)
+        self.send_header('Content-Type', kind)
+        self.send_header('Content-Length', str(len(body)))
+        self.end_headers()
+        self.wfile.write(body)
+
+    def do_GET(self):
+        if self.path.split('?')[0] == '/mg/Config':
+            self.answer(CONFIG.replace('{host}', self.headers['Host']).encode(), 'application/json')
+        else:
+            super().do_GET()
+
+    def do_POST(self):
+        self.rfile.read(int(self.headers.get('Content-Length', 0)))
+        self.answer(b'ok', 'text/plain')
+
+
+http.server.ThreadingHTTPServer(('127.0.0.1', int(sys.argv[2])), functools.partial(Handler, directory=sys.argv[1])).serve_forever()
