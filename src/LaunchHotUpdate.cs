@@ -242,7 +242,7 @@ public class LaunchHotUpdate
 			zipInStream = new ZipInputStream(zipms);
 			Debug.LogWarning("已占用内存ZipInputStream.new之后：" + KUMemoryStats.GetMemoryStats());
 
-			ZipConstants.DefaultCodePage = System.Text.Encoding.UTF8.CodePage;
+			ZipStrings.CodePage = System.Text.Encoding.UTF8.CodePage;
 			long length = bytes.Length;
 			long doneLenth = 0;
 			float lastUpdateTime = 0;

@@ -8,5 +8,6 @@ namespace Framework
         void Info(string message);
         void Warn(string message);
         void Error(string message);
+        void Error(string name, string message);
     }
 }

@@ -10,6 +10,11 @@ namespace FairyGUI
 
         public Container container { get; } = new Container();
 
+        public override DisplayObject displayObject
+        {
+            get { return container; }
+        }
+
         public GObject AddChild(GObject child)
         {
             child.RemoveFromParent();

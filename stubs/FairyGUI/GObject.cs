@@ -7,8 +7,15 @@ namespace FairyGUI
     public class GObject
     {
         private float _z;
+        private DisplayObject _displayObject;
 
         public string name;
+
+        public virtual DisplayObject displayObject
+        {
+            get { return _displayObject ?? (_displayObject = new DisplayObject()); }
+        }
+
         public GComponent parent { get; internal set; }
         public float x { get; set; }
         public float y { get; set; }

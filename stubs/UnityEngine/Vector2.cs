@@ -17,6 +17,11 @@ namespace UnityEngine
             get { return new Vector2(0, 0); }
         }
 
+        public static Vector2 operator -(Vector2 a, Vector2 b)
+        {
+            return new Vector2(a.x - b.x, a.y - b.y);
+        }
+
         public static Vector2 operator *(Vector2 a, float d)
         {
             return new Vector2(a.x * d, a.y * d);
