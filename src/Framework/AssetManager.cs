@@ -10,7 +10,7 @@ namespace Framework
     public class AssetManager : Manager, IAssetManager
     {
         private Dictionary<string, IAsset> _assets = new Dictionary<string, IAsset>();
-        private bool _autoClearRunning;
+        private MonoBehaviour _autoClearBehaviour;
 
         public bool enabled { get; set; } = true;
         public float autoClearTime { get; set; } = 60f;
@@ -22,9 +22,10 @@ namespace Framework
             asset.id = id;
             _assets[id] = asset;
             asset.OnAdd();
-            if (!_autoClearRunning)
+            // Runs on the App's current object, which replaces a lost one.
+            if (_autoClearBehaviour != behaviour)
             {
-                _autoClearRunning = true;
+                _autoClearBehaviour = behaviour;
                 behaviour.StartCoroutine(AutoClear());
             }
         }

@@ -37,7 +37,7 @@ namespace UnityEngine
             isPlaying = clip != null;
         }
 
-        private void Update()
+        internal void Update()
         {
             if (!isPlaying)
             {

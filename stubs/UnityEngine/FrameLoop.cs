@@ -32,6 +32,14 @@ namespace UnityEngine
                 }
             }
             Each(live, "Update", true);
+            foreach (GameObject go in objects.ToArray())
+            {
+                AudioSource source = go.GetComponent<AudioSource>();
+                if (source != null && source.enabled && go.activeInHierarchy)
+                {
+                    source.Update();
+                }
+            }
             foreach (Coroutine c in _coroutines.ToArray())
             {
                 if (c._done || c._frame == frame)

@@ -16,7 +16,7 @@ namespace Game.Tests
 {
     public class ResourceTests : IDisposable
     {
-        private readonly TestServer _server = new TestServer();
+        private readonly FileServer _server = new FileServer();
         private readonly string _dir = "res/" + Guid.NewGuid().ToString("N") + "/";
 
         public ResourceTests()
@@ -215,13 +215,13 @@ namespace Game.Tests
         }
     }
 
-    internal sealed class TestServer : IDisposable
+    internal sealed class FileServer : IDisposable
     {
         private readonly HttpListener _listener = new HttpListener();
         public readonly ConcurrentDictionary<string, byte[]> files = new ConcurrentDictionary<string, byte[]>();
         public readonly string url;
 
-        public TestServer()
+        public FileServer()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
