@@ -7,9 +7,15 @@ namespace FairyGUI
     public class GObject
     {
         private float _z;
-        private readonly DisplayObject _displayObject = new DisplayObject();
+        private DisplayObject _displayObject;
 
         public string name;
+
+        public virtual DisplayObject displayObject
+        {
+            get { return _displayObject ?? (_displayObject = new DisplayObject()); }
+        }
+
         public GComponent parent { get; internal set; }
         public float x { get; set; }
         public float y { get; set; }
@@ -24,11 +30,6 @@ namespace FairyGUI
         public virtual string text { get; set; }
         public EventListener onClick { get; } = new EventListener();
         public EventListener onTouchBegin { get; } = new EventListener();
-
-        public virtual DisplayObject displayObject
-        {
-            get { return _displayObject; }
-        }
 
         public float actualWidth
         {
