@@ -25,6 +25,8 @@ public static class LuaBinder
         Framework_LoadTypeWrap.Register(L);
         Framework_LogItemWrap.Register(L);
         Framework_LogLevelWrap.Register(L);
+        Framework_LuaSocketClientWrap.Register(L);
+        Framework_LuaWebSocketClientWrap.Register(L);
         Framework_MapPosWrap.Register(L);
         Framework_PathManagerWrap.Register(L);
         Framework_SDKSendWrap.Register(L);
