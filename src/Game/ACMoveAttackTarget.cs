@@ -129,12 +129,15 @@ namespace Game
             }
 
             // With no path this command ends first, then the controller gets a move-then-attack
-            // request for the same target.
+            // request for the same target. Finish releases the command, so the role and target
+            // are read before it.
+            var role = _role;
+            var lastTarget = target;
             Finish();
 
-            if (_role != null && _role.isControlRole)
+            if (role.isControlRole)
             {
-                GameModules.role.controller.MoveToPositionThenAttackTarget(target.roleData.destPosition, target.roleData.id, false);
+                GameModules.role.controller.MoveToPositionThenAttackTarget(lastTarget.roleData.destPosition, lastTarget.roleData.id, false);
             }
 
             return true;

@@ -146,12 +146,15 @@ namespace Game
                 return true;
             }
 
-            // No path: this command ends, then the controller starts a move-then-attack.
+            // No path: this command ends, then the controller starts a move-then-attack. Finish
+            // releases the command, so the role and target are read before it.
+            var role = _role;
+            var lastTarget = target;
             Finish();
 
-            if (_role.isControlRole)
+            if (role.isControlRole)
             {
-                GameModules.role.controller.MoveToPositionThenAttackTarget(target.roleData.destPosition, target.roleData.id, false);
+                GameModules.role.controller.MoveToPositionThenAttackTarget(lastTarget.roleData.destPosition, lastTarget.roleData.id, false);
             }
 
             return true;

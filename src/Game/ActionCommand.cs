@@ -138,7 +138,7 @@ namespace Game
 
         public virtual void OnPoolDispose()
         {
-            OnPoolGet();
+            OnPoolReset();
         }
     }
 }

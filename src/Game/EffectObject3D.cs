@@ -341,7 +341,7 @@ namespace Game
 
 			if(_effectData.effectResCfg != null)
 			{
-				if(_effectData != null && _updateTime >= _effectData.effectResCfg.maxAnimTime)
+				if(_isPlaying && _updateTime >= _effectData.effectResCfg.maxAnimTime)
 				{
 					if(_delayFrames > 0)
 					{

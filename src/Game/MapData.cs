@@ -64,7 +64,7 @@ namespace Game
                     int x = int.Parse(arr[0]);
                     int y = int.Parse(arr[1]);
 
-                    int index = y * 1000 + x;
+                    int index = x * 1000 + y;
                     gridDict[index] = 1;
                 }
             }

@@ -344,9 +344,7 @@ namespace Game
 			{
 				foreach (var pos in targetPositions)
 				{
-					_missileAction.emitType = skillEffectCfg.missileType == 1
-						? MissileEmitType.POSITION
-						: MissileEmitType.TRACK;
+					_missileAction.emitType = MissileEmitType.POSITION;
 					_missileAction.skillEffectCfg = skillEffectCfg;
 					_missileAction.position = position;
 					_missileAction.target = null;

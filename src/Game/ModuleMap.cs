@@ -400,10 +400,10 @@ namespace Game
                 while (start != end)
                 {
                     int current = start + 2;
-                    // With fewer than two nodes left after start, the loop ends here, so a
-                    // trailing single node is dropped if start sits one before the end.
+                    // With one node left after start, it is emitted as a walk step.
                     if (current > end)
                     {
+                        pathPos.Add(new MapMoveNode(path[end], true));
                         break;
                     }
                     int target = start + 1;
@@ -423,8 +423,8 @@ namespace Game
                 }
             }
 
-            // A path of one node, or of two in non-walk mode, yields no moves and is reported as
-            // null rather than an empty list.
+            // A path of one node yields no moves and is reported as null rather than an empty
+            // list.
             if (pathPos.Count > 0)
                 return pathPos;
 

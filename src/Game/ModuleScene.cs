@@ -403,8 +403,8 @@ namespace Game
                     roleData.enterTime = App.timerManager.time + roleData.delayTime;
                 }
 
-                // The indexer overwrites a same-id entry in the dictionary, but the list still
-                // gets a second entry.
+                // A same-id entry is replaced in both the dictionary and the list.
+                _delayRoleList.RemoveAll(r => r.id == roleData.id);
                 _delayRoleDict[roleData.id] = roleData;
                 _delayRoleList.Add(roleData);
             }

@@ -82,9 +82,8 @@ namespace Game
 			// lookups.
 			if(!role.isControlRole)
 			{
-				// Indexed by destination tile, but removal uses realPosition. The two must match
-				// at removal or the role stays in the old tile list.
-				int posKey = roleData.destPosition.posKey;
+				// Indexed by realPosition, the tile RemoveRole and ChangeRolePosition use.
+				int posKey = roleData.realPosition.posKey;
 				roles = GetRolesByPos(posKey);
 				if(roles == null)
 				{

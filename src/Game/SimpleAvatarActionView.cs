@@ -181,8 +181,7 @@ namespace Game
                 {
                     AddRenderer(_hatRenderer);
                 }
-                // Loads from the wing url even though this is the hat renderer.
-                _hatRenderer.LoadAction(_roleData.avatar.GetWingUrl(_action, _direction), null, LoadPriority.LV_2, _loadCallback);
+                _hatRenderer.LoadAction(_roleData.avatar.GetHatUrl(_action, _direction), null, LoadPriority.LV_2, _loadCallback);
             }
             else if (_hatRenderer != null)
             {

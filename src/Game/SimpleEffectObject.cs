@@ -6,8 +6,7 @@ namespace Game
 {
     /// <summary>
     /// Pooled wrapper that plays one frame effect under its own GameObject; the effect data and
-    /// effect object come from the pool and are handed back in Reset, so an instance cannot play
-    /// again after Reset until they are replaced.
+    /// effect object come from the pool, are kept through Reset and are handed back in Dispose.
     /// </summary>
     public class SimpleEffectObject : IPooledObject
     {
@@ -447,22 +446,21 @@ namespace Game
             _isDirectionEffect = false;
             _autoDispose = false;
 
-            // Resets the effect object before it goes back to the pool, then drops both
-            // references; any later property call that touches them will fail.
+            // Resets the effect object in place, so a pooled instance plays again.
             _effectObject.Reset();
             _effectObject.lockSorting = true;
             _effectObject.perspective = _perspective;
             _alpha = 1f;
             _transform.rotation = Quaternion.Euler(Vector3.zero);
-            App.objectPoolManager.ReleaseObject(_effectData);
-            _effectData = null;
-            App.objectPoolManager.ReleaseObject(_effectObject);
-            _effectObject = null;
         }
 
         public virtual void Dispose()
         {
             Reset();
+            App.objectPoolManager.ReleaseObject(_effectData);
+            _effectData = null;
+            App.objectPoolManager.ReleaseObject(_effectObject);
+            _effectObject = null;
             GameObject.Destroy(_gameObject);
             _gameObject = null;
             _transform = null;

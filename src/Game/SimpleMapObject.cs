@@ -64,14 +64,13 @@ namespace Game
         }
 
         /// <summary>
-        /// StopAction hides the object, so after activating it here it ends up inactive, showing
-        /// only the chosen frame's state once it is shown again.
+        /// StopAction hides the object, so it is shown again after it.
         /// </summary>
         public virtual void GotoAndStop(int action, ActionDirection direction = ActionDirection.NONE, int frame = 0)
         {
-            _gameObject.SetActive(true);
-
             StopAction();
+
+            _gameObject.SetActive(true);
 
             _roleObject.PlayAction(action, direction, _loop, true, OnComplete);
             _roleObject.frameIndex = frame;

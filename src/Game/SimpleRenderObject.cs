@@ -486,8 +486,12 @@ namespace Game
 
         public virtual void Dispose()
         {
+            // A disposed object has no renderer left, so a second Dispose does nothing.
+            if (_renderer == null)
+            {
+                return;
+            }
             Reset();
-            // The null checks let Dispose run safely twice.
             if (_renderer != null)
             {
                 App.objectPoolManager.ReleaseObject(_renderer);

@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 # Packs the start's data into OUT: StreamingAssets (a folder named *.ab becomes a zip bundle; init.zip
 # holds the packed assets tree and its files.txt) and the resource server's package folder (the same
-# assets plus a Lua bundle per folder of lua/, each script an entry <name>.lua.bytes) with files.txt.
+# assets, the game data under assets/ here, and a Lua bundle per folder of lua/, each script an entry
+# <name>.lua.bytes) with files.txt.
 import hashlib, os, shutil, sys, zipfile
 
 here = os.path.dirname(os.path.abspath(__file__))
@@ -50,6 +51,7 @@ copy_packed(os.path.join(streaming, 'assets'), os.path.join(out, 'init', 'assets
 write_files_txt(os.path.join(out, 'init'))
 zip_dir(os.path.join(out, 'init'), os.path.join(streaming, 'init.zip'), dirs=True)
 copy_packed(os.path.join(streaming, 'assets'), os.path.join(package, 'assets'))
+copy_packed(os.path.join(here, 'assets'), os.path.join(package, 'assets'))
 lua_ab = os.path.join(package, 'assets', 'lua_ab')
 os.makedirs(lua_ab)
 for folder in sorted(os.listdir(os.path.join(here, 'lua'))):
