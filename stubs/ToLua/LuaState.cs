@@ -388,6 +388,20 @@ return rt
             PushRt("setloader");
             PushFunction(Loader);
             lua.PCall(1, 0, 0);
+            PushFunction(Print);
+            lua.SetGlobal("print");
+        }
+
+        static int Print(IntPtr L)
+        {
+            KLua l = KLua.FromIntPtr(L);
+            StringBuilder line = new StringBuilder();
+            for (int i = 1, n = l.GetTop(); i <= n; i++)
+            {
+                line.Append(i > 1 ? "\t" : "").Append(l.ToString(i, true));
+            }
+            UnityEngine.Debug.Log(line);
+            return 0;
         }
 
         static int Loader(IntPtr L)

@@ -18,7 +18,7 @@ namespace UnityEngine
 
         private static bool IsNull(Object o)
         {
-            return ReferenceEquals(o, null) || o._destroyed || (o is Component c && c._gameObject != null && c._gameObject._destroyed);
+            return ReferenceEquals(o, null) || o._destroyed || (o is Component c && !ReferenceEquals(c._gameObject, null) && c._gameObject._destroyed);
         }
 
         public static bool operator ==(Object a, Object b)

@@ -219,6 +219,7 @@ namespace Game.Tests
     {
         private readonly HttpListener _listener = new HttpListener();
         public readonly ConcurrentDictionary<string, byte[]> files = new ConcurrentDictionary<string, byte[]>();
+        public readonly ConcurrentQueue<string> requests = new ConcurrentQueue<string>();
         public readonly string url;
 
         public FileServer()
@@ -246,6 +247,7 @@ namespace Game.Tests
                     return;
                 }
                 byte[] body;
+                requests.Enqueue(ctx.Request.Url.AbsolutePath);
                 if (files.TryGetValue(ctx.Request.Url.AbsolutePath.TrimStart('/'), out body))
                 {
                     ctx.Response.OutputStream.Write(body);

@@ -21,9 +21,10 @@ namespace Game.Tests
         private static readonly string[] Settings = { "UNITY_STREAMING_ASSETS", "UNITY_PERSISTENT_DATA", "UNITY_IDENTIFIER", "UNITY_HOST_MAP" };
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
         private readonly string _persistent;
-        private readonly TestServer _server = new TestServer();
+        private readonly FileServer _server = new FileServer();
         private readonly Dictionary<string, string> _saved = new Dictionary<string, string>();
         private readonly string[] _savedPaths;
+        private readonly LuaFileUtils _savedLuaFiles = LuaFileUtils.Instance;
 
         public StartTests()
         {
@@ -66,8 +67,18 @@ namespace Game.Tests
                 Environment.SetEnvironmentVariable(setting.Key, setting.Value);
             }
             SetPaths(_savedPaths[0], _savedPaths[1]);
+            LuaFiles.Use(_savedLuaFiles);
             _server.Dispose();
             Directory.Delete(_dir, true);
+        }
+
+        // GameEngine.Init makes its LuaLoader the loader of every Lua state; the other tests read from folders.
+        private sealed class LuaFiles : LuaFileUtils
+        {
+            public static void Use(LuaFileUtils files)
+            {
+                instance = files;
+            }
         }
 
         private static void SetPaths(string streaming, string persistent)
@@ -136,8 +147,17 @@ namespace Game.Tests
         [Fact]
         public void FirstRunInstallsInitZipAndReachesTheLuaMain()
         {
-            string log = Path.Combine(_persistent, "log.txt");
-            Run(() => File.Exists(log) && File.ReadAllText(log).Contains("GameMain: Lua Main ran"));
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(output));
+            try
+            {
+                Run(() => output.ToString().Contains("GameMain: Lua Main ran"));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
 
             // init.zip's files.txt was installed, so only the Lua bundle it lacks is downloaded.
             Assert.Equal(new[] { "/" + Package + "assets/lua_ab/game.ab" }, Downloads());

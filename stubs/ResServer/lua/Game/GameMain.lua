@@ -4,5 +4,5 @@
 GameLuaInterface = {}
 
 function Main()
-    Framework.CSharpHelper.logManager:Info("GameMain: Lua Main ran")
+    print("GameMain: Lua Main ran")
 end
