@@ -21,9 +21,10 @@ namespace Game.Tests
         private static readonly string[] Settings = { "UNITY_STREAMING_ASSETS", "UNITY_PERSISTENT_DATA", "UNITY_IDENTIFIER", "UNITY_HOST_MAP" };
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "start-" + Guid.NewGuid().ToString("N"));
         private readonly string _persistent;
-        private readonly TestServer _server = new TestServer();
+        private readonly FileServer _server = new FileServer();
         private readonly Dictionary<string, string> _saved = new Dictionary<string, string>();
         private readonly string[] _savedPaths;
+        private readonly LuaFileUtils _savedLuaFiles = LuaFileUtils.Instance;
 
         public StartTests()
         {
@@ -66,8 +67,18 @@ namespace Game.Tests
                 Environment.SetEnvironmentVariable(setting.Key, setting.Value);
             }
             SetPaths(_savedPaths[0], _savedPaths[1]);
+            LuaFiles.Use(_savedLuaFiles);
             _server.Dispose();
             Directory.Delete(_dir, true);
+        }
+
+        // GameEngine.Init makes its LuaLoader the loader of every Lua state; the other tests read from folders.
+        private sealed class LuaFiles : LuaFileUtils
+        {
+            public static void Use(LuaFileUtils files)
+            {
+                instance = files;
+            }
         }
 
         private static void SetPaths(string streaming, string persistent)
@@ -118,6 +129,15 @@ namespace Game.Tests
             return _server.requests.Where(r => r.StartsWith("/" + Package) && r != "/" + Package + "files.txt").ToArray();
         }
 
+        // The package files init.zip lacks: the Lua bundle and the game data.
+        private string[] FirstDownloads()
+        {
+            string[] installed = File.ReadAllLines(Path.Combine(_dir, "init/files.txt")).Select(l => l.Split('=')[0]).ToArray();
+            string[] listed = Encoding.UTF8.GetString(_server.files[Package + "files.txt"]).Split('\n').Where(l => l.Length > 0).Select(l => l.Split('=')[0]).ToArray();
+            Assert.Contains("assets/lua_ab/game.ab", listed.Except(installed));
+            return listed.Except(installed).Select(p => "/" + Package + p).OrderBy(p => p).ToArray();
+        }
+
         private string Persistent(string path)
         {
             return File.ReadAllText(Path.Combine(_persistent, path));
@@ -136,11 +156,20 @@ namespace Game.Tests
         [Fact]
         public void FirstRunInstallsInitZipAndReachesTheLuaMain()
         {
-            string log = Path.Combine(_persistent, "log.txt");
-            Run(() => File.Exists(log) && File.ReadAllText(log).Contains("GameMain: Lua Main ran"));
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(output));
+            try
+            {
+                Run(() => output.ToString().Contains("GameMain: Lua Main ran"));
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
 
-            // init.zip's files.txt was installed, so only the Lua bundle it lacks is downloaded.
-            Assert.Equal(new[] { "/" + Package + "assets/lua_ab/game.ab" }, Downloads());
+            // init.zip's files.txt was installed, so only the files it lacks are downloaded.
+            Assert.Equal(FirstDownloads(), Downloads().OrderBy(p => p));
             Assert.Equal(Encoding.UTF8.GetString(_server.files[Package + "files.txt"]), Persistent("files.txt"));
             Assert.Equal("1.0.0\n0\n0", Persistent("v.txt"));
             Assert.False(App.assetManager.HasAsset(Main.uiLoadingABName));
@@ -199,7 +228,7 @@ namespace Game.Tests
             ((GButton)view("btnOk")).onClick.Call();
             Until(HotUpdateDone);
 
-            Assert.Equal(new[] { "/" + Package + "assets/lua_ab/game.ab" }, Downloads());
+            Assert.Equal(FirstDownloads(), Downloads().OrderBy(p => p));
         }
 
         [Theory]

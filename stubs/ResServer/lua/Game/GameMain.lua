@@ -7,7 +7,7 @@ local MAP_ID, MY_ID, MONSTER_ID, NPC_ID, DROP_ID = 1001, 1, 2, 3, 4
 local SKILL, SKILL_RES, BUFF, HAT = 1, 10, 50, 101
 
 local function say(text, ...)
-    Framework.CSharpHelper.logManager:Info("GameMain: " .. string.format(text, ...))
+    print("GameMain: " .. string.format(text, ...))
 end
 
 local function role(id)
