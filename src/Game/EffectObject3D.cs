@@ -341,7 +341,7 @@ namespace Game
 
 			if(_effectData.effectResCfg != null)
 			{
-				if(_isPlaying && _updateTime >= _effectData.effectResCfg.maxAnimTime)
+				if(_effectData != null && _updateTime >= _effectData.effectResCfg.maxAnimTime)
 				{
 					if(_delayFrames > 0)
 					{
@@ -513,9 +513,11 @@ namespace Game
 			else
 			{
 				_isPlaying = false;
-				if(_callback != null)
+				Action callback = _callback;
+				_callback = null;
+				if(callback != null)
 				{
-					_callback();
+					callback();
 				}
 			}
 		}

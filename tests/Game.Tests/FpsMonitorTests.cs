@@ -15,7 +15,13 @@ namespace Game.Tests
             // Frames that earlier tests ran may end the first window with a high rate, so high is
             // listened to only once the slow frames have been reported.
             FpsMonitor.onFpsChangeHigh = null;
+            // A window of fast frames first, so the slow rate below is a change whatever rate earlier tests left.
             var clock = Stopwatch.StartNew();
+            while (clock.Elapsed.TotalSeconds < 0.6)
+            {
+                FpsMonitor.Update(0f);
+            }
+            clock.Restart();
             while (low < 0 && clock.Elapsed.TotalSeconds < 5)
             {
                 FpsMonitor.Update(0.05f);

@@ -118,6 +118,9 @@ namespace Game.Tests
             Assert.Equal("1,0w 2,0w 3,1w 4,1w 5,1w", Moves(map.FindNodePath(0, 0, 5, 1, true)));
             // Running merges two equal steps into one run; the bend stays a single walk step.
             Assert.Equal("2,0r 3,1w 5,1r", Moves(map.FindNodePath(0, 0, 5, 1)));
+            // A last step left over after the runs, or a path of one step, is walked.
+            Assert.Equal("2,0r 3,1w", Moves(map.FindNodePath(0, 0, 3, 1)));
+            Assert.Equal("1,0w", Moves(map.FindNodePath(0, 0, 1, 0)));
             Assert.Null(map.FindNodePath(0, 0, 3, 0));
         }
     }

@@ -294,7 +294,7 @@ function Update()
     end
     local nextJob = table.remove(jobs, 1)
     if nextJob == nil then
-        say("every job ran")
+        say("every job ran; the player stops at its --seconds limit")
         current = nil
         return
     end

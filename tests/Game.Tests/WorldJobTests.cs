@@ -1,0 +1,537 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Threading;
+using Framework;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+    // The world jobs as the example script drives them: the resource server's game data in the persistent
+    // folder, the engine joined through the Lua bindings, GameLuaInterface recording the callbacks
+    // GameLuaHelper makes and answering the queries (from the global table answers when set there).
+    public class WorldJobTests
+    {
+        private const string Interface = @"
+            GameLuaInterface, calls, answers = {}, {}, {}
+            local queries = { CheckRule = false, CheckMapRule = false, GetSkillUseable = true, GetAutoFightTarget = 0,
+                GetAutoFightSkill = 0, GetAutoPhysicalSkill = 0, HandleAutoUseSkill = 0, GetCanPickUpDrop = 0,
+                PickUpDropFilter = true, CheckDoAutoTask = false, GetBagIsFull = false, GetAutoFightStandOptimize = false }
+            local events = { 'SetMapData', 'ShowMapComplete', 'MapUpdatePosition', 'EnterArea', 'ExitArea', 'OnRoleShowed',
+                'OnRoleRemoved', 'SendMapMoveReq', 'SendRoleAtkReq', 'UseSkillComplete', 'ChangeAutoState', 'SetRoleFocusIn',
+                'SetRoleFocusOut', 'PickUpDropRole', 'HandleAutoFightNoTarget' }
+            local function record(name, answer)
+                GameLuaInterface[name] = function(self, ...)
+                    local args = { name }
+                    for i = 1, select('#', ...) do
+                        local a = select(i, ...)
+                        args[#args + 1] = type(a) == 'userdata' and '*' or tostring(a)
+                    end
+                    calls[#calls + 1] = table.concat(args, ' ')
+                    if answers[name] ~= nil then return answers[name] end
+                    return answer
+                end
+            end
+            for name, answer in pairs(queries) do record(name, answer) end
+            for _, name in ipairs(events) do record(name) end
+            function TakeCalls() local all = table.concat(calls, '\n') calls = {} return all end";
+
+        private static LuaManager Lua
+        {
+            get { return (LuaManager)App.luaManager; }
+        }
+
+        // Packs each *.ab folder of the server's game data into the persistent folder, as the hot update leaves it.
+        private static void Pack(string dir, string url)
+        {
+            foreach (string sub in Directory.GetDirectories(dir))
+            {
+                string name = Path.GetFileName(sub);
+                if (!name.EndsWith(".ab"))
+                {
+                    Pack(sub, url + name + "/");
+                    continue;
+                }
+                MemoryStream ms = new MemoryStream();
+                using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+                {
+                    foreach (string file in Directory.GetFiles(sub))
+                    {
+                        zip.CreateEntryFromFile(file, Path.GetFileName(file));
+                    }
+                }
+                App.fileManager.WriteFilePersistent(url + name, ms.ToArray(), true);
+            }
+        }
+
+        // Joins the world as GameEngine.Init and the example's Main do; with place, map 1001 is shown and the
+        // player stands at (2,2) with no other role.
+        private static Role Join(bool place = true)
+        {
+            AppRunner.Start();
+            if (GameModules.role != null)
+            {
+                GameModules.Reset();
+                GameModels.Reset();
+            }
+            App.tableManager.txtStructFolder = "Game.";
+            App.stageManager.baseFps = GameStageConfig.DesignFps;
+            MapSetting.maxGridSize = 300;
+            MapSetting.tileWidth = MapSetting.tileHeight = 256;
+            MapSetting.renderWidth = 1334;
+            MapSetting.renderHeight = 750;
+            MapSetting.gridWidth = 72;
+            MapSetting.gridHeight = 36;
+            MapSetting.gridWidthHalf = 36;
+            MapSetting.gridHeightHalf = 18;
+            MapSetting.maxLoadCount = 2;
+            MapSetting.sortingLayer = SortingLayers.MAP;
+            MapSetting.assetBundleMode = true;
+            new GameObject("Main Camera").AddComponent<Camera>();
+            foreach (string name in new[] { "mapContainer", "roleContainer", "damageContainer" })
+            {
+                new GameObject(name);
+            }
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "start.sh")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            }
+            Pack(Path.Combine(root, "stubs/ResServer/assets"), "assets/");
+            if (Lua.luaState == null)
+            {
+                Lua.InitLua();
+            }
+            Lua.DoString(Interface);
+            GameLuaHelper.Init();
+            Lua.DoString(@"
+                assert(Game.GameEngine.LoadAssetBundle('assets/config/tables.ab', 'tables'))
+                assert(Game.GameEngine.LoadAssetBundle('assets/config/mapdata.ab', 'mapdata'))
+                Game.GameEngine.InitEngine()
+                Game.GameModules.scene:ShowScene()");
+            if (!place)
+            {
+                return null;
+            }
+            GameModules.map.ShowMap(1001, 2, 2);
+            MyRoleData me = new MyRoleData();
+            me.type = EnumSpriteType.person;
+            me.id = 1;
+            me.position = new MapPos(2, 2);
+            me.direction = ActionDirection.DOWN;
+            me.HPMax = me.HPCur = 100;
+            me.moveTime = 0.25f;
+            me.avatar.SetAvatarResID(0, 0, 100, 0, 0);
+            GameModels.role.SetMyRole(me);
+            GameModules.scene.ShowMyRole(1001, 2, 2, 0, 1);
+            Frames(30);
+            Calls();
+            return GameModules.role.controlRole;
+        }
+
+        private static string Calls()
+        {
+            return (string)Lua.CallFunction("TakeCalls")[0];
+        }
+
+        private static string[] Lines(string calls, string name)
+        {
+            return calls.Split('\n').Where(c => c.StartsWith(name + " ") || c == name).ToArray();
+        }
+
+        private static void Frames(int count)
+        {
+            AppRunner.Frames(count, 1f / 30);
+        }
+
+        // For the controller's throttles, which count real time.
+        private static void RealFrames(Func<bool> done)
+        {
+            for (int i = 0; i < 500 && !done(); i++)
+            {
+                Frames(1);
+                Thread.Sleep(10);
+            }
+        }
+
+        private static RoleData Spawn(EnumSpriteType type, int id, int x, int y, int clothes = 0, int unitID = 0, bool delayEnter = false)
+        {
+            RoleData data = RoleDataFactory.CreateRoleData((int)type);
+            data.type = type;
+            data.id = id;
+            data.position = new MapPos(x, y);
+            data.direction = ActionDirection.DOWN;
+            data.HPMax = data.HPCur = type == EnumSpriteType.drop ? 0 : 100;
+            data.avatar.SetAvatarResID(0, 0, clothes, 0, 0);
+            if (unitID != 0)
+            {
+                ((UnitRoleData)data).unitID = unitID;
+            }
+            data.delayEnter = delayEnter;
+            GameModels.role.AddRole(data);
+            return data;
+        }
+
+        private static RoleData Monster(int x, int y)
+        {
+            return Spawn(EnumSpriteType.monster, 2, x, y, 200, 2001);
+        }
+
+        private static void LearnSkill(int maxDis)
+        {
+            SkillData skill = new SkillData();
+            skill.skillCategory = 1;
+            skill.skillResID = 10;
+            skill.targetSelect = 1;
+            skill.maxDis = maxDis;
+            GameModels.skill.AddSkill(skill);
+        }
+
+        private static string At(int id)
+        {
+            MapPos pos = GameModules.role.GetRoleByID(id).roleData.position;
+            return pos.x + "," + pos.y;
+        }
+
+        [Fact]
+        public void InitEngineEntersTheMainSceneWithItsModules()
+        {
+            AppRunner.Start();
+            List<object> entered = new List<object>();
+            EventDelegate onEntered = e => entered.Add(e.data);
+            App.sceneManager.AddEventListener(ScenesManager.SCENE_ENTERED, onEntered);
+            Join(false);
+            App.sceneManager.RemoveEventListener(ScenesManager.SCENE_ENTERED, onEntered);
+
+            Assert.Equal(new object[] { GameScenes.main }, entered);
+            Assert.NotNull(App.tableManager.GetTxtDataTable("MapCFG", 1001));
+            Assert.NotNull(GameModules.map.map);
+            Assert.Same(GameObject.Find("roleContainer"), GameModules.role.roleContainer);
+            // The shown scene module follows the role model.
+            Assert.True(GameModels.role.HasEventListener(ModelRoleEventArgs.ADD_ROLE));
+            // The tables package is released once read.
+            Assert.False(App.assetManager.HasAsset("tables"));
+        }
+
+        [Fact]
+        public void ShowMapLoadsTheMapDataAndReportsShowMapComplete()
+        {
+            Join(false);
+            Calls();
+            GameModules.map.ShowMap(1001, 3, 4);
+
+            Assert.Equal("SetMapData 1001 *\nShowMapComplete 1001 3 4", Calls());
+            Assert.Equal(864, GameModules.map.mapVo.mapWidth);
+            Assert.False(GameModules.map.GetGridMoveable(5, 0));
+            Assert.True(GameModules.map.GetGridMoveable(4, 0));
+            Assert.True(GameModules.map.GetTransparent(1, 1));
+            Assert.Equal(3, GameModules.map.position.x);
+        }
+
+        [Fact]
+        public void PathFindingWalkReachesTheTargetCellFrameByFrame()
+        {
+            Role me = Join();
+            bool arrived = false;
+            GameModules.role.StartAutoMove(1001, 8, 2, 0, () => arrived = true);
+            List<string> cells = new List<string> { At(1) };
+            for (int i = 0; i < 150 && (cells.Last() != "8,2" || !me.roleData.IsIdleState()); i++)
+            {
+                Frames(1);
+                if (At(1) != cells.Last())
+                {
+                    cells.Add(At(1));
+                }
+            }
+
+            // Round the wall on column 5 one cell per step, never through it.
+            Assert.True(arrived);
+            Assert.Equal("2,2 3,3 4,4 4,5 5,6 6,5 6,4 7,3 8,2", string.Join(" ", cells));
+            Assert.Equal(8, Lines(Calls(), "SendMapMoveReq").Length);
+            Assert.False(GameModules.role.isAutoMove);
+        }
+
+        [Fact]
+        public void ServerMoveAndJoystickStepChangePositionAndDirection()
+        {
+            Role me = Join();
+            Monster(9, 7);
+            Frames(5);
+            GameModules.scene.RoleMove(2, 9, 7, 8, 7, (int)EnumMoveType.walk, 0, 0, 0);
+            GameModules.role.SetTouchDown(true);
+            GameModules.role.SetTouchDirection(180f);
+            Frames(2);
+            GameModules.role.SetTouchDown(false);
+            Frames(20);
+
+            Role monster = GameModules.role.GetRoleByID(2);
+            Assert.Equal("8,7", At(2));
+            Assert.Equal(ActionDirection.LEFT, monster.roleData.direction);
+            Assert.Same(monster, RoleManager.inst.GetRoleByPosAndType(new MapPos(8, 7), EnumSpriteType.monster));
+            Assert.Null(RoleManager.inst.GetRoleByPosAndType(new MapPos(9, 7), EnumSpriteType.monster));
+            Assert.Equal("1,2", At(1));
+            Assert.Equal(ActionDirection.LEFT, me.roleData.direction);
+            Assert.Contains("SendMapMoveReq 2 2 1 2 1", Calls());
+        }
+
+        [Fact]
+        public void AnAttackPlaysItsActionEffectsAndMissileAndReachesTheTarget()
+        {
+            Role me = Join();
+            Monster(4, 6);
+            LearnSkill(6);
+            Frames(5);
+            GameModules.role.SetLockTargetByID(2);
+            GameModules.role.UseSkill(1);
+            Transform monster = GameModules.role.GetRoleByID(2).roleObject.transform;
+            HashSet<string> seen = new HashSet<string>();
+            for (int i = 0; i < 60; i++)
+            {
+                Frames(1);
+                if (me.roleData.state == RoleActionState.ATTACK)
+                {
+                    seen.Add("attack " + me.roleObject.action);
+                }
+                foreach (Effect effect in EffectManager.inst.effectList)
+                {
+                    string on = effect.effectObject.transform.parent == me.roleObject.transform ? "me" : effect.effectObject.transform.parent == monster ? "monster" : "map";
+                    seen.Add(effect.GetType().Name + " " + effect.effectData.avatarID + " on " + on);
+                }
+                foreach (Effect3D effect in Effect3DManager.inst.effectList)
+                {
+                    seen.Add("3D " + effect.effectData.avatarID);
+                }
+            }
+
+            Assert.Equal(new[] { "3D 600", "Missile 502 on map", "OnceEffect 500 on me", "OnceEffect 503 on monster", "attack 4" },
+                seen.OrderBy(s => s, StringComparer.Ordinal));
+            Assert.Equal(new[] { "SendRoleAtkReq 1 4 1 2" }, Lines(Calls(), "SendRoleAtkReq"));
+            Assert.Empty(EffectManager.inst.effectList);
+            Assert.True(me.roleData.IsIdleState());
+        }
+
+        [Fact]
+        public void DeathAndRevive()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            data.HPCur = 0;
+            GameModules.scene.RoleDead(data);
+            Frames(5);
+            Assert.Equal(RoleActionState.DEAD, data.state);
+            Assert.Equal(RoleActionType.DEAD, monster.roleObject.action);
+
+            data.HPCur = data.HPMax;
+            GameModules.scene.RoleAlive(data);
+            Frames(1);
+            Assert.Equal(RoleActionState.IDLE, data.state);
+            Assert.Equal(RoleActionType.IDLE, monster.roleObject.action);
+        }
+
+        [Fact]
+        public void BuffAddAndRemove()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            GameModules.scene.RoleAddBuff(2, 50, 1);
+            Frames(5);
+            Assert.True(data.HasBuffByID(50));
+            Effect glow = Assert.Single(EffectManager.inst.effectList);
+            Assert.Equal(501, glow.effectData.avatarID);
+            Assert.Same(GameModules.role.GetRoleByID(2).roleObject.transform, glow.effectObject.transform.parent);
+
+            GameModules.scene.RoleRemoveBuff(2, 50);
+            Frames(1);
+            Assert.False(data.HasBuffByID(50));
+            Assert.Empty(EffectManager.inst.effectList);
+        }
+
+        [Fact]
+        public void AreaEnterAndExitFireOnceEach()
+        {
+            Role me = Join();
+            GameModules.role.RoleSetPosition(me, new MapPos(7, 2));
+            Frames(1);
+            GameModules.role.SetTouchDown(true);
+            GameModules.role.SetTouchDirection(0f);
+            for (int i = 0; i < 60 && At(1) != "10,2"; i++)
+            {
+                Frames(1);
+            }
+            GameModules.role.SetTouchDown(false);
+
+            // Cells (8,2) and (9,2) are in the area, (7,2) and (10,2) are not.
+            string calls = Calls();
+            Assert.Equal(new[] { "EnterArea 1001 pond 2" }, Lines(calls, "EnterArea"));
+            Assert.Equal(new[] { "ExitArea 1001 pond 2" }, Lines(calls, "ExitArea"));
+            Assert.True(calls.IndexOf("MapUpdatePosition 9 2") < calls.IndexOf("ExitArea"));
+        }
+
+        [Fact]
+        public void TheIdlePlayerPicksUpADropItStandsOn()
+        {
+            Join();
+            Spawn(EnumSpriteType.drop, 4, 3, 3);
+            Lua.DoString("answers.GetCanPickUpDrop = 4");
+            GameModules.role.StartIdleAutoPickup();
+            string calls = "";
+            RealFrames(() => (calls += Calls() + "\n").Contains("PickUpDropRole"));
+
+            Assert.Equal("PickUpDropRole 4 true", Lines(calls, "PickUpDropRole")[0]);
+            Assert.Equal("3,3", At(1));
+        }
+
+        [Fact]
+        public void AutoFightPicksATargetThroughGameLuaInterface()
+        {
+            Join();
+            Monster(4, 5);
+            LearnSkill(6);
+            Lua.DoString("answers.GetAutoFightTarget = 2 answers.GetAutoFightSkill = 1");
+            GameModules.role.StartAutoFight();
+            string calls = "";
+            RealFrames(() => (calls += Calls() + "\n").Contains("SendRoleAtkReq"));
+            GameModules.role.StopAutoFight();
+
+            string[] order = { "ChangeAutoState 2", "GetAutoFightTarget", "SetRoleFocusIn 2", "GetAutoFightSkill * *", "SendRoleAtkReq 1 4 1 2" };
+            Assert.Equal(order, calls.Split('\n').Where(c => order.Contains(c)).Distinct());
+            Assert.Equal(2, GameModules.role.lockTargetID);
+        }
+
+        [Fact]
+        public void ResetClearsRoles()
+        {
+            Join();
+            Monster(4, 6);
+            Spawn(EnumSpriteType.npc, 3, 2, 9, 300, 3001);
+            Frames(5);
+            Calls();
+            GameModules.Reset();
+            GameModels.Reset();
+
+            Assert.Empty(RoleManager.inst.roleList);
+            Assert.Null(RoleManager.inst.GetRoleByPosAndType(new MapPos(4, 6), EnumSpriteType.monster));
+            Assert.Null(GameModules.role.controlRole);
+            Assert.Null(GameModels.role.myRole);
+            Assert.Null(GameModels.role.GetRoleByID(2));
+            Assert.Equal("OnRoleRemoved * 1\nOnRoleRemoved * 2\nOnRoleRemoved * 3", Calls());
+        }
+
+        [Fact]
+        public void AMonsterQueuedTwiceForDelayedEntryEntersOnce()
+        {
+            Join();
+            int objects = GameModules.role.roleContainerTransform.Cast<Transform>().Count();
+            // Far from the player on both axes, so its entry waits a frame.
+            RoleData data = Spawn(EnumSpriteType.monster, 2, 9, 9, 200, 2001, true);
+            Assert.Null(GameModules.role.GetRoleByID(2));
+            GameModels.role.AddRole(data);
+            Frames(3);
+
+            Assert.NotNull(GameModules.role.GetRoleByID(2));
+            Assert.Single(Lines(Calls(), "OnRoleShowed"));
+            Assert.Equal(objects + 1, GameModules.role.roleContainerTransform.Cast<Transform>().Count());
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AnAttackWithNoStepTowardItsTargetHandsOverToAPathFindingMove(bool physical)
+        {
+            Role me = Join();
+            GameModules.role.RoleSetPosition(me, new MapPos(4, 2));
+            Monster(6, 2);
+            LearnSkill(1);
+            Frames(5);
+            Role target = GameModules.role.GetRoleByID(2);
+            // The wall on column 5 blocks every step toward the target.
+            if (physical)
+            {
+                GameModules.role.RolePhysicalAttackTarget(me, target);
+            }
+            else
+            {
+                GameModules.role.MoveAttackTarget(me, target, 1);
+            }
+
+            Assert.True(GameModules.role.isAutoMove);
+            Assert.Equal(2, GameModules.role.lockTargetID);
+        }
+
+        [Fact]
+        public void AMissileAimedAtACellFliesThereWhateverItsMissileType()
+        {
+            Role me = Join();
+            SkillEffectCFG cfg = new SkillEffectCFG { category = 1, effectID = 502, effectType = 3, missileType = 3, missileSpeed = 600 };
+            GameModules.effect.EmitMissile(cfg, me.roleObject.missilePosition, me, null, new List<MapPos> { new MapPos(6, 6) });
+            Effect missile = Assert.Single(EffectManager.inst.effectList);
+            Vector3 last = Vector3.zero;
+            for (int i = 0; i < 60 && EffectManager.inst.effectList.Contains(missile); i++)
+            {
+                last = missile.effectObject.position;
+                Frames(1);
+            }
+
+            Assert.Empty(EffectManager.inst.effectList);
+            Vector3 cell = new MapPos(6, 6).GetRealPosition3D();
+            Assert.True(Mathf.Abs(cell.x - last.x) < 30 && Mathf.Abs(cell.y - last.y) < 30);
+        }
+
+        [Fact]
+        public void ANonLoopingEffect3DCallsBackOnce()
+        {
+            Join();
+            int completions = 0;
+            GameModules.effect.AddEffect3D(600, null, Vector3.zero, 0, EffectType.Common, 1, ActionDirection.DOWN, false, false, false, () => completions++);
+            Frames(60);
+
+            Assert.Equal(1, completions);
+        }
+
+        [Fact]
+        public void ANewHatLoadsTheHatArt()
+        {
+            Role me = Join();
+            GameModels.role.myRole.avatar.hatResID = 101;
+            GameModules.scene.UpdateRoleAvatar(1);
+            Frames(5);
+
+            AvatarActionView view = (AvatarActionView)me.roleObject.GetView(RoleActionView.AVATAR);
+            Assert.Equal("assets/action/1/101/101_1_5.ab", ((AbstractAsset)view.hatRenderer.actionAsset).url);
+        }
+
+        [Fact]
+        public void StandAloneObjectsShowAStoppedFramePlayAgainFromThePoolAndDisposeTwice()
+        {
+            Join(false);
+            SimpleMapObject map = new SimpleMapObject();
+            RoleAvatar avatar = new RoleAvatar();
+            avatar.SetAvatarResID(0, 0, 100, 0, 0);
+            map.avatar = avatar;
+            map.GotoAndStop(1, ActionDirection.DOWN, 2);
+            Assert.True(map.gameObject.activeSelf);
+
+            int completions = 0;
+            SimpleEffectObject effect = App.objectPoolManager.GetObject<SimpleEffectObject>();
+            effect.avatarID = 600;
+            effect.PlayEffect(() => completions++);
+            Frames(30);
+            App.objectPoolManager.ReleaseObject(effect);
+            Assert.Same(effect, App.objectPoolManager.GetObject<SimpleEffectObject>());
+            effect.avatarID = 600;
+            effect.PlayEffect(() => completions++);
+            Frames(30);
+            Assert.Equal(2, completions);
+
+            SimpleRenderObject render = new SimpleRenderObject();
+            render.Dispose();
+            render.Dispose();
+        }
+    }
+}
