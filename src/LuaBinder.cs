@@ -50,6 +50,7 @@ public static class LuaBinder
         Framework_MapPosWrap.Register(L);
         Framework_PathManagerWrap.Register(L);
         Framework_PlatformManagerWrap.Register(L);
+        Framework_QrCodeHelperWrap.Register(L);
         Framework_ResourceManagerWrap.Register(L);
         Framework_SDKSendWrap.Register(L);
         Framework_SystemUtilWrap.Register(L);

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Texture2D: pixels kept in memory (row 0 at the bottom), PNG encoded and decoded for real.
+// Stand-in for UnityEngine.Texture2D: pixels kept in memory (row 0 at the bottom; coordinates outside repeat, the default wrap mode), PNG encoded and decoded for real.
 using System;
 
 namespace UnityEngine
@@ -29,10 +29,9 @@ namespace UnityEngine
 
         public void SetPixel(int x, int y, Color color)
         {
-            if (x >= 0 && y >= 0 && x < width && y < height)
-            {
-                _pixels[y * width + x] = color;
-            }
+            x = ((x % width) + width) % width;
+            y = ((y % height) + height) % height;
+            _pixels[y * width + x] = color;
         }
 
         public Color32[] GetPixels32()
