@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # Stand-in for the resource/config web server on 127.0.0.1: serve.py ROOT PORT. Answers the config request
 # (/mg/Config) with config.json pointing at the host the request came to, serves the files under ROOT,
-# and accepts the report POSTs.
+# accepts the report POSTs and keeps a voice upload (POST /yunva/NAME) to serve it back.
 import functools, http.server, os, sys
 
 CONFIG = open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'config.json')).read()
@@ -22,7 +22,10 @@ class Handler(http.server.SimpleHTTPRequestHandler):
             super().do_GET()
 
     def do_POST(self):
-        self.rfile.read(int(self.headers.get('Content-Length', 0)))
+        body = self.rfile.read(int(self.headers.get('Content-Length', 0)))
+        if self.path.startswith('/yunva/'):
+            os.makedirs(os.path.join(self.directory, 'yunva'), exist_ok=True)
+            open(os.path.join(self.directory, 'yunva', os.path.basename(self.path)), 'wb').write(body)
         self.answer(b'ok', 'text/plain')
 
 

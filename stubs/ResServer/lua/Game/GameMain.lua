@@ -2,7 +2,9 @@
 
 -- The callbacks GameLuaHelper binds by name; a name left out is not forwarded.
 GameLuaInterface = {}
+require "Game/SdkExample"
 
 function Main()
     print("GameMain: Lua Main ran")
+    SdkExample()
 end
