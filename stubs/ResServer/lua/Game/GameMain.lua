@@ -1,7 +1,7 @@
--- Example game script: the Lua host's part, packed into assets/lua_ab/game.ab. Main joins the world
--- (tables, map, player); Update then runs one world job after the other, each when the one before
--- has come back, and prints what the world reports. This script also answers in place of the game
--- server (damage, death, pickup).
+-- Example game script: the Lua host's part, packed into assets/lua_ab/game.ab. Main starts the SDK
+-- example (SdkExample.lua) and joins the world (tables, map, player); Update then runs one world job
+-- after the other, each when the one before has come back, and prints what the world reports. This
+-- script also answers in place of the game server (damage, death, pickup).
 
 local MAP_ID, MY_ID, MONSTER_ID, NPC_ID, DROP_ID = 1001, 1, 2, 3, 4
 local SKILL, SKILL_RES, BUFF, HAT = 1, 10, 50, 101
@@ -40,6 +40,7 @@ end
 
 -- The callbacks GameLuaHelper binds by name; a name left out is not forwarded.
 GameLuaInterface = {}
+require "Game/SdkExample"
 local G = GameLuaInterface
 local arrived, picked, noTarget, autoTarget = false, false, false, nil
 
@@ -306,6 +307,7 @@ end
 
 function Main()
     say("Lua Main ran")
+    SdkExample()
     say("tables loaded: %s, map data loaded: %s", tostring(Game.GameEngine.LoadAssetBundle("assets/config/tables.ab", "tables")),
         tostring(Game.GameEngine.LoadAssetBundle("assets/config/mapdata.ab", "mapdata")))
     Game.GameEngine.InitEngine()
