@@ -59,7 +59,6 @@ namespace UnityEngine
             Each(live, "LateUpdate", true);
             Each(live, "OnGUI", true);
             GUI.EndFrame();
-            Input.EndFrame();
             foreach (KeyValuePair<Object, float> d in _destroys.ToArray())
             {
                 if (d.Value <= Time.time)
@@ -76,13 +75,6 @@ namespace UnityEngine
                 File.WriteAllBytes(path, new Texture2D(Screen.width, Screen.height, TextureFormat.RGB24, false).EncodeToPNG());
             }
             _screenshots.Clear();
-        }
-
-        public static void Pause(bool paused)
-        {
-            List<MonoBehaviour> live = Live();
-            Each(live, paused ? "OnApplicationFocus" : "OnApplicationPause", false, false);
-            Each(live, paused ? "OnApplicationPause" : "OnApplicationFocus", false, true);
         }
 
         public static void Quit()
