@@ -1,11 +1,11 @@
-// Stand-in for UnityEngine.Time: real time from a clock, game time advanced by the frame loop.
+// Stand-in for UnityEngine.Time: real time from a clock that never goes back, game time advanced by the frame loop.
 using System.Diagnostics;
 
 namespace UnityEngine
 {
     public static class Time
     {
-        private static Stopwatch _clock = Stopwatch.StartNew();
+        private static readonly Stopwatch _clock = Stopwatch.StartNew();
 
         public static float realtimeSinceStartup
         {
@@ -27,7 +27,6 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            _clock = Stopwatch.StartNew();
             time = deltaTime = smoothDeltaTime = 0;
         }
     }

@@ -44,6 +44,10 @@ namespace Game.Tests
             SetConfig(File.ReadAllText(Path.Combine(root, "stubs/ResServer/config.json")).Replace("{host}", host));
             _server.files["sdk/converstep"] = _server.files["sdk/preinstall"] = Encoding.UTF8.GetBytes("ok");
 
+            // The App's paths as they were before this test's settings, restored by Dispose.
+            AppRunner.Start();
+            PathManager paths = (PathManager)App.pathManager;
+            _savedPaths = new[] { paths.streamingAssetPathFile, paths.persistentDataPathFile, paths.streamingAssetPathWWW, paths.persistentDataPathWWW };
             _persistent = Path.Combine(_dir, "persistent");
             foreach (string name in Settings)
             {
@@ -53,9 +57,6 @@ namespace Game.Tests
             Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA", _persistent);
             Environment.SetEnvironmentVariable("UNITY_IDENTIFIER", "com.example.client");
             Environment.SetEnvironmentVariable("UNITY_HOST_MAP", "app.config-host.example=" + host + ",report.slcq.example=" + host);
-            AppRunner.Start();
-            PathManager paths = (PathManager)App.pathManager;
-            _savedPaths = new[] { paths.streamingAssetPathFile, paths.persistentDataPathFile, paths.streamingAssetPathWWW, paths.persistentDataPathWWW };
             SetPaths(Application.streamingAssetsPath + "/", Application.persistentDataPath + "/");
         }
 
@@ -176,7 +177,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SecondRunSkipsTheInstallAndDownloadsNothing()
+        public void SecondRunSkipsTheInstallAndDownloadsOnlyTheList()
         {
             Run(HotUpdateDone);
             DateTime installed = File.GetLastWriteTimeUtc(Path.Combine(_persistent, "assets/ui/loading.ab"));
