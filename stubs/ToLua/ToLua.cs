@@ -23,6 +23,10 @@ namespace LuaInterface
             {
                 return null;
             }
+            if (type.IsEnum && l.Type(stackPos) == LuaType.Number)
+            {
+                return ToType(L, stackPos, type, true);
+            }
             object o = LuaState.Get(L).ToObject(l, stackPos);
             if (o == null || !type.IsInstanceOfType(o))
             {
@@ -148,6 +152,10 @@ namespace LuaInterface
             {
                 double d = l.ToNumber(stackPos);
                 o = lt != LuaType.Number ? null : Convert.ChangeType(t == typeof(float) || t == typeof(double) ? d : Math.Truncate(d), t);
+            }
+            else if (t.IsEnum && lt == LuaType.Number)
+            {
+                o = Enum.ToObject(t, (long)l.ToNumber(stackPos));
             }
             else if (t == typeof(byte[]) && lt == LuaType.String)
             {

@@ -424,6 +424,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void NearestTargetsFromLuaKeepOnlyTheGivenTypes()
+        {
+            Join();
+            Monster(4, 4);
+            Spawn(EnumSpriteType.npc, 3, 3, 3, 300, 3001);
+            Frames(5);
+            Lua.DoString(@"
+                function Nearest(...)
+                    local ids = {}
+                    local found = Game.GameModules.role:GetNearestTargets(2, 2, { ... })
+                    for i = 0, found.Count - 1 do ids[#ids + 1] = found[i].roleData.id end
+                    return table.concat(ids, ' ')
+                end");
+
+            Assert.Equal("2", Lua.CallFunction("Nearest", 4)[0]);
+            Assert.Equal("3", Lua.CallFunction("Nearest", 5, 4)[0]);
+            Assert.Equal("", Lua.CallFunction("Nearest", 7)[0]);
+        }
+
+        [Fact]
         public void AMonsterQueuedTwiceForDelayedEntryEntersOnce()
         {
             Join();
