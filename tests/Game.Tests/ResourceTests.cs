@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Net;
@@ -37,7 +38,8 @@ namespace Game.Tests
 
         internal static void RunUntil(Func<bool> done)
         {
-            for (int i = 0; i < 1000 && !done(); i++)
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed.TotalSeconds < 10)
             {
                 FrameLoop.RunFrame(0.05f);
                 Thread.Sleep(2);
