@@ -47,7 +47,7 @@ public class MobShareSDK : MonoBehaviour
         yield return new WaitForSeconds(0.5f);         
         Debug.Log("AAA:"+imgUrl);
         Framework.QrCodeHelper.isSceneShot = false;
-        SendShareState(1);
+        SendShareState(ShareSDK.ShareContent(pm, imgUrl, title, desc));
     }
 
     private void SendShareState(int state)

@@ -20,6 +20,10 @@ namespace Framework
             {
                 File.Delete(path);
             }
+            else if (Directory.Exists(path))
+            {
+                Directory.Delete(path, true);
+            }
         }
 
         public static void DeleteDirectory(string path)

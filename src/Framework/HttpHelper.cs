@@ -6,7 +6,8 @@ namespace Framework
 {
     public class HttpHelper
     {
-        // POSTs the url-encoded data on a coroutine of the app and hands the answer to the callback.
+        // POSTs the url-encoded data on a coroutine of the app and hands the answer to the callback,
+        // or null when the request failed.
         public static void SendRequest1(string data, string url, HttpRequestCallback callback = null)
         {
             App.inst.behaviour.StartCoroutine(Post(data, url, callback));
@@ -19,7 +20,7 @@ namespace Framework
                 yield return www;
                 if (callback != null)
                 {
-                    callback(www.text);
+                    callback(www.error == null ? www.text : null);
                 }
             }
         }

@@ -306,9 +306,9 @@ namespace Framework
         /// <param name="height">Height.</param>
         public static Texture2D CaptureScreen(float x, float y, float width, float height)
         {
-            // The capture is always 888x500 from (x, y). ReadPixels copies from the active render
+            // The capture is width x height from (x, y). ReadPixels copies from the active render
             // target, so it needs a finished frame.
-            Rect rect = new Rect(x, y, 888, 500);
+            Rect rect = new Rect(x, y, width, height);
             screenShot = new Texture2D((int)rect.width, (int)rect.height, TextureFormat.RGB24, true);
             screenShot.ReadPixels(rect, 0, 0);
             screenShot.Apply();

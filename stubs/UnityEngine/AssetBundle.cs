@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.AssetBundle: a zip file whose entries are TextAssets, or GameObjects for entries ending in ".prefab".
+// Stand-in for UnityEngine.AssetBundle: a zip file whose entries are TextAssets, or GameObjects for entries ending in ".prefab", Texture2Ds for ".png" and AudioClips for ".wav".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -56,15 +56,44 @@ namespace UnityEngine
             return bundle;
         }
 
-        private static bool IsPrefab(string file)
+        private static Type AssetType(string file)
         {
-            return file.EndsWith(".prefab", StringComparison.OrdinalIgnoreCase);
+            switch (Path.GetExtension(file).ToLowerInvariant())
+            {
+                case ".prefab":
+                    return typeof(GameObject);
+                case ".png":
+                    return typeof(Texture2D);
+                case ".wav":
+                    return typeof(AudioClip);
+                default:
+                    return typeof(TextAsset);
+            }
         }
 
         private Object Load(string file)
         {
             string assetName = Path.GetFileNameWithoutExtension(file);
-            Object asset = IsPrefab(file) ? BuildPrefab(assetName, _entries[file]) : new TextAsset(assetName, _entries[file]);
+            Type type = AssetType(file);
+            Object asset;
+            if (type == typeof(GameObject))
+            {
+                asset = BuildPrefab(assetName, _entries[file]);
+            }
+            else if (type == typeof(Texture2D))
+            {
+                Texture2D texture = new Texture2D(2, 2);
+                texture.LoadImage(_entries[file]);
+                asset = texture;
+            }
+            else if (type == typeof(AudioClip))
+            {
+                asset = new AudioClip(_entries[file]);
+            }
+            else
+            {
+                asset = new TextAsset(assetName, _entries[file]);
+            }
             _loaded.Add(asset);
             return asset;
         }
@@ -77,7 +106,7 @@ namespace UnityEngine
 
         private static bool IsOfType(string file, Type type)
         {
-            return type.IsAssignableFrom(IsPrefab(file) ? typeof(GameObject) : typeof(TextAsset));
+            return type.IsAssignableFrom(AssetType(file));
         }
 
         public bool Contains(string name)

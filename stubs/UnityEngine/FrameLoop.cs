@@ -34,10 +34,12 @@ namespace UnityEngine
             Each(live, "Update", true);
             foreach (GameObject go in objects.ToArray())
             {
-                AudioSource source = go.GetComponent<AudioSource>();
-                if (source != null && source.enabled && go.activeInHierarchy)
+                foreach (AudioSource source in go.GetComponents<AudioSource>())
                 {
-                    source.Update();
+                    if (source.enabled && go.activeInHierarchy)
+                    {
+                        source.Update();
+                    }
                 }
             }
             foreach (Coroutine c in _coroutines.ToArray())

@@ -104,6 +104,19 @@ namespace UnityEngine
             return default(T);
         }
 
+        public T[] GetComponents<T>()
+        {
+            List<T> found = new List<T>();
+            foreach (Component c in _components)
+            {
+                if (c is T t)
+                {
+                    found.Add(t);
+                }
+            }
+            return found.ToArray();
+        }
+
         internal Component GetComponent(Type type)
         {
             return _components.Find(type.IsInstanceOfType);

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Text;
 using Framework;
 using Xunit;
@@ -16,7 +17,7 @@ namespace Game.Tests
         }
 
         // A silent 8-bit mono PCM WAV of the given length at 1000 Hz.
-        private string Clip(string name, int seconds = 60)
+        private static byte[] Wav(int seconds)
         {
             MemoryStream ms = new MemoryStream();
             BinaryWriter w = new BinaryWriter(ms);
@@ -33,7 +34,12 @@ namespace Game.Tests
             w.Write(Encoding.ASCII.GetBytes("data"));
             w.Write(seconds * 1000);
             w.Write(new byte[seconds * 1000]);
-            ResourceTests.Persist(_dir + name, ms.ToArray());
+            return ms.ToArray();
+        }
+
+        private string Clip(string name, int seconds = 60)
+        {
+            ResourceTests.Persist(_dir + name, Wav(seconds));
             return _dir + name;
         }
 
@@ -111,6 +117,37 @@ namespace Game.Tests
                 App.audioManager.SetEffectVolume(1f);
                 App.audioManager.SetMusicVolume(1f);
             }
+        }
+
+        [Fact]
+        public void TwoEffectsAtOnceBothEnd()
+        {
+            string a = Clip("first.wav", 1), b = Clip("second.wav", 2);
+            int ended = 0;
+            App.audioManager.PlayEffect(a, a, "g3", 1f, true, (item) => ended++);
+            App.audioManager.PlayEffect(b, b, "g3", 1f, true, (item) => ended++);
+
+            ResourceTests.RunUntil(() => ended == 2);
+        }
+
+        [Fact]
+        public void AnEffectFromABundlePlaysTheBundlesWav()
+        {
+            MemoryStream ms = new MemoryStream();
+            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+            {
+                using (Stream s = zip.CreateEntry("hit.wav").Open())
+                {
+                    s.Write(Wav(60));
+                }
+            }
+            ResourceTests.Persist(_dir + "hit.ab", ms.ToArray());
+            AudioItem item = App.audioManager.PlayEffect(_dir + "hit.ab", "r1", "g4", 1f, true, null);
+            AudioPlayer player = item.player;
+            ResourceTests.RunUntil(() => player.state == AudioState.PLAYING);
+
+            Assert.Equal(60f, player.audioSource.clip.length);
+            ((AudioManager)App.audioManager).Stop(item);
         }
     }
 }

@@ -12,8 +12,10 @@ namespace Game.Tests
 {
     public class HttpHelperTests
     {
-        [Fact]
-        public void SendRequest1PostsTheDataAndCallsBackWithTheAnswer()
+        private string _request;
+
+        // Answers one request on 127.0.0.1 with the status and body, keeping "METHOD body" of it; gives the url.
+        private string ServeOnce(int status, string answer)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -22,28 +24,53 @@ namespace Game.Tests
             HttpListener server = new HttpListener();
             server.Prefixes.Add(url);
             server.Start();
-            string request = null;
-            Task serve = Task.Run(() =>
+            Task.Run(() =>
             {
                 HttpListenerContext context = server.GetContext();
-                request = context.Request.HttpMethod + " " + new StreamReader(context.Request.InputStream).ReadToEnd();
-                byte[] answer = Encoding.UTF8.GetBytes("{\"code\":0}");
-                context.Response.OutputStream.Write(answer, 0, answer.Length);
+                _request = context.Request.HttpMethod + " " + new StreamReader(context.Request.InputStream).ReadToEnd();
+                byte[] body = Encoding.UTF8.GetBytes(answer);
+                context.Response.StatusCode = status;
+                context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();
+                server.Stop();
             });
+            return url;
+        }
 
+        // Sends through SendRequest1 and runs frames until the callback; gives whether it came and what it got.
+        private static (bool, string) Send(string data, string url)
+        {
             AppRunner.Start();
+            bool called = false;
             string response = null;
-            HttpHelper.SendRequest1("plat=2&user=u1", url + "login", (string str) => response = str);
-            for (int i = 0; i < 300 && response == null; i++)
+            HttpHelper.SendRequest1(data, url, (string str) =>
+            {
+                called = true;
+                response = str;
+            });
+            for (int i = 0; i < 300 && !called; i++)
             {
                 FrameLoop.RunFrame(0.02f);
                 Thread.Sleep(10);
             }
-            server.Stop();
+            return (called, response);
+        }
 
-            Assert.Equal("POST plat=2&user=u1", request);
-            Assert.Equal("{\"code\":0}", response);
+        [Fact]
+        public void SendRequest1PostsTheDataAndCallsBackWithTheAnswer()
+        {
+            string url = ServeOnce(200, "{\"code\":0}");
+
+            Assert.Equal((true, "{\"code\":0}"), Send("plat=2&user=u1", url + "login"));
+            Assert.Equal("POST plat=2&user=u1", _request);
+        }
+
+        [Fact]
+        public void AFailedRequestCallsBackWithNull()
+        {
+            string url = ServeOnce(404, "<html>Not Found</html>");
+
+            Assert.Equal((true, (string)null), Send("plat=2&user=u1", url + "login"));
         }
     }
 }

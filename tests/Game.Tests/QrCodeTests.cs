@@ -54,5 +54,21 @@ namespace Game.Tests
             Assert.Equal(Screen.width, shot.width);
             Assert.True(QrCodeHelper.isSceneShot);
         }
+
+        [Fact]
+        public void CaptureScreenFromLuaSavesTheAskedSize()
+        {
+            AppRunner.Start();
+            LuaManager lua = (LuaManager)App.luaManager;
+            if (lua.luaState == null)
+            {
+                lua.InitLua();
+            }
+            lua.DoString("Framework.QrCodeHelper.CaptureScreen(10, 20, 320, 240)");
+
+            Texture2D saved = new Texture2D(2, 2);
+            saved.LoadImage(File.ReadAllBytes(QrCodeHelper.curShotFileName));
+            Assert.Equal((320, 240), (saved.width, saved.height));
+        }
     }
 }

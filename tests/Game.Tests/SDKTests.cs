@@ -54,7 +54,9 @@ namespace Game.Tests
         [Fact]
         public void ACompletedShareSendsItsStateToLua()
         {
-            _lua.DoString("MobShareSDK.Instance:SharePlatForm(1, 'shot.png', 'title', 'text')");
+            QrCodeHelper.CaptureAllScreenshot(true);
+            AppRunner.Frames(1);
+            _lua.DoString("MobShareSDK.Instance:SharePlatForm(1, Framework.QrCodeHelper.curShotFileName, 'title', 'text')");
             Assert.Null(Answer("shared"));
 
             AppRunner.Frames(6);
@@ -62,6 +64,21 @@ namespace Game.Tests
             Assert.True(Answer("shared") is true);
             Assert.Equal(1, GlobalSetting.shareState);
             Assert.False(QrCodeHelper.isSceneShot);
+        }
+
+        [Fact]
+        public void AShareOfAMissingImageOrToAnUnknownPlatformFails()
+        {
+            QrCodeHelper.CaptureAllScreenshot(true);
+            AppRunner.Frames(1);
+            _lua.DoString("MobShareSDK.Instance:SharePlatForm(-7, Framework.QrCodeHelper.curShotFileName, 'title', 'text')");
+            AppRunner.Frames(6);
+            Assert.Equal(2, GlobalSetting.shareState);
+
+            GlobalSetting.shareState = 0;
+            _lua.DoString("MobShareSDK.Instance:SharePlatForm(1, '', 'title', 'text')");
+            AppRunner.Frames(6);
+            Assert.Equal(2, GlobalSetting.shareState);
         }
     }
 }

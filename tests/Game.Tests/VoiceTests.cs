@@ -1,5 +1,6 @@
 using System.IO;
 using Framework;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -42,6 +43,29 @@ namespace Game.Tests
                 Assert.Equal(File.ReadAllBytes(path), server.PostedBytes("/yunva/" + Path.GetFileName(path)));
                 Assert.Null(playedEarly);
                 Assert.Equal(0.0, lua.CallFunction("Voice", "played")[0]);
+            }
+        }
+
+        [Fact]
+        public void ClearFilesDeletesTheRecordings()
+        {
+            using (new TestServer("voice.example"))
+            {
+                AppRunner.Start();
+                LuaManager lua = (LuaManager)App.luaManager;
+                if (lua.luaState == null)
+                {
+                    lua.InitLua();
+                }
+                lua.DoString("yy = YY.YWYY.Instance yy:Init() yy:RecordStartRequest()");
+                AppRunner.Frames(5);
+                lua.DoString("yy:RecordStopRequest()");
+                string folder = Application.persistentDataPath + "/yunva_audio/";
+                Assert.NotEmpty(Directory.GetFiles(folder));
+
+                lua.DoString("yy:ClearFiles()");
+
+                Assert.False(Directory.Exists(folder));
             }
         }
     }

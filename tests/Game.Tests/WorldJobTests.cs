@@ -232,6 +232,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AShownMapHasTheTexturesOfItsTiles()
+        {
+            Join();
+            SpriteRenderer[] tiles = GameModules.map.mapContainer.GetComponentsInChildren<SpriteRenderer>();
+            RealFrames(() => tiles.All(t => t.sprite != null));
+
+            Assert.Equal(8, tiles.Length);
+            Assert.All(tiles, t => Assert.Equal(256, t.sprite.texture.width));
+        }
+
+        [Fact]
         public void PathFindingWalkReachesTheTargetCellFrameByFrame()
         {
             Role me = Join();
