@@ -10,6 +10,7 @@ public class Game_GameModulesWrap
 		L.RegVar("map", get_map, null);
 		L.RegVar("role", get_role, null);
 		L.RegVar("scene", get_scene, null);
+		L.RegVar("effect", get_effect, null);
 		L.EndClass();
 	}
 
@@ -62,6 +63,20 @@ public class Game_GameModulesWrap
 		try
 		{
 			ToLua.PushObject(L, Game.GameModules.scene);
+			return 1;
+		}
+		catch (Exception e)
+		{
+			return LuaDLL.toluaL_exception(L, e);
+		}
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_effect(IntPtr L)
+	{
+		try
+		{
+			ToLua.PushObject(L, Game.GameModules.effect);
 			return 1;
 		}
 		catch (Exception e)

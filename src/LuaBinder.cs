@@ -7,14 +7,23 @@ public static class LuaBinder
         L.BeginModule(null);
         MobShareSDKWrap.Register(L);
         TouTiaoSDKWrap.Register(L);
+        L.BeginModule("DG");
+        L.BeginModule("Tweening");
+        DG_Tweening_EaseWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
         L.BeginModule("FairyGUI");
         FairyGUI_FillMethodWrap.Register(L);
         FairyGUI_FlipTypeWrap.Register(L);
+        FairyGUI_GLoaderWrap.Register(L);
         L.EndModule();
         L.BeginModule("Framework");
         Framework_AbstractAssetPackageWrap.Register(L);
         Framework_AbstractAssetWrap.Register(L);
         Framework_AbstractLoaderWrap.Register(L);
+        Framework_AbstractModelWrap.Register(L);
+        Framework_AbstractModuleWrap.Register(L);
+        Framework_AbstractVoWrap.Register(L);
         Framework_ActionDirectionWrap.Register(L);
         Framework_ActionLoaderWrap.Register(L);
         Framework_AssetBundleAssetWrap.Register(L);
@@ -47,6 +56,7 @@ public static class LuaBinder
         Framework_LogManagerWrap.Register(L);
         Framework_LuaSocketClientWrap.Register(L);
         Framework_LuaWebSocketClientWrap.Register(L);
+        Framework_ManagerWrap.Register(L);
         Framework_MapPosWrap.Register(L);
         Framework_PathManagerWrap.Register(L);
         Framework_PlatformManagerWrap.Register(L);
@@ -59,8 +69,10 @@ public static class LuaBinder
         Framework_TextureLoaderWrap.Register(L);
         Framework_TimerManagerWrap.Register(L);
         Framework_TouchManagerWrap.Register(L);
+        Framework_WWWLoaderWrap.Register(L);
         L.EndModule();
         L.BeginModule("Game");
+        Game_BaseHUDViewWrap.Register(L);
         Game_DropRoleDataWrap.Register(L);
         Game_Effect3DWrap.Register(L);
         Game_EffectObjectWrap.Register(L);
@@ -73,6 +85,8 @@ public static class LuaBinder
         Game_JoystickWrap.Register(L);
         Game_MapAreaWrap.Register(L);
         Game_MapDataWrap.Register(L);
+        Game_MapPointCFG_GenerateWrap.Register(L);
+        Game_ModelMapWrap.Register(L);
         Game_ModelRoleWrap.Register(L);
         Game_ModelSkillWrap.Register(L);
         Game_ModuleEffectWrap.Register(L);
@@ -104,9 +118,11 @@ public static class LuaBinder
         L.EndModule();
         L.BeginModule("UnityEngine");
         UnityEngine_AnimationBlendModeWrap.Register(L);
+        UnityEngine_MonoBehaviourWrap.Register(L);
         L.EndModule();
         L.BeginModule("YY");
         YY_YWYYWrap.Register(L);
+        YY_YYWrap.Register(L);
         L.EndModule();
         L.EndModule();
     }

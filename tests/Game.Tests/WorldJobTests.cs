@@ -67,6 +67,16 @@ namespace Game.Tests
             }
         }
 
+        private static string Root()
+        {
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "start.sh")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            }
+            return root;
+        }
+
         // Joins the world as GameEngine.Init and the example's Main do; with place, map 1001 is shown and the
         // player stands at (2,2) with no other role.
         private static Role Join(bool place = true)
@@ -95,12 +105,7 @@ namespace Game.Tests
             {
                 new GameObject(name);
             }
-            string root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "start.sh")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            }
-            Pack(Path.Combine(root, "stubs/ResServer/assets"), "assets/");
+            Pack(Path.Combine(Root(), "stubs/ResServer/assets"), "assets/");
             if (Lua.luaState == null)
             {
                 Lua.InitLua();
@@ -441,6 +446,179 @@ namespace Game.Tests
             Assert.Equal("2", Lua.CallFunction("Nearest", 4)[0]);
             Assert.Equal("3", Lua.CallFunction("Nearest", 5, 4)[0]);
             Assert.Equal("", Lua.CallFunction("Nearest", 7)[0]);
+        }
+
+        [Fact]
+        public void BaseClassMembersAnswerThroughTheirSubclasses()
+        {
+            Join();
+            App.fileManager.WriteTextPersistent("assets/note.txt", "hello", true);
+            Pack(Path.Combine(Root(), "StreamingAssets/assets/ui"), "assets/ui/");
+            Lua.DoString(@"
+                seen = {}
+                local loader = Framework.TextLoader.New()
+                loader.completeCallback = function(l) seen[#seen + 1] = l.urlRelative .. ' ' .. l.text end
+                loader:Start('assets/note.txt')
+                Game.GameModels.role:AddEventListener('AddRole', function() seen[#seen + 1] = 'added' end)
+                local drop = Game.RoleDataFactory.CreateRoleData(7)
+                drop.type_int = 7
+                drop.id = 4
+                drop.position = Framework.MapPos.New(3, 3)
+                Game.GameModels.role:AddRole(drop)
+                assert(Game.GameEngine.LoadAssetBundle('assets/ui/loading.ab', 'ui'))
+                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('ui').asset)
+                hud = Game.RoleHeadHUD.New('Loading', 'NoticeCom')
+                hud:SetParent(Game.GameModules.role.roleContainerTransform)
+                hud:SetXY(30, 40)
+                hud:Show()
+                function Seen() return table.concat(seen, ', ') end
+                function Hud() return hud, hud.ui, hud:GetChild('btnOk') end");
+            for (int i = 0; i < 30 && !((string)Lua.CallFunction("Seen")[0]).Contains("hello"); i++)
+            {
+                Frames(1);
+            }
+            object[] shown = Lua.CallFunction("Hud");
+            RoleHeadHUD hud = (RoleHeadHUD)shown[0];
+            Assert.Equal("assets/note.txt hello, added", Lua.CallFunction("Seen")[0]);
+            Assert.Same(GameModules.role.roleContainerTransform, hud.transform.parent);
+            Assert.Equal(new Vector3(30, -40), hud.transform.localPosition);
+            Assert.True(hud.gameObject.activeSelf);
+            Assert.Same(hud.ui, shown[1]);
+            Assert.Equal("btnOk", ((FairyGUI.GObject)shown[2]).name);
+
+            Lua.DoString("hud:Hide()");
+            Assert.Null(hud.transform.parent);
+            Assert.False(hud.gameObject.activeSelf);
+            Lua.DoString("hud:Dispose() hud = nil");
+            Assert.Null(hud.gameObject);
+            FairyGUIHelper.RemovePackage("Loading");
+            App.assetManager.RemoveAsset("ui", true);
+            App.fileManager.DeleteFilePersistent("assets/ui/loading.ab");
+            App.fileManager.DeleteFilePersistent("assets/note.txt");
+        }
+
+        [Fact]
+        public void TheCameraFollowsTheRoleOnlyWhenLockedAndMoveCameraTweensIt()
+        {
+            Join();
+            Transform camera = Camera.main.transform;
+            Lua.DoString(@"
+                local map, role = Game.GameModules.map, Game.GameModules.role
+                function Place(locked, x, y)
+                    Game.ModuleMap.IsLockCameraWithRole = locked
+                    role:SetRolePosition(role.controlRole, Framework.MapPos.New(x, y))
+                    return map.position.x, map.position.y
+                end
+                function Pan(x, y, time)
+                    panned = false
+                    map:MoveCamera(x, y, time, function() panned = true end)
+                end
+                function Panned() return panned, map.mapPosition.x, map.mapPosition.y end");
+            try
+            {
+                // Unlocked, the camera stays within the map's bounds: map 1001 is smaller than the view, so at its centre.
+                Assert.Equal(new object[] { 9.0, 9.0 }, Lua.CallFunction("Place", false, 9, 9));
+                Assert.Equal(new Vector3(432, -216), camera.position);
+                Lua.CallFunction("Place", true, 9, 9);
+                Assert.Equal(new Vector3(684, -(342 - RoleSetting.ROLE_HEIGHT / 2)), camera.position);
+                Lua.CallFunction("Place", true, 3, 4);
+                Assert.Equal(new Vector3(252, -(162 - RoleSetting.ROLE_HEIGHT / 2)), camera.position);
+
+                Lua.CallFunction("Pan", 100, 50, 0.5);
+                Frames(5);
+                Assert.Equal(false, Lua.CallFunction("Panned")[0]);
+                Frames(15);
+                Assert.Equal(new object[] { true, 100.0, 50.0 }, Lua.CallFunction("Panned"));
+                Assert.Equal(new Vector3(100, -50), camera.localPosition);
+            }
+            finally
+            {
+                ModuleMap.IsLockCameraWithRole = true;
+            }
+        }
+
+        // Rows added to the packed tables, as a later served version would bring them.
+        private static void AddRows(string table, params string[] rows)
+        {
+            MemoryStream ms = new MemoryStream();
+            ms.Write(File.ReadAllBytes(App.pathManager.persistentDataPathFile + "assets/config/tables.ab"));
+            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Update, true))
+            {
+                ZipArchiveEntry entry = zip.GetEntry(table + ".txt");
+                string text;
+                using (StreamReader reader = new StreamReader(entry.Open()))
+                {
+                    text = reader.ReadToEnd();
+                }
+                entry.Delete();
+                using (StreamWriter writer = new StreamWriter(zip.CreateEntry(table + ".txt").Open()))
+                {
+                    writer.Write(text.TrimEnd('\n') + "\n" + string.Join("\n", rows) + "\n");
+                }
+            }
+            App.fileManager.WriteFilePersistent("assets/config/tables.ab", ms.ToArray(), true);
+        }
+
+        [Fact]
+        public void TheCrossMapRouteFromLuaListsTheTransferPointsInOrder()
+        {
+            Join(false);
+            // 1001 leads to 1002 through point 11 at (10,3); 1002 leads to 1003 through point 12 at (5,6).
+            AddRows("maprelcfg", "1\t1001\t1002\t11", "2\t1002\t1003\t12");
+            AddRows("mappointcfg", "11\teast gate\t\t\t1\t1\t\t0\t0\t1\t1001\t10\t3\t\t\t0\t0\t\t0\t\t",
+                "12\tnorth gate\t\t\t1\t1\t\t0\t0\t1\t1002\t5\t6\t\t\t0\t0\t\t0\t\t");
+            Lua.DoString(@"
+                assert(Game.GameEngine.LoadAssetBundle('assets/config/tables.ab', 'tables'))
+                Game.GameEngine.InitEngine()
+                function Route(from, to)
+                    local path = Game.GameModels.map:GetMapPointPath(from, to)
+                    if path == nil then return 'none' end
+                    local points = {}
+                    for i = 0, path.Count - 1 do
+                        local p = path[i]
+                        points[#points + 1] = string.format('%d@%d(%d,%d)', p.ID, p.MapID, p.MapX, p.MapY)
+                    end
+                    return table.concat(points, ' ')
+                end");
+
+            Assert.Equal("11@1001(10,3) 12@1002(5,6)", Lua.CallFunction("Route", 1001, 1003)[0]);
+            Assert.Equal("12@1002(5,6)", Lua.CallFunction("Route", 1002, 1003)[0]);
+            Assert.Equal("", Lua.CallFunction("Route", 1001, 1001)[0]);
+            Assert.Equal("none", Lua.CallFunction("Route", 1003, 1001)[0]);
+        }
+
+        [Fact]
+        public void AFrameSyncedDropFollowsTheSyncIDItIsGiven()
+        {
+            Join();
+            Lua.DoString(@"
+                Game.GameModules.role:SetFrameSync(7, 500, 2)
+                Game.GameModules.role:SetFrameSync(8, 500, 6)
+                for id, sync in pairs({ [4] = 7, [5] = 8 }) do
+                    local drop = Game.RoleDataFactory.CreateRoleData(7)
+                    drop.type_int = 7
+                    drop.id = id
+                    drop.position = Framework.MapPos.New(id, 6)
+                    drop.avatar:SetAvatarResID(0, 0, 500, 0, 0)
+                    drop.syncID = sync
+                    Game.GameModels.role:AddRole(drop)
+                end");
+            Frames(5);
+            // Roles draw before the frame sync steps, so a drop shows its sync's frame from before the step.
+            int seven = FrameSyncManager.inst.GetSyncCurrentFrame(7);
+            int eight = FrameSyncManager.inst.GetSyncCurrentFrame(8);
+            Frames(1);
+
+            FrameSyncActionRenderer Renderer(int id)
+            {
+                return (FrameSyncActionRenderer)GameModules.role.GetRoleByID(id).roleObject.GetView(RoleActionView.SIMPLE).GetRenderer(BaseRenderer.EFFECT);
+            }
+            Assert.Equal(7, Renderer(4).syncID);
+            Assert.Equal(8, Renderer(5).syncID);
+            Assert.Equal(seven, Renderer(4).frameIndex);
+            Assert.Equal(eight, Renderer(5).frameIndex);
+            Assert.NotEqual(seven, eight);
+            Lua.DoString("Game.GameModules.role:RemoveFrameSyncObject(7) Game.GameModules.role:RemoveFrameSyncObject(8)");
         }
 
         [Fact]
