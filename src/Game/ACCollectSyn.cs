@@ -29,10 +29,11 @@ namespace Game
         }
 
         /// <summary>
-        /// Any stop, immediate or not, finishes the command at once.
+        /// Any stop, immediate or not, ends the collect and finishes the command at once.
         /// </summary>
         public override void Stop(bool immediate = false)
         {
+            _role.DoIdleAction(ActionDirection.NONE, true);
             Finish();
         }
     }

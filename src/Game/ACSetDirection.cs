@@ -17,7 +17,7 @@ namespace Game
         {
             base.Start();
 
-            _role.DoIdleAction(direction, false);
+            _role.DoIdleAction(direction, true);
 
             Finish();
         }

@@ -24,7 +24,7 @@ namespace Game
 
             if (playAction)
             {
-                _role.DoIdleAction(direction);
+                _role.DoIdleAction(direction, true);
             }
 
 

@@ -34,15 +34,16 @@ namespace Game
             {
                 _attackAction = action as AttackAction;
 
-                // If the skill resource is missing, the role falls back to idle and activation
-                // fails, so no timers or effects are queued.
+                // If the skill resource is missing, nothing is played or queued and the attack
+                // completes on the next update, so the role falls back to idle as after any attack.
                 _skillResCfg = App.tableManager.GetTxtDataTable<SkillResCFG>("SkillResCFG", _attackAction.skillResID);
                 if (_skillResCfg == null)
                 {
                     App.logManager.Error("技能资源错误："+_attackAction.skillResID);
 
-                    _role.DoIdleAction();
-                    return false;
+                    _moveable = false;
+                    _maxTime = float.Epsilon;
+                    return true;
                 }
 
                 _moveable = _attackAction.moveable;

@@ -20,6 +20,12 @@ namespace Game
             {
                 roleObject.soundEffectEnabled = false;
                 _idleAction = action as IdleAction;
+
+                // A direction given to idle is the role's direction from now on, as a move's is.
+                if (_idleAction.direction != Framework.ActionDirection.NONE)
+                {
+                    roleData.direction = _idleAction.direction;
+                }
                 
                 // Freezes only when entering idle from another state and the last non-empty state
                 // was MOVE, so the stop does not jump straight to the idle pose.

@@ -591,6 +591,10 @@ namespace Game
 		public bool HasTrapByPosAndType(int x, int y, int type)
 		{
 			var roles = RoleManager.inst.GetRolesByPos(new MapPos(x, y));
+			if (roles == null)
+			{
+				return false;
+			}
 
 			// Only trap roles are checked for their Type2, and their roleData is assumed to be
 			// UnitRoleData.

@@ -553,5 +553,82 @@ namespace Game.Tests
             render.Dispose();
             render.Dispose();
         }
+
+        [Fact]
+        public void SetDirectionAndSetPositionTurnAnIdleRole()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            Assert.Equal(RoleActionState.IDLE, data.state);
+            Lua.DoString(@"
+                local monster = Game.GameModules.role:GetRoleByID(2)
+                assert(Game.GameModules.role:RoleSetDirection(monster, Framework.ActionDirection.LEFT))");
+            Frames(1);
+            Assert.Equal(ActionDirection.LEFT, monster.roleObject.direction);
+            Assert.Equal(ActionDirection.LEFT, data.direction);
+
+            Lua.DoString(@"
+                local monster = Game.GameModules.role:GetRoleByID(2)
+                assert(Game.GameModules.role:RoleSetPosition(monster, Framework.MapPos.New(6, 6), Framework.ActionDirection.UP))");
+            Frames(1);
+            Assert.Equal("6,6", At(2));
+            Assert.Equal(ActionDirection.UP, monster.roleObject.direction);
+            Assert.Equal(ActionDirection.UP, data.direction);
+        }
+
+        [Fact]
+        public void AnAttackWithNoSkillResourceFallsBackToIdleAndTakesTheNextCommand()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            Assert.True(GameModules.role.RoleAttackSyn(monster, 99, ActionDirection.LEFT));
+            Frames(5);
+
+            Assert.Equal(RoleActionState.IDLE, data.state);
+            Assert.False(monster.IsActionCommandRunning);
+            Assert.True(GameModules.role.RoleSetDirection(monster, ActionDirection.RIGHT));
+        }
+
+        [Fact]
+        public void ATimedCollectStoppedEarlyEndsWithoutCallingBackItsCommand()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            List<string> errors = new List<string>();
+            Application.LogCallback onLog = (text, stack, type) =>
+            {
+                if (type == LogType.Error || type == LogType.Exception)
+                {
+                    errors.Add(text);
+                }
+            };
+            Application.logMessageReceived += onLog;
+            Assert.True(GameModules.role.RoleCollectSyn(monster, 0.5f, ActionDirection.LEFT, RoleActionType.WALK));
+            Frames(3);
+            Assert.Equal(RoleActionState.COLLECT, data.state);
+            monster.StopActionCommand();
+            Frames(30);
+            Application.logMessageReceived -= onLog;
+
+            Assert.Empty(errors);
+            Assert.Equal(RoleActionState.IDLE, data.state);
+            Assert.Equal(RoleActionType.IDLE, monster.roleObject.action);
+        }
+
+        [Fact]
+        public void HasTrapOnACellWhereNoRoleHasStoodIsFalse()
+        {
+            Join();
+
+            Lua.DoString("function HasTrap(x, y, type) return Game.GameModules.role:HasTrapByPosAndType(x, y, type) end");
+
+            Assert.Equal(false, Lua.CallFunction("HasTrap", 9, 9, 4001)[0]);
+        }
     }
 }
