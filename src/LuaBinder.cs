@@ -6,6 +6,8 @@ public static class LuaBinder
     {
         L.BeginModule(null);
         MobShareSDKWrap.Register(L);
+        MsgReportSDKWrap.Register(L);
+        MsgReportSDK_V1Wrap.Register(L);
         TouTiaoSDKWrap.Register(L);
         L.BeginModule("FairyGUI");
         FairyGUI_FillMethodWrap.Register(L);
@@ -98,6 +100,7 @@ public static class LuaBinder
         L.BeginModule("System");
         L.BeginModule("Collections");
         L.BeginModule("Generic");
+        System_Collections_Generic_Dictionary_string_stringWrap.Register(L);
         System_Collections_Generic_List_Game_RoleWrap.Register(L);
         L.EndModule();
         L.EndModule();

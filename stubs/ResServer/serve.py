@@ -1,7 +1,8 @@
 #!/usr/bin/env python3
 # Stand-in for the resource/config web server on 127.0.0.1: serve.py ROOT PORT. Answers the config request
 # (/mg/Config) with config.json pointing at the host the request came to, serves the files under ROOT,
-# accepts the report POSTs and keeps a voice upload (POST /yunva/NAME) to serve it back.
+# accepts the report POSTs, logging each one's path and body, and keeps a voice upload (POST /yunva/NAME) to serve
+# it back.
 import functools, http.server, os, sys
 
 CONFIG = open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'config.json')).read()
@@ -12,6 +13,8 @@ class Handler(http.server.SimpleHTTPRequestHandler):
         self.send_response(200)
         self.send_header('Content-Type', kind)
         self.send_header('Content-Length', str(len(body)))
+        # The handler closes the connection after each answer; saying so keeps the client from sending on it again.
+        self.send_header('Connection', 'close')
         self.end_headers()
         self.wfile.write(body)
 
@@ -26,6 +29,8 @@ class Handler(http.server.SimpleHTTPRequestHandler):
         if self.path.startswith('/yunva/'):
             os.makedirs(os.path.join(self.directory, 'yunva'), exist_ok=True)
             open(os.path.join(self.directory, 'yunva', os.path.basename(self.path)), 'wb').write(body)
+        else:
+            self.log_message('report %s %s', self.path, body.decode('utf-8', 'replace'))
         self.answer(b'ok', 'text/plain')
 
 

@@ -13,6 +13,19 @@ namespace Game.Tests
             AppRunner.Start();
         }
 
+        private static LuaManager Lua
+        {
+            get
+            {
+                LuaManager lua = (LuaManager)App.luaManager;
+                if (lua.luaState == null)
+                {
+                    lua.InitLua();
+                }
+                return lua;
+            }
+        }
+
         [Fact]
         public void AReportPostArrivesWithItsFields()
         {
@@ -40,6 +53,49 @@ namespace Game.Tests
                 Assert.Equal("s2", (string)login["context"]["serverid"]);
                 Assert.Equal("appid=app9&user=u2", rtcq.Posted("/sdk/loggedin"));
             }
+        }
+
+        [Fact]
+        public void AReportFromLuaPostsItsFields()
+        {
+            string appId = MsgReportSDK.Instance.appId;
+            string channelId = MsgReportSDK.Instance.channelId;
+            using (TestServer server = new TestServer("report.slcq.example"))
+            {
+                Lua.DoString(@"
+                    local context = System.Collections.Generic.Dictionary_string_string.New()
+                    context:Add('serverid', 's3')
+                    context:Add('rolelevel', 12)
+                    MsgReportSDK.Instance:Init('app5', '1004')
+                    MsgReportSDK.Instance:Pay('u5', context)");
+
+                Assert.Equal("appid=app5&serverid=s3&rolelevel=12&user=u5", server.Posted("/sdk/payment"));
+            }
+            MsgReportSDK.Instance.Init(appId, channelId);
+        }
+
+        [Fact]
+        public void TheJsonReporterFromLuaPostsItsEventAndRTCQLoginToTheirOwnPaths()
+        {
+            string appId = MsgReportSDK_V1.Instance.appId;
+            string channelId = MsgReportSDK_V1.Instance.channelId;
+            using (TestServer slcq = new TestServer("report.slcq.example"))
+            using (TestServer rtcq = new TestServer("report.rtcq.example"))
+            {
+                Lua.DoString(@"
+                    local context = System.Collections.Generic.Dictionary_string_string.New()
+                    context:Add('serverid', 's4')
+                    MsgReportSDK_V1.Instance:Init('app6', '2')
+                    MsgReportSDK_V1.Instance:CustomEvent('u6', 'boss', context)
+                    MsgReportSDK_V1.Instance:RTCQLogin('rtcq6', '2', 'u6', context)");
+
+                JObject customEvent = JObject.Parse(slcq.Posted("/sdk/event"));
+                Assert.Equal("app6", (string)customEvent["appId"]);
+                Assert.Equal("boss", (string)customEvent["customEvent"]);
+                Assert.Equal("s4", (string)customEvent["context"]["serverid"]);
+                Assert.Equal("appid=rtcq6&user=u6&serverid=s4", rtcq.Posted("/sdk/loggedin"));
+            }
+            MsgReportSDK_V1.Instance.Init(appId, channelId);
         }
 
         [Fact]
