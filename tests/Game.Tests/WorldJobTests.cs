@@ -444,6 +444,140 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ServerResetStateAttackAndFlashFromLuaChangeTheRoles()
+        {
+            Join();
+            Monster(9, 7);
+            Spawn(EnumSpriteType.monster, 5, 9, 2, 200, 2001);
+            RoleData rival = Spawn(EnumSpriteType.person, 6, 6, 4, 100);
+            Frames(5);
+            Lua.DoString(@"
+                local scene = Game.GameModules.scene
+                scene:RoleResetPosition(2, 4, 4)
+                scene:UpdateRoleState(5, 2, 0)
+                scene:RoleAttack(6, 10, 0, 7, 1, { 2 })
+                scene:PlayBrightnessEffect(2, 0.8, 0.4)");
+            Frames(3);
+
+            Assert.Equal("4,4", At(2));
+            Assert.Equal(EnumSpriteState.activating, GameModels.role.GetRoleByID(5).spriteState);
+            Assert.Equal(RoleActionState.ACTIVE, GameModels.role.GetRoleByID(5).state);
+            Assert.Equal(RoleActionState.ATTACK, rival.state);
+            Assert.Equal(4, GameModules.role.GetRoleByID(6).roleObject.action);
+            Assert.Equal(ActionDirection.LEFT, GameModules.role.GetRoleByID(6).roleObject.direction);
+            AvatarActionView view = (AvatarActionView)GameModules.role.GetRoleByID(2).roleObject.GetView(RoleActionView.AVATAR);
+            Assert.True(view.clothesRenderer.material.GetFloat("_ColorMatrix4") > 0);
+            // Pooled role data keeps its sprite state, so the next monster from the pool would enter activating.
+            GameModels.role.GetRoleByID(5).spriteState = EnumSpriteState.normal;
+        }
+
+        [Fact]
+        public void LooksAndBuffsFromLuaReachTheRoleObject()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            RoleObject monster = GameModules.role.GetRoleByID(2).roleObject;
+            float scale = monster.avatarTransform.localScale.x;
+            Lua.DoString(@"
+                local scene, monster = Game.GameModules.scene, Game.GameModels.role:GetRoleByID(2)
+                monster.avatar.clothesResID = 300
+                scene:RoleUpdateAvatar(monster)
+                scene:RoleAddBuff(2, 50, 1)
+                scene:RoleUpdateBuff(2, 50, 7)
+                scene:RoleAddLongWeiBuff(2, false, 1.5, 0)
+                scene:RoleAddEnhanceCFG(2, 1, 9)");
+            Frames(5);
+
+            AvatarActionView view = (AvatarActionView)monster.GetView(RoleActionView.AVATAR);
+            Assert.Equal("assets/action/3/300/300_1_5.ab", ((AbstractAsset)view.clothesRenderer.actionAsset).url);
+            Assert.Equal(7, data.GetBuffByID(50).value);
+            Assert.Equal(scale * 1.5f, monster.avatarTransform.localScale.x, 3);
+            Assert.True(data.skillEnhanceDict.ContainsKey(1));
+
+            int children = monster.transform.Cast<Transform>().Count();
+            Lua.DoString(@"
+                local scene, monster = Game.GameModules.scene, Game.GameModels.role:GetRoleByID(2)
+                scene:RoleRemoveLongWeiBuff(2)
+                monster.avatarVisible = false
+                scene:RoleUpdateAvatarVisible(monster)
+                monster.shadowVisible = false
+                scene:UpdateAllRoleShadowVisible()");
+            Assert.Equal(scale, monster.avatarTransform.localScale.x, 3);
+            Assert.False(monster.avatarObject.activeSelf);
+            // The plain round shadow stands in for the hidden one.
+            Assert.Equal(children + 1, monster.transform.Cast<Transform>().Count());
+        }
+
+        [Fact]
+        public void DecorationsOfAnAreaOrANameComeAndGoFromLua()
+        {
+            Join();
+            List<MapUnit> ornas = GameModules.map.mapCfg.mapData.ornas;
+            MapPos reed = new MapPos(8, 2), sign = new MapPos(3, 3);
+            ornas.Add(new MapUnit { name = "reed", unitID = 2001, mapX = reed.x, mapY = reed.y, realX = reed.realX, realY = reed.realY });
+            ornas.Add(new MapUnit { name = "sign", unitID = 3001, mapX = sign.x, mapY = sign.y, realX = sign.realX, realY = sign.realY });
+            try
+            {
+                Transform container = GameModules.role.roleContainerTransform;
+                int objects = container.Cast<Transform>().Count();
+                Lua.DoString(@"
+                    Game.GameModules.scene:ShowAreaLocalDecos('pond', 1)
+                    Game.GameModules.scene:ShowLocalDecoByPropertyName('sign')");
+                Frames(1);
+                Assert.Equal(objects + 2, container.Cast<Transform>().Count());
+
+                Lua.DoString("Game.GameModules.scene:RemoveAreaLocalDecos('pond')");
+                Assert.Equal(objects + 1, container.Cast<Transform>().Count());
+            }
+            finally
+            {
+                ornas.Clear();
+            }
+        }
+
+        [Fact]
+        public void AssetsNamedFromLuaAreKeptFromAutoClearUntilReleased()
+        {
+            Join();
+            AssetManager am = (AssetManager)App.assetManager;
+            float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
+            am.autoClearTime = 0.5f;
+            am.autoClearCheckTime = 0.1f;
+            // A hair resource with every action PrewarmRoleHairRes loads; the served row has four of the six.
+            Dictionary<int, ITxtDataTable> res = App.tableManager.GetTxtDataTables("RoleResCFG");
+            ITxtDataTable served = res[101];
+            ITxtDataTable hair = served.ClonePrototype();
+            hair.FillData(new[] { "101", "hair", "1", "100", "1|1,3|3,4|4,5|1,7|7,8|8" });
+            res[101] = hair;
+            try
+            {
+                am.AddAsset("kept", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
+                am.AddAsset("dropped", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
+                Lua.DoString(@"
+                    Game.GameModules.scene:AddIgnoreAsset('kept')
+                    Game.GameModules.scene:PrewarmRoleHairRes(101)");
+                Frames(30);
+                Assert.True(am.HasAsset("kept"));
+                Assert.False(am.HasAsset("dropped"));
+                Assert.True(am.HasAsset("assets/action/1/101/101_3_2.ab"));
+
+                Lua.DoString(@"
+                    Game.GameModules.scene:RemoveIgnoreAsset('kept')
+                    Game.GameModules.scene:ClearPrewarmRoleHairRes(101)");
+                Frames(10);
+                Assert.False(am.HasAsset("kept"));
+                Assert.False(am.HasAsset("assets/action/1/101/101_3_2.ab"));
+            }
+            finally
+            {
+                res[101] = served;
+                am.autoClearTime = time;
+                am.autoClearCheckTime = checkTime;
+            }
+        }
+
+        [Fact]
         public void AMonsterQueuedTwiceForDelayedEntryEntersOnce()
         {
             Join();
