@@ -271,6 +271,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnAutoMoveToTheOtherMapWalksToTheExitAndGoesOnFromTheEntryAfterTheTransfer()
+        {
+            Role me = Join();
+            bool arrived = false;
+            GameModules.role.StartAutoMove(1002, 5, 4, 0, () => arrived = true);
+            for (int i = 0; i < 150 && (At(1) != "11,6" || !me.roleData.IsIdleState()); i++)
+            {
+                Frames(1);
+            }
+            Assert.Equal("11,6", At(1));
+            Assert.False(arrived);
+
+            // The server's part: the player stands on the exit, so it shows map 1002 with the player on the entry.
+            GameModels.role.myRole.position = new MapPos(1, 4);
+            GameModules.map.ShowMap(1002, 1, 4);
+            GameModules.scene.ShowMyRole(1002, 1, 4, (int)EnumPosChangeReason.teleport, 1);
+            RealFrames(() => arrived && me.roleData.IsIdleState());
+
+            Assert.Equal(1002, GameModules.map.mapCfg.ID);
+            Assert.Equal("5,4", At(1));
+        }
+
+        [Fact]
         public void ServerMoveAndJoystickStepChangePositionAndDirection()
         {
             Role me = Join();
@@ -330,6 +353,109 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AFlyingMonsterFliesToTheCellTheServerSends()
+        {
+            Join();
+            RoleData data = Spawn(EnumSpriteType.monster, 2, 9, 7, 200, 2002);
+            Frames(5);
+            Lua.DoString("Game.GameModules.scene:RoleMove(2, 9, 7, 6, 7, 6, 0, 0, 0)");
+            Frames(1);
+            Assert.Equal(RoleActionState.MOVE, data.state);
+            Frames(30);
+
+            Assert.Equal("6,7", At(2));
+            Assert.True(data.IsIdleState());
+            Assert.False(GameModules.role.GetRoleByID(2).IsActionCommandRunning);
+        }
+
+        [Fact]
+        public void AMonstersAttackFromTheServerPlaysItsAttackAndEnds()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            Lua.DoString("Game.GameModules.scene:RoleAttack(2, 10, 0, 8, 1, { 1 })");
+            Frames(1);
+            Assert.Equal(RoleActionState.ATTACK, data.state);
+            Assert.Equal(RoleActionType.ATTACK, monster.roleObject.action);
+            Frames(60);
+
+            Assert.True(data.IsIdleState());
+            Assert.False(monster.IsActionCommandRunning);
+        }
+
+        [Fact]
+        public void AMonsterTheServerActivatesPlaysItsActivationAndGoesIdle()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            Lua.DoString("Game.GameModules.scene:UpdateRoleState(2, 2, 0)");
+            Frames(1);
+            Assert.Equal(RoleActionState.ACTIVE, data.state);
+            Assert.Equal(RoleActionType.ACTIVE, monster.roleObject.action);
+            Frames(60);
+
+            Assert.True(data.IsIdleState());
+            Assert.Equal(RoleActionType.IDLE, monster.roleObject.action);
+            Assert.False(monster.IsActionCommandRunning);
+            // Pooled role data keeps its sprite state.
+            data.spriteState = EnumSpriteState.normal;
+        }
+
+        [Fact]
+        public void ThePlayersDeathPlaysToItsLastFrameAndEnds()
+        {
+            Role me = Join();
+            me.roleData.HPCur = 0;
+            GameModules.scene.RoleDead(me.roleData);
+            Frames(60);
+
+            Assert.Equal(RoleActionType.DEAD, me.roleObject.action);
+            Assert.Equal(me.roleObject.maxFrameIndex, me.roleObject.frameIndex);
+            Assert.False(me.IsActionCommandRunning);
+        }
+
+        [Fact]
+        public void ThePlayersCollectShowsItsArtForItsTimeAndEndsIdle()
+        {
+            Role me = Join();
+            Assert.True(GameModules.role.RoleCollectSyn(me, 0.5f));
+            Frames(3);
+            AvatarActionView view = (AvatarActionView)me.roleObject.GetView(RoleActionView.AVATAR);
+            Assert.Equal(RoleActionState.COLLECT, me.roleData.state);
+            Assert.Equal("assets/action/1/100/100_9_5.ab", ((AbstractAsset)view.clothesRenderer.actionAsset).url);
+            Frames(20);
+
+            Assert.Equal(RoleActionState.IDLE, me.roleData.state);
+            Assert.Equal(RoleActionType.IDLE, me.roleObject.action);
+            Assert.False(me.IsActionCommandRunning);
+        }
+
+        [Fact]
+        public void ASkillsTimedSoundPlaysToItsEnd()
+        {
+            Join();
+            Monster(4, 6);
+            LearnSkill(6);
+            Frames(5);
+            GameModules.role.SetLockTargetByID(2);
+            GameModules.role.UseSkill(1);
+            AudioManager audio = (AudioManager)App.audioManager;
+            float heard = 0;
+            RealFrames(() =>
+            {
+                AudioSource playing = audio.gameObject.GetComponents<AudioSource>().FirstOrDefault(s => s.isPlaying);
+                heard = playing != null ? playing.clip.length : heard;
+                return heard > 0 && !audio.HasAudiosByOwner("assets/audio/slash.ab", "1");
+            });
+
+            Assert.Equal(0.25f, heard, 3);
+        }
+
+        [Fact]
         public void DeathAndRevive()
         {
             Join();
@@ -366,6 +492,42 @@ namespace Game.Tests
             Frames(1);
             Assert.False(data.HasBuffByID(50));
             Assert.Empty(EffectManager.inst.effectList);
+        }
+
+        [Fact]
+        public void AScaleA3DAndAColourBuffEachHaveTheirEffect()
+        {
+            Join();
+            Monster(4, 6);
+            Frames(5);
+            RoleObject monster = GameModules.role.GetRoleByID(2).roleObject;
+            Material clothes = ((AvatarActionView)monster.GetView(RoleActionView.AVATAR)).clothesRenderer.material;
+            float scale = monster.avatarTransform.localScale.x;
+            Lua.DoString(@"
+                local scene = Game.GameModules.scene
+                scene:RoleAddBuff(2, 51, 1)
+                scene:RoleAddLongWeiBuff(2, false, 1.5, 0)
+                scene:RoleAddBuff(2, 52, 1)
+                scene:RoleAddBuff(2, 53, 1)");
+            Frames(5);
+            Effect3D aura = Assert.Single(Effect3DManager.inst.effectList);
+            Assert.Equal(600, aura.effectData.avatarID);
+            Assert.Same(monster.transform, aura.effectObject.transform.parent);
+            Assert.Equal(scale * 1.5f, monster.avatarTransform.localScale.x, 3);
+            // Poisoning keeps only the green channel.
+            Assert.Equal(0f, clothes.GetFloat("_ColorMatrix0"));
+            Assert.Equal(1f, clothes.GetFloat("_ColorMatrix6"));
+
+            Lua.DoString(@"
+                local scene = Game.GameModules.scene
+                scene:RoleRemoveBuff(2, 51)
+                scene:RoleRemoveBuff(2, 52)
+                scene:RoleRemoveBuff(2, 53)");
+            Frames(1);
+            // The scale buff's end takes back the scale the script gave with it.
+            Assert.Equal(scale, monster.avatarTransform.localScale.x, 3);
+            Assert.Empty(Effect3DManager.inst.effectList);
+            Assert.Equal(1f, clothes.GetFloat("_ColorMatrix0"));
         }
 
         [Fact]
@@ -574,10 +736,9 @@ namespace Game.Tests
         public void TheCrossMapRouteFromLuaListsTheTransferPointsInOrder()
         {
             Join(false);
-            // 1001 leads to 1002 through point 11 at (10,3); 1002 leads to 1003 through point 12 at (5,6).
-            AddRows("maprelcfg", "1\t1001\t1002\t11", "2\t1002\t1003\t12");
-            AddRows("mappointcfg", "11\teast gate\t\t\t1\t1\t\t0\t0\t1\t1001\t10\t3\t\t\t0\t0\t\t0\t\t",
-                "12\tnorth gate\t\t\t1\t1\t\t0\t0\t1\t1002\t5\t6\t\t\t0\t0\t\t0\t\t");
+            // The served 1001 leads to 1002 through point 11 at (11,6); 1002 is made to lead to 1003 through point 13 at (5,6).
+            AddRows("maprelcfg", "2\t1002\t1003\t13");
+            AddRows("mappointcfg", "13\tnorth gate\t\t\t1\t1\t\t0\t0\t1\t1002\t5\t6\t\t\t0\t0\t\t0\t\t");
             Lua.DoString(@"
                 assert(Game.GameEngine.LoadAssetBundle('assets/config/tables.ab', 'tables'))
                 Game.GameEngine.InitEngine()
@@ -592,8 +753,8 @@ namespace Game.Tests
                     return table.concat(points, ' ')
                 end");
 
-            Assert.Equal("11@1001(10,3) 12@1002(5,6)", Lua.CallFunction("Route", 1001, 1003)[0]);
-            Assert.Equal("12@1002(5,6)", Lua.CallFunction("Route", 1002, 1003)[0]);
+            Assert.Equal("11@1001(11,6) 13@1002(5,6)", Lua.CallFunction("Route", 1001, 1003)[0]);
+            Assert.Equal("13@1002(5,6)", Lua.CallFunction("Route", 1002, 1003)[0]);
             Assert.Equal("", Lua.CallFunction("Route", 1001, 1001)[0]);
             Assert.Equal("none", Lua.CallFunction("Route", 1003, 1001)[0]);
         }
@@ -702,27 +863,17 @@ namespace Game.Tests
         public void DecorationsOfAnAreaOrANameComeAndGoFromLua()
         {
             Join();
-            List<MapUnit> ornas = GameModules.map.mapCfg.mapData.ornas;
-            MapPos reed = new MapPos(8, 2), sign = new MapPos(3, 3);
-            ornas.Add(new MapUnit { name = "reed", unitID = 2001, mapX = reed.x, mapY = reed.y, realX = reed.realX, realY = reed.realY });
-            ornas.Add(new MapUnit { name = "sign", unitID = 3001, mapX = sign.x, mapY = sign.y, realX = sign.realX, realY = sign.realY });
-            try
-            {
-                Transform container = GameModules.role.roleContainerTransform;
-                int objects = container.Cast<Transform>().Count();
-                Lua.DoString(@"
-                    Game.GameModules.scene:ShowAreaLocalDecos('pond', 1)
-                    Game.GameModules.scene:ShowLocalDecoByPropertyName('sign')");
-                Frames(1);
-                Assert.Equal(objects + 2, container.Cast<Transform>().Count());
+            // Joining showed the decorations of map 1001: two reeds in the pond and a sign.
+            Transform container = GameModules.role.roleContainerTransform;
+            int objects = container.Cast<Transform>().Count();
+            Lua.DoString("Game.GameModules.scene:RemoveAreaLocalDecos('pond')");
+            Assert.Equal(objects - 2, container.Cast<Transform>().Count());
 
-                Lua.DoString("Game.GameModules.scene:RemoveAreaLocalDecos('pond')");
-                Assert.Equal(objects + 1, container.Cast<Transform>().Count());
-            }
-            finally
-            {
-                ornas.Clear();
-            }
+            Lua.DoString(@"
+                Game.GameModules.scene:ShowAreaLocalDecos('pond', 1)
+                Game.GameModules.scene:ShowLocalDecoByPropertyName('sign')");
+            Frames(1);
+            Assert.Equal(objects + 1, container.Cast<Transform>().Count());
         }
 
         [Fact]
@@ -733,34 +884,27 @@ namespace Game.Tests
             float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
             am.autoClearTime = 0.5f;
             am.autoClearCheckTime = 0.1f;
-            // A hair resource with every action PrewarmRoleHairRes loads; the served row has four of the six.
-            Dictionary<int, ITxtDataTable> res = App.tableManager.GetTxtDataTables("RoleResCFG");
-            ITxtDataTable served = res[101];
-            ITxtDataTable hair = served.ClonePrototype();
-            hair.FillData(new[] { "101", "hair", "1", "100", "1|1,3|3,4|4,5|1,7|7,8|8" });
-            res[101] = hair;
             try
             {
                 am.AddAsset("kept", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 am.AddAsset("dropped", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 Lua.DoString(@"
                     Game.GameModules.scene:AddIgnoreAsset('kept')
-                    Game.GameModules.scene:PrewarmRoleHairRes(101)");
+                    Game.GameModules.scene:PrewarmRoleHairRes(102)");
                 Frames(30);
                 Assert.True(am.HasAsset("kept"));
                 Assert.False(am.HasAsset("dropped"));
-                Assert.True(am.HasAsset("assets/action/1/101/101_3_2.ab"));
+                Assert.True(am.HasAsset("assets/action/1/102/102_3_2.ab"));
 
                 Lua.DoString(@"
                     Game.GameModules.scene:RemoveIgnoreAsset('kept')
-                    Game.GameModules.scene:ClearPrewarmRoleHairRes(101)");
+                    Game.GameModules.scene:ClearPrewarmRoleHairRes(102)");
                 Frames(10);
                 Assert.False(am.HasAsset("kept"));
-                Assert.False(am.HasAsset("assets/action/1/101/101_3_2.ab"));
+                Assert.False(am.HasAsset("assets/action/1/102/102_3_2.ab"));
             }
             finally
             {
-                res[101] = served;
                 am.autoClearTime = time;
                 am.autoClearCheckTime = checkTime;
             }
