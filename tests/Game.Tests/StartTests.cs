@@ -101,6 +101,12 @@ namespace Game.Tests
         {
             FrameLoop.Reset();
             AppRunner.Start();
+            // An earlier test may have left a joined world; a device starts with none.
+            if (GameModules.role != null)
+            {
+                GameModules.Reset();
+                GameModels.Reset();
+            }
             LuaFileUtils.Instance.ClearZipMap();
             while (_server.requests.TryDequeue(out _))
             {
