@@ -15,7 +15,9 @@ public static class LuaBinder
         L.BeginModule("FairyGUI");
         FairyGUI_FillMethodWrap.Register(L);
         FairyGUI_FlipTypeWrap.Register(L);
+        FairyGUI_GComponentWrap.Register(L);
         FairyGUI_GLoaderWrap.Register(L);
+        FairyGUI_GRootWrap.Register(L);
         L.EndModule();
         L.BeginModule("Framework");
         Framework_AbstractAssetPackageWrap.Register(L);

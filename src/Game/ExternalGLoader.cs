@@ -4,7 +4,7 @@ using FairyGUI;
 namespace Game
 {
     /// <summary>
-    /// A GLoader carrying the load settings of its external art: type, priority, save and cache.
+    /// A GLoader whose external art goes through the resource manager with these load settings.
     /// </summary>
     public class ExternalGLoader : GLoader
     {
@@ -13,5 +13,23 @@ namespace Game
         public LoadPriority loadPriority { get; set; } = LoadPriority.LV_2;
         public bool save { get; set; } = true;
         public bool cache { get; set; } = true;
+
+        protected override void LoadExternal()
+        {
+            App.resourceManager.Load(url, loadType, loadPriority, OnLoaded, save, cache, false);
+        }
+
+        private void OnLoaded(LoadItem item)
+        {
+            TextureAsset asset = item.asset as TextureAsset;
+            if (asset == null || asset.texture == null)
+            {
+                onExternalLoadFailed();
+            }
+            else
+            {
+                onExternalLoadSuccess(new NTexture(asset.texture));
+            }
+        }
     }
 }

@@ -1,8 +1,9 @@
 #!/usr/bin/env python3
 # Stand-in for the resource/config web server on 127.0.0.1: serve.py ROOT PORT. Answers the config request
 # (/mg/Config) with config.json pointing at the host the request came to, serves the files under ROOT,
-# accepts the report POSTs and keeps a voice upload (POST /yunva/NAME) to serve it back.
-import functools, http.server, os, sys
+# accepts the report POSTs, keeps a voice upload (POST /yunva/NAME) to serve it back, and answers the login POST
+# (/mg/loginserver) for the user it names, refusing an empty one.
+import functools, http.server, json, os, sys, urllib.parse
 
 CONFIG = open(os.path.join(os.path.dirname(os.path.abspath(__file__)), 'config.json')).read()
 
@@ -26,6 +27,10 @@ class Handler(http.server.SimpleHTTPRequestHandler):
         if self.path.startswith('/yunva/'):
             os.makedirs(os.path.join(self.directory, 'yunva'), exist_ok=True)
             open(os.path.join(self.directory, 'yunva', os.path.basename(self.path)), 'wb').write(body)
+        elif self.path.split('?')[0] == '/mg/loginserver':
+            user = urllib.parse.parse_qs(body.decode()).get('user', [''])[0]
+            answer = {'code': 0, 'user': user} if user else {'code': 1, 'msg': 'empty user'}
+            return self.answer(json.dumps(answer).encode(), 'application/json')
         self.answer(b'ok', 'text/plain')
 
 

@@ -22,6 +22,7 @@ namespace UnityEngine
         {
             frame++;
             Time.Advance(deltaTime);
+            Input.NextFrame();
             List<MonoBehaviour> live = Live();
             foreach (MonoBehaviour b in live)
             {
@@ -60,7 +61,6 @@ namespace UnityEngine
             _coroutines.RemoveAll(c => c._done);
             Each(live, "LateUpdate", true);
             Each(live, "OnGUI", true);
-            GUI.EndFrame();
             foreach (KeyValuePair<Object, float> d in _destroys.ToArray())
             {
                 if (d.Value <= Time.time)
@@ -105,7 +105,6 @@ namespace UnityEngine
             frame = 0;
             Time.Reset();
             Input.Reset();
-            GUI.EndFrame();
         }
 
         private static List<MonoBehaviour> Live()

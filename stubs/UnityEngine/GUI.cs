@@ -1,29 +1,16 @@
-// Stand-in for UnityEngine.GUI: nothing is drawn; a button answers true once for each click queued on its text.
-using System.Collections.Generic;
-
+// Stand-in for UnityEngine.GUI: nothing is drawn; a button answers true in the frame where a press falls inside its rect.
 namespace UnityEngine
 {
     public static class GUI
     {
-        private static readonly List<string> _clicks = new List<string>();
-
-        public static void QueueClick(string text)
-        {
-            _clicks.Add(text);
-        }
-
+        // GUI rects count from the top-left corner, Input points from the bottom-left one.
         public static bool Button(Rect position, GUIContent content)
         {
-            return _clicks.Remove(content.text);
+            return Input.pressBegan && position.Contains(new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y));
         }
 
         public static void Label(Rect position, string text)
         {
-        }
-
-        internal static void EndFrame()
-        {
-            _clicks.Clear();
         }
     }
 }

@@ -12,7 +12,8 @@ namespace Game.Tests
 {
     // The world jobs as the example script drives them: the resource server's game data in the persistent
     // folder, the engine joined through the Lua bindings, GameLuaInterface recording the callbacks
-    // GameLuaHelper makes and answering the queries (from the global table answers when set there).
+    // GameLuaHelper makes and answering the queries (from the global table answers when set there; an answer
+    // that is a function is called with the arguments).
     public class WorldJobTests
     {
         private const string Interface = @"
@@ -22,7 +23,8 @@ namespace Game.Tests
                 PickUpDropFilter = true, CheckDoAutoTask = false, GetBagIsFull = false, GetAutoFightStandOptimize = false }
             local events = { 'SetMapData', 'ShowMapComplete', 'MapUpdatePosition', 'EnterArea', 'ExitArea', 'OnRoleShowed',
                 'OnRoleRemoved', 'SendMapMoveReq', 'SendRoleAtkReq', 'UseSkillComplete', 'ChangeAutoState', 'SetRoleFocusIn',
-                'SetRoleFocusOut', 'PickUpDropRole', 'HandleAutoFightNoTarget' }
+                'SetRoleFocusOut', 'PickUpDropRole', 'HandleAutoFightNoTarget', 'HandleTouchDown', 'HandleTouchUp',
+                'RoleClickTarget', 'JoystickOperatorCallback', 'CreateObjectAsyncComplete' }
             local function record(name, answer)
                 GameLuaInterface[name] = function(self, ...)
                     local args = { name }
@@ -31,6 +33,7 @@ namespace Game.Tests
                         args[#args + 1] = type(a) == 'userdata' and '*' or tostring(a)
                     end
                     calls[#calls + 1] = table.concat(args, ' ')
+                    if type(answers[name]) == 'function' then return answers[name](...) end
                     if answers[name] ~= nil then return answers[name] end
                     return answer
                 end
@@ -44,7 +47,8 @@ namespace Game.Tests
             get { return (LuaManager)App.luaManager; }
         }
 
-        // Packs each *.ab folder of the server's game data into the persistent folder, as the hot update leaves it.
+        // Packs each *.ab folder of the server's game data into the persistent folder and copies the other files,
+        // as the hot update leaves them.
         private static void Pack(string dir, string url)
         {
             foreach (string sub in Directory.GetDirectories(dir))
@@ -64,6 +68,10 @@ namespace Game.Tests
                     }
                 }
                 App.fileManager.WriteFilePersistent(url + name, ms.ToArray(), true);
+            }
+            foreach (string file in Directory.GetFiles(dir))
+            {
+                App.fileManager.WriteFilePersistent(url + Path.GetFileName(file), File.ReadAllBytes(file), true);
             }
         }
 
@@ -741,6 +749,162 @@ namespace Game.Tests
             SimpleRenderObject render = new SimpleRenderObject();
             render.Dispose();
             render.Dispose();
+        }
+
+        // The screen point (pixels from the bottom-left corner) over a cell, lifted by above world units: the inverse
+        // of the main camera's ScreenToWorldPoint.
+        private static Vector2 ScreenOf(MapPos cell, float above = 0)
+        {
+            Camera camera = Camera.main;
+            float unitsPerPixel = camera.orthographicSize * 2 / Screen.height;
+            Vector2 real = cell.GetRealPosition2D();
+            return new Vector2((real.x - camera.transform.position.x) / unitsPerPixel + Screen.width / 2f,
+                (above - real.y - camera.transform.position.y) / unitsPerPixel + Screen.height / 2f);
+        }
+
+        private static void Tap(Vector2 point)
+        {
+            Input.QueueTouch(Time.time, true, point);
+            Input.QueueTouch(Time.time, false, point);
+            Frames(2);
+        }
+
+        [Fact]
+        public void ATapOnAFreeCellWalksThePlayerThere()
+        {
+            Role me = Join();
+            Lua.DoString("answers.HandleTouchUp = function(x, y, mapX, mapY) Game.GameModules.role:StartAutoMove(1001, mapX, mapY, 0, function() end) end");
+            Tap(ScreenOf(new MapPos(8, 2)));
+            for (int i = 0; i < 150 && (At(1) != "8,2" || !me.roleData.IsIdleState()); i++)
+            {
+                Frames(1);
+            }
+
+            string calls = Calls();
+            Assert.Equal("8,2", At(1));
+            // Controllers of modules joined before this test, whose roles are gone, pass the release on as well.
+            Assert.Matches("^HandleTouchDown [0-9-]+ [0-9-]+ 8 2$", Lines(calls, "HandleTouchDown").Single());
+            Assert.Matches("^HandleTouchUp [0-9-]+ [0-9-]+ 8 2$", Lines(calls, "HandleTouchUp").Distinct().Single());
+        }
+
+        [Fact]
+        public void ATapOnARoleReachesRoleClickTarget()
+        {
+            Join();
+            Spawn(EnumSpriteType.npc, 3, 2, 6, 300, 3001);
+            Frames(5);
+            Tap(ScreenOf(new MapPos(2, 6), 30));
+            string calls = "";
+            RealFrames(() => (calls += Calls() + "\n").Contains("RoleClickTarget"));
+
+            // The guide's Dis is 1: the player walks next to it, then the click reaches the script.
+            Assert.Equal(new[] { "RoleClickTarget 3" }, Lines(calls, "RoleClickTarget"));
+            Assert.Equal("2,5", At(1));
+            Assert.Empty(Lines(calls, "HandleTouchDown"));
+            Assert.Equal(3, GameModules.role.lockTargetID);
+        }
+
+        [Fact]
+        public void ADragOnTheJoystickMovesThePlayer()
+        {
+            Role me = Join();
+            Lua.DoString(@"
+                assert(Game.GameEngine.LoadAssetBundle('assets/ui/joystick.ab', 'joystick'))
+                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('joystick').asset)
+                answers.CreateObjectAsyncComplete = function(id, view)
+                    FairyGUI.GRoot.inst:AddChild(view)
+                    joystick, joystickView = Game.Joystick.New(view), view
+                end
+                Framework.FairyGUIHelper.CreateObjectAsync('Joystick', 'Joystick', 7)
+                function View() return joystickView end");
+            FairyGUI.GComponent view = (FairyGUI.GComponent)Lua.CallFunction("View")[0];
+            Frames(2);
+            Calls();
+            // The joystick's touch area is the view's 300x300 at the top-left of the screen; drag down from its centre.
+            float t = Time.time;
+            Input.QueueTouch(t, true, new Vector2(150, Screen.height - 150));
+            Input.QueueTouch(t, true, new Vector2(150, Screen.height - 210));
+            Input.QueueTouch(t + 1.5f, false, new Vector2(150, Screen.height - 210));
+            Frames(50);
+            string calls = Calls();
+            view.Dispose();
+            FairyGUIHelper.RemovePackage("Joystick");
+            App.assetManager.RemoveAsset("joystick", true);
+
+            // The press itself points the player toward the pressed point, up here; the drag turns it down.
+            Assert.Equal(ActionDirection.DOWN, me.roleData.direction);
+            Assert.True(me.roleData.position.y > 2, At(1));
+            Assert.Single(Lines(calls, "JoystickOperatorCallback"));
+        }
+
+        [Fact]
+        public void ARoleHeadHUDShowsMovesWithItsRoleAndHides()
+        {
+            Role me = Join();
+            Lua.DoString(@"
+                assert(Game.GameEngine.LoadAssetBundle('assets/ui/hud.ab', 'hud'))
+                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('hud').asset)
+                hud = Game.RoleHeadHUD.New('HUD', 'RoleHead')
+                hud:SetParent(Game.GameModules.role:GetRoleByID(1).transform)
+                hud:SetXY(0, 90)
+                hud:Show()
+                Game.GameModules.role:StartAutoMove(1001, 2, 4, 0, function() end)
+                function Hud() return hud, hud:GetChild('txtName'), hud:GetChild('txtHP'), hud:GetChild('graphHP'), hud:GetChild('icon') end");
+            object[] parts = Lua.CallFunction("Hud");
+            RoleHeadHUD hud = (RoleHeadHUD)parts[0];
+            // Built at scale 100 for world space, shown at the inverse of its transform's scale.
+            Assert.Equal(1, hud.ui.scaleX);
+            Assert.True(hud.gameObject.activeSelf);
+            Assert.Equal(new[] { "GTextField", "GTextField", "GGraph", "GLoader" }, parts.Skip(1).Select(p => p.GetType().Name));
+            for (int i = 0; i < 60 && (At(1) != "2,4" || !me.roleData.IsIdleState()); i++)
+            {
+                Frames(1);
+            }
+            Assert.Equal("2,4", At(1));
+            Assert.Equal(me.roleObject.transform.position + new Vector3(0, -90), hud.transform.position);
+
+            Lua.DoString("hud:Hide()");
+            Assert.Null(hud.transform.parent);
+            Assert.False(hud.gameObject.activeSelf);
+            Lua.DoString("hud:Dispose() hud = nil");
+            FairyGUIHelper.RemovePackage("HUD");
+            App.assetManager.RemoveAsset("hud", true);
+        }
+
+        [Fact]
+        public void AnExternalLoaderShowsTheTextureOfItsUrlOrReportsTheFailure()
+        {
+            Join(false);
+            List<string> warnings = new List<string>();
+            Application.LogCallback onLog = (text, trace, type) => warnings.Add(type + " " + text);
+            Application.logMessageReceived += onLog;
+            Lua.DoString(@"
+                Framework.FairyGUIHelper.SetLoaderExtension()
+                assert(Game.GameEngine.LoadAssetBundle('assets/ui/hud.ab', 'hud'))
+                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('hud').asset)
+                local shown, missing = Game.RoleHeadHUD.New('HUD', 'RoleHead'), Game.RoleHeadHUD.New('HUD', 'RoleHead')
+                icon, lost = shown:GetChild('icon'), missing:GetChild('icon')
+                icon.cache = false
+                icon.url = 'assets/texture/head.png'
+                lost.url = 'assets/texture/missing.png'
+                function Icons() return icon, lost end");
+            object[] icons = Lua.CallFunction("Icons");
+            ExternalGLoader icon = (ExternalGLoader)icons[0];
+            for (int i = 0; i < 100 && (icon.texture == null || warnings.Count == 0); i++)
+            {
+                Frames(1);
+                Thread.Sleep(10);
+            }
+            Application.logMessageReceived -= onLog;
+            FairyGUI.UIObjectFactory.SetLoaderExtension(null);
+            FairyGUIHelper.RemovePackage("HUD");
+            App.assetManager.RemoveAsset("hud", true);
+
+            Assert.Equal(48, icon.texture.nativeTexture.width);
+            Assert.Equal(32, icon.texture.nativeTexture.height);
+            Assert.False(App.assetManager.HasAsset("assets/texture/head.png"));
+            Assert.Null(((ExternalGLoader)icons[1]).texture);
+            Assert.Equal(new[] { "Warning GLoader: failed to load assets/texture/missing.png" }, warnings);
         }
     }
 }
