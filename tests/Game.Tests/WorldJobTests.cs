@@ -860,8 +860,10 @@ namespace Game.Tests
             {
                 Frames(1);
             }
+            // It walked with the role, 90 above its feet.
             Assert.Equal("2,4", At(1));
-            Assert.Equal(me.roleObject.transform.position + new Vector3(0, -90), hud.transform.position);
+            Assert.Same(me.roleObject.transform, hud.transform.parent);
+            Assert.Equal(new Vector3(0, -90), hud.transform.localPosition);
 
             Lua.DoString("hud:Hide()");
             Assert.Null(hud.transform.parent);
