@@ -9,7 +9,7 @@ namespace Game.Tests
         [Fact]
         public void SetLayerReachesChildrenOnlyWhenAsked()
         {
-            FrameLoop.Reset();
+            AppRunner.ResetFrameLoop();
             var root = new GameObject("root");
             var child = new GameObject("child");
             child.transform.SetParent(root.transform, false);

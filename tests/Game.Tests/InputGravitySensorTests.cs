@@ -14,7 +14,7 @@ namespace Game.Tests
         [Fact]
         public void MeasuresTiltFromTheCalibratedPose()
         {
-            FrameLoop.Reset();
+            AppRunner.ResetFrameLoop();
             Input.acceleration = new Vector3(0, -0.6f, -0.8f);
             var sensor = new InputGravitySensor();
             sensor.Init();

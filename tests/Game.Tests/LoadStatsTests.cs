@@ -9,7 +9,7 @@ namespace Game.Tests
         [Fact]
         public void MeasuresGameTimeFromStartToDone()
         {
-            FrameLoop.Reset();
+            AppRunner.ResetFrameLoop();
             FrameLoop.RunFrame(1f);
             var stats = new LoadStats();
             stats.Start();

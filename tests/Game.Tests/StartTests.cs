@@ -62,7 +62,7 @@ namespace Game.Tests
 
         public void Dispose()
         {
-            FrameLoop.Reset();
+            AppRunner.ResetFrameLoop();
             foreach (KeyValuePair<string, string> setting in _saved)
             {
                 Environment.SetEnvironmentVariable(setting.Key, setting.Value);
@@ -99,7 +99,7 @@ namespace Game.Tests
         // Runs the player's scene until done, as the player does; the hot update is done once the Lua bundles are added.
         private void Run(Func<bool> done)
         {
-            FrameLoop.Reset();
+            AppRunner.ResetFrameLoop();
             AppRunner.Start();
             // An earlier test may have left a joined world; a device starts with none.
             if (GameModules.role != null)
