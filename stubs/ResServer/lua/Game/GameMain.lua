@@ -133,6 +133,18 @@ function G:UseSkillComplete(skill)
     say("UseSkillComplete %d", skill)
 end
 
+-- A tap on the map: the player walks to the tapped cell.
+function G:HandleTouchUp(screenX, screenY, x, y)
+    say("HandleTouchUp at screen (%d,%d), cell (%d,%d), player at %s", screenX, screenY, x, y, where(MY_ID))
+    Game.GameModules.role:StartAutoMove(MAP_ID, x, y, 0, function()
+        say("tapped cell (%d,%d) reached", x, y)
+    end)
+end
+
+function G:RoleClickTarget(id)
+    say("RoleClickTarget %d, player at %s", id, where(MY_ID))
+end
+
 function G:GetCanPickUpDrop(x, y)
     return Game.GameModels.role:GetRoleByID(DROP_ID) ~= nil and DROP_ID or 0
 end
@@ -158,6 +170,22 @@ local function newRole(type, id, x, y, hp, clothes)
     data.HPCur = hp
     data.avatar:SetAvatarResID(0, 0, clothes, 0, 0)
     return data
+end
+
+local function placePlayer()
+    Game.GameModules.map:ShowMap(MAP_ID, 2, 2)
+    local me = Game.MyRoleData.New()
+    me.type_int = 1
+    me.id = MY_ID
+    me.position = Framework.MapPos.New(2, 2)
+    me.direction_int = 5
+    me.HPMax = 100
+    me.HPCur = 100
+    me.moveTime = 0.25
+    me.avatar:SetAvatarResID(0, 0, 100, 0, 0)
+    Game.GameModels.role:SetMyRole(me)
+    Game.GameModules.scene:ShowMyRole(MAP_ID, 2, 2, 0, 1)
+    say("player placed: %s", where(MY_ID))
 end
 
 local jobs = {}
@@ -287,6 +315,8 @@ job("stop auto-fight and reset", function()
     say("after reset: player %s, monster %s, npc %s", where(MY_ID), where(MONSTER_ID), where(NPC_ID))
 end)
 
+job("place the player again, for taps on the map (start.sh --touch)", placePlayer)
+
 local current
 
 function Update()
@@ -314,19 +344,6 @@ function Main()
     say("InitEngine: modules map %s, role %s, scene %s", tostring(Game.GameModules.map ~= nil),
         tostring(Game.GameModules.role ~= nil), tostring(Game.GameModules.scene ~= nil))
     Game.GameModules.scene:ShowScene()
-    Game.GameModules.map:ShowMap(MAP_ID, 2, 2)
-
-    local me = Game.MyRoleData.New()
-    me.type_int = 1
-    me.id = MY_ID
-    me.position = Framework.MapPos.New(2, 2)
-    me.direction_int = 5
-    me.HPMax = 100
-    me.HPCur = 100
-    me.moveTime = 0.25
-    me.avatar:SetAvatarResID(0, 0, 100, 0, 0)
-    Game.GameModels.role:SetMyRole(me)
-    Game.GameModules.scene:ShowMyRole(MAP_ID, 2, 2, 0, 1)
-    say("player placed: %s", where(MY_ID))
+    placePlayer()
     current = after(0.5)
 end
