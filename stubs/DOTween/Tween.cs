@@ -29,7 +29,7 @@ namespace DG.Tweening
                 Startup();
             }
             _elapsed += deltaTime;
-            bool done = loops >= 0 && _elapsed >= duration * loops;
+            bool done = _elapsed >= duration * loops;
             float position;
             if (done)
             {

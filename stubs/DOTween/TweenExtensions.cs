@@ -7,7 +7,7 @@ namespace DG.Tweening
     {
         public static void Kill(this Tween t, bool complete = false)
         {
-            if (complete && t.active && t.loops >= 0)
+            if (complete && t.active)
             {
                 t.Advance(float.PositiveInfinity);
             }

@@ -1,4 +1,4 @@
-// Stand-in for FairyGUI's Container: a display node holding others; onUpdate runs each frame while on stage.
+// Stand-in for FairyGUI's Container: a display node holding others; the Stage's onUpdate runs each frame.
 namespace FairyGUI
 {
     public class Container : DisplayObject

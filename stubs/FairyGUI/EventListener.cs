@@ -16,16 +16,6 @@ namespace FairyGUI
             _callback1 += callback;
         }
 
-        public void Remove(EventCallback0 callback)
-        {
-            _callback0 -= callback;
-        }
-
-        public void Remove(EventCallback1 callback)
-        {
-            _callback1 -= callback;
-        }
-
         public void Call(object data = null)
         {
             if (_callback1 != null)

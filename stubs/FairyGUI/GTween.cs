@@ -21,13 +21,7 @@ namespace FairyGUI
 
         internal static void Update(float deltaTime)
         {
-            foreach (GTweener tweener in _tweeners.ToArray())
-            {
-                if (_tweeners.Contains(tweener) && tweener.Advance(deltaTime))
-                {
-                    _tweeners.Remove(tweener);
-                }
-            }
+            _tweeners.RemoveAll(t => t.Advance(deltaTime));
         }
     }
 }

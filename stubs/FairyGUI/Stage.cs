@@ -40,10 +40,6 @@ namespace FairyGUI
             {
                 onUpdate();
             }
-            if (GRoot.exists)
-            {
-                UpdateTree(GRoot.inst);
-            }
         }
 
         // As FairyGUI does: the begin bubbles up from the object under the point; moves and the end reach the
@@ -109,21 +105,6 @@ namespace FairyGUI
                 return sub != null ? HitTest(sub, point) ?? sub : child;
             }
             return null;
-        }
-
-        private static void UpdateTree(GComponent com)
-        {
-            if (com.container.onUpdate != null)
-            {
-                com.container.onUpdate();
-            }
-            foreach (GObject child in com.children.ToArray())
-            {
-                if (child is GComponent sub && child.parent == com)
-                {
-                    UpdateTree(sub);
-                }
-            }
         }
     }
 }

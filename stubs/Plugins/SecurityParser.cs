@@ -28,16 +28,13 @@ namespace Mono.Xml
             return _root;
         }
 
-        // Skips blanks, the <?xml ...?> declaration, comments and a doctype.
+        // Skips blanks, the <?xml ...?> declaration and comments.
         private void SkipMisc()
         {
             while (true)
             {
-                while (_pos < _text.Length && char.IsWhiteSpace(_text[_pos]))
-                {
-                    _pos++;
-                }
-                if (Skip("<?", "?>") || Skip("<!--", "-->") || Skip("<!", ">"))
+                SkipBlanks();
+                if (Skip("<?", "?>") || Skip("<!--", "-->"))
                 {
                     continue;
                 }
@@ -107,11 +104,6 @@ namespace Mono.Xml
                 _pos = lt;
                 if (Skip("<!--", "-->"))
                 {
-                    continue;
-                }
-                if (Skip("<![CDATA[", "]]>"))
-                {
-                    text += SecurityElement.Escape(_text.Substring(lt + 9, _pos - lt - 12));
                     continue;
                 }
                 if (string.CompareOrdinal(_text, _pos, "</", 0, 2) == 0)

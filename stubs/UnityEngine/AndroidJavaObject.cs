@@ -10,7 +10,7 @@ namespace UnityEngine
 
         private readonly string _className;
 
-        public AndroidJavaObject(string className, params object[] args)
+        public AndroidJavaObject(string className)
         {
             _className = className;
         }

@@ -19,7 +19,7 @@ namespace UnityEngine
         private static float WavLength(byte[] data)
         {
             int byteRate = 0;
-            for (int pos = 12; data.Length >= 12 && pos + 8 <= data.Length; )
+            for (int pos = 12; pos + 8 <= data.Length; )
             {
                 string id = System.Text.Encoding.ASCII.GetString(data, pos, 4);
                 int size = BitConverter.ToInt32(data, pos + 4);

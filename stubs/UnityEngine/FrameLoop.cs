@@ -128,23 +128,23 @@ namespace UnityEngine
             return !b._destroyed && b.enabled && b.gameObject.activeInHierarchy;
         }
 
-        private static void Each(List<MonoBehaviour> live, string message, bool startedOnly, params object[] args)
+        private static void Each(List<MonoBehaviour> live, string message, bool startedOnly)
         {
             foreach (MonoBehaviour b in live)
             {
                 if ((b._started || !startedOnly) && Running(b))
                 {
-                    Send(b, message, args);
+                    Send(b, message);
                 }
             }
         }
 
-        internal static void Send(MonoBehaviour b, string message, params object[] args)
+        internal static void Send(MonoBehaviour b, string message)
         {
             MethodInfo m = FindMethod(b.GetType(), message);
             if (m != null)
             {
-                Invoke(b, m, m.GetParameters().Length == 0 ? null : args);
+                Invoke(b, m, null);
             }
         }
 

@@ -1,13 +1,10 @@
-// Stand-in for UnityEngine.GUIContent: the text of a GUI control.
+// Stand-in for UnityEngine.GUIContent: the content of a GUI control (nothing is drawn, so its text is not kept).
 namespace UnityEngine
 {
     public class GUIContent
     {
         public GUIContent(string text)
         {
-            this.text = text;
         }
-
-        public string text { get; }
     }
 }

@@ -45,7 +45,7 @@ namespace UnityEngine
         public void SetActive(bool value)
         {
             _activeSelf = value;
-            if (!_isAsset && activeInHierarchy)
+            if (activeInHierarchy)
             {
                 AwakeTree();
             }

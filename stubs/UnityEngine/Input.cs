@@ -8,7 +8,7 @@ namespace UnityEngine
         private static readonly List<(float time, bool pressed, Vector3 position)> _queued = new List<(float, bool, Vector3)>();
         private static bool _pressed;
 
-        public static Vector3 acceleration { get; set; }
+        public static Vector3 acceleration { get; private set; }
 
         // Screen pixels from the bottom-left corner, as in Unity.
         public static Vector3 mousePosition { get; private set; }
@@ -33,10 +33,6 @@ namespace UnityEngine
 
         public static Touch GetTouch(int index)
         {
-            if (index >= touchCount)
-            {
-                throw new System.ArgumentException("Index out of bounds.");
-            }
             return new Touch { position = mousePosition };
         }
 

@@ -83,13 +83,7 @@ namespace UnityEngine
 
         public static Object Instantiate(Object original)
         {
-            if (original is GameObject go)
-            {
-                return go.CloneTree(null);
-            }
-            Object o = (Object)original.MemberwiseClone();
-            o.name = original.name + "(Clone)";
-            return o;
+            return ((GameObject)original).CloneTree(null);
         }
 
         public static Object FindObjectOfType(Type type)

@@ -1,4 +1,4 @@
-// PNG codec of the Texture2D stand-in (8-bit, non-interlaced), on System.IO.Compression's zlib.
+// PNG codec of the Texture2D stand-in (8-bit grey, RGB or RGBA, non-interlaced), on System.IO.Compression's zlib.
 using System;
 using System.IO;
 using System.IO.Compression;
@@ -102,7 +102,6 @@ namespace UnityEngine
                 return null;
             }
             int colorType = 0;
-            byte[] palette = new byte[0], trns = new byte[0];
             MemoryStream idat = new MemoryStream();
             for (int i = 8; i + 8 <= d.Length;)
             {
@@ -116,25 +115,17 @@ namespace UnityEngine
                     width = ReadInt(body, 0);
                     height = ReadInt(body, 4);
                     colorType = body[9];
-                    if (body[8] != 8 || body[12] != 0)
+                    if (body[8] != 8 || body[12] != 0 || (colorType != 0 && colorType != 2 && colorType != 6))
                     {
                         return null;
                     }
-                }
-                else if (type == "PLTE")
-                {
-                    palette = body;
-                }
-                else if (type == "tRNS")
-                {
-                    trns = body;
                 }
                 else if (type == "IDAT")
                 {
                     idat.Write(body, 0, length);
                 }
             }
-            int channels = colorType == 2 ? 3 : colorType == 4 ? 2 : colorType == 6 ? 4 : 1;
+            int channels = colorType == 2 ? 3 : colorType == 6 ? 4 : 1;
             int stride = width * channels;
             byte[] raw = new byte[(stride + 1) * height];
             idat.Position = 0;
@@ -167,8 +158,6 @@ namespace UnityEngine
                     switch (colorType)
                     {
                         case 2: px = new Color32(line[o], line[o + 1], line[o + 2], 255); break;
-                        case 3: int k = line[o]; px = new Color32(palette[k * 3], palette[k * 3 + 1], palette[k * 3 + 2], k < trns.Length ? trns[k] : (byte)255); break;
-                        case 4: px = new Color32(line[o], line[o], line[o], line[o + 1]); break;
                         case 6: px = new Color32(line[o], line[o + 1], line[o + 2], line[o + 3]); break;
                         default: px = new Color32(line[o], line[o], line[o], 255); break;
                     }

@@ -18,9 +18,7 @@ namespace UnityEngine
 
         public bool Contains(Vector2 point)
         {
-            float xMin = width < 0 ? x + width : x, yMin = height < 0 ? y + height : y;
-            return point.x >= xMin && point.x < xMin + System.Math.Abs(width)
-                && point.y >= yMin && point.y < yMin + System.Math.Abs(height);
+            return point.x >= x && point.x < x + width && point.y >= y && point.y < y + height;
         }
     }
 }

@@ -10,7 +10,7 @@ namespace UnityEngine
         public static Shader Find(string name)
         {
             Shader shader;
-            if (!_shaders.TryGetValue(name, out shader) || !shader)
+            if (!_shaders.TryGetValue(name, out shader))
             {
                 shader = _shaders[name] = new Shader { name = name };
             }

@@ -42,7 +42,7 @@ namespace UnityEngine
 
         public float progress
         {
-            get { return isDone ? 1f : _fetch.total > 0 ? (float)_fetch.received / _fetch.total : 0f; }
+            get { return _fetch.progress; }
         }
 
         public AudioClip GetAudioClip()

@@ -43,6 +43,11 @@ namespace UnityEngine
             get { return _done; }
         }
 
+        public float progress
+        {
+            get { return _done ? 1f : total > 0 ? (float)received / total : 0f; }
+        }
+
         private static Uri MapHost(string url)
         {
             UriBuilder uri = new UriBuilder(url);

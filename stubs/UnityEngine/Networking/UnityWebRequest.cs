@@ -31,14 +31,7 @@ namespace UnityEngine.Networking
 
         public float downloadProgress
         {
-            get
-            {
-                if (isDone)
-                {
-                    return 1f;
-                }
-                return _fetch != null && _fetch.total > 0 ? (float)_fetch.received / _fetch.total : 0f;
-            }
+            get { return _fetch == null ? 0f : _fetch.progress; }
         }
 
         public ulong downloadedBytes
