@@ -9,7 +9,7 @@ public class MsgReportSDKWrap
 		L.RegFunction("Init", Init);
 		L.RegFunction("ActiveGame", ActiveGame);
 		L.RegFunction("OpenGame", OpenGame);
-		L.RegFunction("Register", Register);
+		L.RegFunction("Register", _Register);
 		L.RegFunction("Login", Login);
 		L.RegFunction("Pay", Pay);
 		L.RegFunction("Logout", Logout);
@@ -90,7 +90,7 @@ public class MsgReportSDKWrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int Register(IntPtr L)
+	static int _Register(IntPtr L)
 	{
 		try
 		{

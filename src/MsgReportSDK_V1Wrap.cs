@@ -9,7 +9,7 @@ public class MsgReportSDK_V1Wrap
 		L.RegFunction("Init", Init);
 		L.RegFunction("ActiveGame", ActiveGame);
 		L.RegFunction("OpenGame", OpenGame);
-		L.RegFunction("Register", Register);
+		L.RegFunction("Register", _Register);
 		L.RegFunction("Login", Login);
 		L.RegFunction("Pay", Pay);
 		L.RegFunction("Logout", Logout);
@@ -89,7 +89,7 @@ public class MsgReportSDK_V1Wrap
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-	static int Register(IntPtr L)
+	static int _Register(IntPtr L)
 	{
 		try
 		{

@@ -252,9 +252,11 @@ public class YY_YWYYWrap
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]
 	static int get_IsInited(System.IntPtr L)
 	{
+		object o = null;
+
 		try
 		{
-			object o = LuaInterface.ToLua.ToObject(L, 1);
+			o = LuaInterface.ToLua.ToObject(L, 1);
 			YY.YWYY obj = (YY.YWYY)o;
 			bool ret = obj.IsInited;
 			LuaInterface.LuaDLL.lua_pushboolean(L, ret);
@@ -262,7 +264,7 @@ public class YY_YWYYWrap
 		}
 		catch (System.Exception e)
 		{
-			return LuaInterface.LuaDLL.toluaL_exception(L, e);
+			return LuaInterface.LuaDLL.toluaL_exception(L, e, o, "attempt to index IsInited on a nil value");
 		}
 	}
 }

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 
 namespace Framework
 {
-    /// <summary>
-    /// A* over the grid's walkable cells, 8 ways, straight steps cost 10 and diagonal ones 14.
-    /// The result starts with the start cell; null when the end cannot be reached.
-    /// </summary>
+    // A* over the grid's walkable cells, 8 ways, straight steps cost 10 and diagonal ones 14.
+    // The result starts with the start cell; null when the end cannot be reached.
     public class AStar
     {
         private const int STRAIGHT_COST = 10;
@@ -63,7 +61,7 @@ namespace Framework
             return null;
         }
 
-        private Node Open(Node node, Node parent, int g, Node end)
+        private void Open(Node node, Node parent, int g, Node end)
         {
             int dx = System.Math.Abs(node.x - end.x);
             int dy = System.Math.Abs(node.y - end.y);
@@ -73,7 +71,6 @@ namespace Framework
             node.g = g;
             node.f = g + STRAIGHT_COST * System.Math.Max(dx, dy) + (DIAGONAL_COST - STRAIGHT_COST) * System.Math.Min(dx, dy);
             _open.Insert(node);
-            return node;
         }
 
         private List<Node> BuildPath(Node end)

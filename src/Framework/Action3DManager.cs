@@ -21,10 +21,8 @@ namespace Framework
 
         private Dictionary<string, KeyValuePair<IAsset, ActionData3D>> _actionDatas = new Dictionary<string, KeyValuePair<IAsset, ActionData3D>>();
 
-        /// <summary>
-        /// Null until the bundle at url is loaded into the asset manager (and when it holds no
-        /// prefab of that name); the same data while that bundle stays loaded.
-        /// </summary>
+        // Null until the bundle at url is loaded into the asset manager (and when it holds no
+        // prefab of that name); the same data while that bundle stays loaded.
         public ActionData3D GetActionData(string url, string fileName)
         {
             AssetBundleAsset asset = App.assetManager.GetAsset(url) as AssetBundleAsset;

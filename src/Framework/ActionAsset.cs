@@ -6,9 +6,7 @@ namespace Framework
     {
         private ActionData _actionData;
 
-        /// <summary>
-        /// Read from the bundle's "action" entry on first use.
-        /// </summary>
+        // Read from the bundle's "action" entry on first use.
         public ActionData actionData
         {
             get

@@ -2,9 +2,7 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// A 3D effect: the prefab of that name in its effect bundle.
-    /// </summary>
+    // A 3D effect: the prefab of that name in its effect bundle.
     public class ActionData3D
     {
         public ActionData3D(GameObject prefab)

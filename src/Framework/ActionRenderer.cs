@@ -3,12 +3,10 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// Draws one action of one part: a SpriteRenderer on its own GameObject shows the sprite of
-    /// the current frame from the loaded ActionAsset. Without an asset it keeps its state and
-    /// shows nothing. The sorting order is sortingIndex plus the current sprite's order (or the
-    /// part depth when the sprite has none).
-    /// </summary>
+    // Draws one action of one part: a SpriteRenderer on its own GameObject shows the sprite of
+    // the current frame from the loaded ActionAsset. Without an asset it keeps its state and
+    // shows nothing. The sorting order is sortingIndex plus the current sprite's order (or the
+    // part depth when the sprite has none).
     public class ActionRenderer : IActionRenderer, IPooledObject
     {
         protected GameObject _gameObject;
@@ -18,14 +16,11 @@ namespace Framework
         protected ActionAsset _actionAsset;
         protected Sprite _sprite;
         protected int _type;
-        protected int _action;
-        protected ActionDirection _direction;
         protected int _frameIndex;
         protected int _maxFrameIndex = -1;
         protected int[] _frames;
         protected bool _loop;
         protected bool _visible = true;
-        protected float _alpha = 1;
         protected int _sortingIndex;
         protected int _depth;
         protected int[] _spriteSortingOrders;
@@ -137,9 +132,7 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// The table's special frames: when given, entry i names the art sprite of frame i.
-        /// </summary>
+        // The table's special frames: when given, entry i names the art sprite of frame i.
         public int[] frames
         {
             set
@@ -153,7 +146,6 @@ namespace Framework
         {
             set
             {
-                _alpha = value;
                 MaterialPropertyBlock mpb = new MaterialPropertyBlock();
                 _renderer.GetPropertyBlock(mpb);
                 mpb.SetFloat("_Alpha", value);
@@ -214,15 +206,11 @@ namespace Framework
 
         public void SetAction(int action, ActionDirection direction, Action onComplete)
         {
-            _action = action;
-            _direction = direction;
             _onComplete = onComplete;
         }
 
-        /// <summary>
-        /// Steps one frame; past the last frame a loop starts over, otherwise the completion
-        /// given to SetAction runs once and the last frame stays.
-        /// </summary>
+        // Steps one frame; past the last frame a loop starts over, otherwise the completion
+        // given to SetAction runs once and the last frame stays.
         public void NextFrame()
         {
             if (_frameIndex < _maxFrameIndex)
@@ -241,10 +229,8 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// Loads the action bundle at url; while it loads, the asset at defaultUrl (if any) is
-        /// shown. onLoaded runs when url has loaded, after isLoadingEnd turns true.
-        /// </summary>
+        // Loads the action bundle at url; while it loads, the asset at defaultUrl (if any) is
+        // shown. onLoaded runs when url has loaded, after isLoadingEnd turns true.
         public void LoadAction(string url, string defaultUrl, LoadPriority priority, Action onLoaded)
         {
             if (_url != null)
@@ -294,9 +280,7 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// The shown asset holds one use, so it is not cleared while shown; null shows nothing.
-        /// </summary>
+        // The shown asset holds one use, so it is not cleared while shown; null shows nothing.
         public void SetActionAsset(ActionAsset actionAsset)
         {
             if (_actionAsset == actionAsset)
@@ -359,8 +343,6 @@ namespace Framework
         {
             LoadAction(null, null, LoadPriority.LV_2, null);
             SetActionAsset(null);
-            _action = 0;
-            _direction = ActionDirection.NONE;
             _onComplete = null;
             _frameIndex = 0;
             _maxFrameIndex = -1;

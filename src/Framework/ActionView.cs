@@ -4,11 +4,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// A role's picture made of renderers, one per type, under the view's own GameObject. The
-    /// view's action, frame, sorting, alpha and colour reach every renderer; a direction change
-    /// re-depths them through the ActionCore strategy.
-    /// </summary>
+    // A role's picture made of renderers, one per type, under the view's own GameObject. The
+    // view's action, frame, sorting, alpha and colour reach every renderer; a direction change
+    // re-depths them through the ActionCore strategy.
     public class ActionView : IPooledObject
     {
         protected int _type;
@@ -53,9 +51,7 @@ namespace Framework
             set { _direction = value; }
         }
 
-        /// <summary>
-        /// Reaching the last frame (of a max above 0) runs the callback given to SetAction once.
-        /// </summary>
+        // Reaching the last frame (of a max above 0) runs the callback given to SetAction once.
         public int frameIndex
         {
             set
@@ -122,10 +118,8 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// The values are copied into the view's own filter, so shared filters are never changed
-        /// through it; null removes the tint and leaves the filter at identity.
-        /// </summary>
+        // The values are copied into the view's own filter, so shared filters are never changed
+        // through it; null removes the tint and leaves the filter at identity.
         public ColorFilter colorFilter
         {
             get { return _colorFilter; }
@@ -191,10 +185,8 @@ namespace Framework
         {
         }
 
-        /// <summary>
-        /// Replaces the renderer of the same type, shows it under the view and gives it the
-        /// view's current state.
-        /// </summary>
+        // Replaces the renderer of the same type, shows it under the view and gives it the
+        // view's current state.
         public virtual void AddRenderer(IActionRenderer renderer)
         {
             _rendererDict[renderer.type] = renderer;
@@ -213,9 +205,7 @@ namespace Framework
             RefreshDepth(renderer);
         }
 
-        /// <summary>
-        /// The renderer is hidden and kept, so it can be added again.
-        /// </summary>
+        // The renderer is hidden and kept, so it can be added again.
         public void RemoveRenderer(IActionRenderer renderer)
         {
             IActionRenderer current;
@@ -249,9 +239,7 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// Clears the play state; the renderers stay added for the next use of the view.
-        /// </summary>
+        // Clears the play state; the renderers stay added for the next use of the view.
         public virtual void Reset()
         {
             _action = 0;

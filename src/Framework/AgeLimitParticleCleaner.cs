@@ -1,8 +1,6 @@
 namespace Framework
 {
-    /// <summary>
-    /// Ends a particle at the set age limit, or at its own maxAge while no limit is set.
-    /// </summary>
+    // Ends a particle at the set age limit, or at its own maxAge while no limit is set.
     public class AgeLimitParticleCleaner : IParticleUpdater
     {
         private float _ageLimit;

@@ -1,8 +1,6 @@
 namespace Framework
 {
-    /// <summary>
-    /// Renderer types of an action view; the part ids match the depth tables (1 to 5).
-    /// </summary>
+    // Renderer types of an action view; the part ids match the depth tables (1 to 5).
     public class BaseRenderer
     {
         public const int SHADOW = 1;

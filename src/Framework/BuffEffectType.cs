@@ -1,8 +1,6 @@
 namespace Framework
 {
-    /// <summary>
-    /// BuffCFG.KindType codes, grouped by what they act on.
-    /// </summary>
+    // BuffCFG.KindType codes, grouped by what they act on.
     public class BuffEffectType
     {
         public enum 角色

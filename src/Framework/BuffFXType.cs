@@ -1,8 +1,6 @@
 namespace Framework
 {
-    /// <summary>
-    /// BuffCFG.EffectType codes of buffs shown by an effect rather than a tint.
-    /// </summary>
+    // BuffCFG.EffectType codes of buffs shown by an effect rather than a tint.
     public enum BuffFXType
     {
         HP = 0,

@@ -2,9 +2,7 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// Ends a particle once it has moved farther from its origin than the limit on either axis.
-    /// </summary>
+    // Ends a particle once it has moved farther from its origin than the limit on either axis.
     public class DistanceLimitParticleCleaner : IParticleUpdater
     {
         private Vector3 _distance;

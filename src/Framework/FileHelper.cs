@@ -20,9 +20,9 @@ namespace Framework
             {
                 File.Delete(path);
             }
-            else if (Directory.Exists(path))
+            else
             {
-                Directory.Delete(path, true);
+                DeleteDirectory(path);
             }
         }
 

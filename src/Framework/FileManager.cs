@@ -109,8 +109,7 @@ namespace Framework
             {
                 return false;
             }
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            File.WriteAllBytes(path, buffer);
+            FileHelper.WriteFile(path, buffer);
             return true;
         }
 

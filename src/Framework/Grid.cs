@@ -1,22 +1,18 @@
 namespace Framework
 {
-    /// <summary>
-    /// Path-finding cells. InitGrid allocates the largest map once; InitGridData fills it for the
-    /// current map, whose size bounds HasNode.
-    /// </summary>
+    // Path-finding cells. InitGrid allocates the largest map once; InitGridData fills it for the
+    // current map, whose size bounds HasNode.
     public class Grid
     {
         private static readonly int[] DIRECTION_8_X = { 0, 1, 1, 1, 0, -1, -1, -1 };
         private static readonly int[] DIRECTION_8_Y = { -1, -1, 0, 1, 1, 1, 0, -1 };
 
-        private GridType _type;
         private Node[,] _nodes;
         private int _width;
         private int _height;
 
         public Grid(GridType type)
         {
-            _type = type;
         }
 
         public int[] offsetsX

@@ -154,7 +154,7 @@ namespace Framework
             {
                 logItem.type = (int)level;
                 logItem.info = text;
-                logItem.time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
+                logItem.time = DateUtil.GetNowEpochMillisecond();
                 HttpHelper.SendRequest1(JsonConvert.SerializeObject(logItem), logUrl);
             }
         }

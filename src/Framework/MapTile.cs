@@ -2,9 +2,7 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// One map tile: a sprite at the tile's place, top-left at (mapX * width, -mapY * height).
-    /// </summary>
+    // One map tile: a sprite at the tile's place, top-left at (mapX * width, -mapY * height).
     public class MapTile
     {
         private GameObject _gameObject;

@@ -1,9 +1,7 @@
 namespace Framework
 {
-    /// <summary>
-    /// One grid cell. type is the cell's own block state from the map data; walkable may be
-    /// overridden (a role standing on it) until ResetWalkable.
-    /// </summary>
+    // One grid cell. type is the cell's own block state from the map data; walkable may be
+    // overridden (a role standing on it) until ResetWalkable.
     public class Node
     {
         public int x;

@@ -2,10 +2,8 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// A particle becomes alive when a system adds it and stays not alive once cleaned or back in
-    /// the pool, so holders that still read it see it dead.
-    /// </summary>
+    // A particle becomes alive when a system adds it and stays not alive once cleaned or back in
+    // the pool, so holders that still read it see it dead.
     public class Particle : IPooledObject
     {
         public Vector3 originPosition;

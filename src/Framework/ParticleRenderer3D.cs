@@ -2,11 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// Shows a 3D effect: an instance of the effect prefab under its own GameObject, whose
-    /// renderers take the sorting layer and the order sortingIndex + depth. Update moves the
-    /// effect time to the elapsed time while it plays.
-    /// </summary>
+    // Shows a 3D effect: an instance of the effect prefab under its own GameObject, whose
+    // renderers take the sorting layer and the order sortingIndex + depth. Nothing draws here, so
+    // looping, playing and the effect time keep no state.
     public class ParticleRenderer3D
     {
         public bool _bPlayOnAwake = true;
@@ -16,9 +14,6 @@ namespace Framework
         private ActionData3D _actionData;
         private GameObject _effect;
         private bool _visible = true;
-        private bool _loop;
-        private bool _isPlaying;
-        private float _time;
         private string _sortingLayer = "Default";
         private int _sortingIndex;
         private int _depth;
@@ -48,7 +43,7 @@ namespace Framework
 
         public bool loop
         {
-            set { _loop = value; }
+            set { }
         }
 
         public bool lockSorting { get; set; }
@@ -85,9 +80,7 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// Instantiates the effect; with _bPlayOnAwake it plays at once.
-        /// </summary>
+        // Instantiates the effect.
         public ActionData3D actionData
         {
             set
@@ -104,23 +97,16 @@ namespace Framework
                     _effect.transform.SetParent(_transform, false);
                     _effect.SetActive(_visible);
                     RefreshSorting();
-                    _isPlaying = _bPlayOnAwake;
                 }
             }
         }
 
         public void Play()
         {
-            _isPlaying = true;
-            _time = 0;
         }
 
         public void Update(float deltaTime, float elapsed)
         {
-            if (_isPlaying)
-            {
-                _time = elapsed;
-            }
         }
 
         private void RefreshSorting()
@@ -144,8 +130,6 @@ namespace Framework
             }
             _effect = null;
             _actionData = null;
-            _isPlaying = false;
-            _time = 0;
         }
 
         public void Reset()
@@ -153,7 +137,6 @@ namespace Framework
             ResetActionData();
             _bPlayOnAwake = true;
             _visible = true;
-            _loop = false;
             lockSorting = false;
             _sortingIndex = 0;
             _depth = 0;

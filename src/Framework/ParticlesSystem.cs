@@ -3,10 +3,8 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// Runs the updaters and then the cleaners on every live particle each Update; a particle ended
-    /// by a cleaner (or by its holder) is no longer counted alive but stays listed until Reset.
-    /// </summary>
+    // Runs the updaters and then the cleaners on every live particle each Update; a particle ended
+    // by a cleaner (or by its holder) is no longer counted alive but stays listed until Reset.
     public class ParticlesSystem
     {
         protected PointParticleEmitter _emitter;

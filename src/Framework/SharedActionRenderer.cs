@@ -2,9 +2,7 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// An ActionRenderer drawing with the one material all shared renderers use.
-    /// </summary>
+    // An ActionRenderer drawing with the one material all shared renderers use.
     public class SharedActionRenderer : ActionRenderer
     {
         private static Material _sharedMaterial;

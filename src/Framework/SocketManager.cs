@@ -8,16 +8,9 @@ namespace Framework
         private Dictionary<string, ISocketHandler> _handlers = new Dictionary<string, ISocketHandler>();
         private Dictionary<int, ProtocolCallback> _protocolCallbacks = new Dictionary<int, ProtocolCallback>();
 
-        // The client of a socket handler, made on first use and kept under the handler's id.
         public LuaSocketClient GetSocket(string id)
         {
-            LuaSocketClient socket;
-            if (!_sockets.TryGetValue(id, out socket))
-            {
-                socket = GlobalSetting.useWebSocket ? new LuaWebSocketClient(id) : new LuaSocketClient(id);
-                _sockets[id] = socket;
-            }
-            return socket;
+            return _sockets[id];
         }
 
         // A client registers itself, with the handler that decodes its frames, when it is made.
@@ -52,15 +45,6 @@ namespace Framework
             ProtocolCallback callbacks;
             _protocolCallbacks.TryGetValue(protocolID, out callbacks);
             _protocolCallbacks[protocolID] = callbacks + callback;
-        }
-
-        public void RemoveProtocolCallback(int protocolID, ProtocolCallback callback)
-        {
-            ProtocolCallback callbacks;
-            if (_protocolCallbacks.TryGetValue(protocolID, out callbacks))
-            {
-                _protocolCallbacks[protocolID] = callbacks - callback;
-            }
         }
 
         // Hands a decoded protocol to the callbacks registered for its id.

@@ -2,9 +2,7 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// Shows one named frame of a texture atlas package on its own GameObject.
-    /// </summary>
+    // Shows one named frame of a texture atlas package on its own GameObject.
     public class TextureExtRenderer : IPooledObject
     {
         protected GameObject _gameObject;
@@ -50,9 +48,7 @@ namespace Framework
             }
         }
 
-        /// <summary>
-        /// Loads the atlas package and then shows the frame called name.
-        /// </summary>
+        // Loads the atlas package and then shows the frame called name.
         public void LoadTexture(string packageUrl, string name)
         {
             if (_url != null)

@@ -3,9 +3,7 @@ using UnityEngine;
 
 namespace Framework
 {
-    /// <summary>
-    /// The sprites of an atlas by frame name, made on first use, pivot at the centre.
-    /// </summary>
+    // The sprites of an atlas by frame name, made on first use, pivot at the centre.
     public class TextureExtSprite
     {
         private Dictionary<string, Sprite> _sprites = new Dictionary<string, Sprite>();

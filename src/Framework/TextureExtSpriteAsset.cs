@@ -6,9 +6,7 @@ namespace Framework
     {
         private TextureExtSprite _textureExtSprite;
 
-        /// <summary>
-        /// Read from the package bundle's "atlas" entry on first use.
-        /// </summary>
+        // Read from the package bundle's "atlas" entry on first use.
         public TextureExtSprite textureExtSprite
         {
             get

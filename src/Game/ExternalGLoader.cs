@@ -3,9 +3,7 @@ using FairyGUI;
 
 namespace Game
 {
-    /// <summary>
-    /// A GLoader whose external art goes through the resource manager with these load settings.
-    /// </summary>
+    // A GLoader whose external art goes through the resource manager with these load settings.
     public class ExternalGLoader : GLoader
     {
         public bool useOptimizeGO { get; set; }

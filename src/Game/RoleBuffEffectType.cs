@@ -1,8 +1,6 @@
 namespace Game
 {
-    /// <summary>
-    /// BuffCFG.EffectType codes that tint a role; they follow the BuffFXType codes 0 to 2.
-    /// </summary>
+    // BuffCFG.EffectType codes that tint a role; they follow the BuffFXType codes 0 to 2.
     public enum RoleBuffEffectType
     {
         POISONING = 3,

@@ -281,7 +281,7 @@ namespace Game
             {
                 this._perspective = value;
                 // Also pushes the value to the live effect object, so this setter must not be used
-                // after Reset has released it.
+                // after Dispose has released it.
                 _effectObject.perspective = value;
             }
         }

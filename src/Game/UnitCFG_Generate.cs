@@ -2,9 +2,7 @@ using Framework;
 
 namespace Game
 {
-    /// <summary>
-    /// UnitCFG Table
-    /// </summary>
+    // UnitCFG Table
     public class UnitCFG_Generate : ITxtDataTable, ITable
     {
         protected int _ID;

@@ -14,7 +14,7 @@ namespace LuaInterface
 
         internal static Delegate Create(LuaFunction func)
         {
-            return _create != null ? (Delegate)(object)_create(func, null, false) : LuaDelegate.Build(typeof(T), func, null);
+            return (Delegate)(object)_create(func, null, false);
         }
     }
 }

@@ -45,17 +45,10 @@ namespace LuaInterface
             {
                 il.Emit(OpCodes.Dup);
                 il.Emit(OpCodes.Ldc_I4, i);
-                if (args[i + 1].IsByRef)
+                il.Emit(OpCodes.Ldarg, i + 1);
+                if (args[i + 1].IsValueType)
                 {
-                    il.Emit(OpCodes.Ldnull);
-                }
-                else
-                {
-                    il.Emit(OpCodes.Ldarg, i + 1);
-                    if (args[i + 1].IsValueType)
-                    {
-                        il.Emit(OpCodes.Box, args[i + 1]);
-                    }
+                    il.Emit(OpCodes.Box, args[i + 1]);
                 }
                 il.Emit(OpCodes.Stelem_Ref);
             }

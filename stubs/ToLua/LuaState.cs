@@ -212,14 +212,7 @@ return rt
             PushRt(l, "bindthis");
             l.PushCopy(o);
             PushFunction(l, get);
-            if (set != null)
-            {
-                PushFunction(l, set);
-            }
-            else
-            {
-                l.PushNil();
-            }
+            PushFunction(l, set);
             l.PCall(3, 1, 0);
             l.Remove(o);
         }

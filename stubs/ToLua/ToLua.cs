@@ -268,14 +268,12 @@ namespace LuaInterface
                 case short _:
                 case ushort _:
                 case byte _:
-                case sbyte _:
                 case long _:
                     l.PushInteger(Convert.ToInt64(o));
                     break;
                 case float _:
                 case double _:
                 case ulong _:
-                case decimal _:
                     l.PushNumber(Convert.ToDouble(o));
                     break;
                 case Vector3 v3:

@@ -67,9 +67,9 @@ namespace LuaInterface
                 case LuaType.String:
                     return t == typeof(string) || t == typeof(byte[]);
                 case LuaType.Table:
-                    return t == typeof(Vector3) || t == typeof(Vector2) || t.IsArray || t == typeof(LuaTable);
+                    return t == typeof(Vector3) || t.IsArray;
                 case LuaType.Function:
-                    return typeof(Delegate).IsAssignableFrom(t) || t == typeof(LuaFunction);
+                    return typeof(Delegate).IsAssignableFrom(t);
                 case LuaType.UserData:
                     object o = ToLua.ToObject(L, pos);
                     return o != null && t.IsInstanceOfType(o);
