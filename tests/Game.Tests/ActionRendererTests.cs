@@ -1,5 +1,3 @@
-using System.IO;
-using System.IO.Compression;
 using System.Text;
 using Framework;
 using UnityEngine;
@@ -48,23 +46,15 @@ namespace Game.Tests
         [Fact]
         public void LoadedActionShowsItsBlankFrames()
         {
-            MemoryStream ms = new MemoryStream();
-            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
-            {
-                using (Stream s = zip.CreateEntry("action.txt").Open())
-                {
-                    s.Write(Encoding.UTF8.GetBytes("100\t4\t64\t96\n"));
-                }
-            }
             string url = "action/1/100/100_1_5.ab";
-            App.fileManager.WriteFilePersistent(url, ms.ToArray(), true);
+            App.fileManager.WriteFilePersistent(url, AppRunner.Bundle("action.txt", Encoding.UTF8.GetBytes("100\t4\t64\t96\n")), true);
 
             ActionRenderer renderer = App.objectPoolManager.GetObject<ActionRenderer>();
             renderer.maxFrameIndex = 3;
             renderer.frameIndex = 2;
             bool loaded = false;
             renderer.LoadAction(url, null, LoadPriority.LV_2, () => loaded = true);
-            ResourceTests.RunUntil(() => loaded);
+            AppRunner.RunUntil(() => loaded);
             Assert.True(renderer.isLoadingEnd);
             Assert.Equal(100, renderer.actionAsset.actionData.actionID);
             Assert.Equal(1, ((AbstractAsset)renderer.actionAsset).useCount);

@@ -1,8 +1,15 @@
+using System;
 using System.Collections;
 using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Threading;
 using Framework;
 using UnityEngine;
+using Xunit;
 
 namespace Game.Tests
 {
@@ -12,6 +19,65 @@ namespace Game.Tests
         {
             App.inst.Init();
             App.inst.InitDefaultManagers();
+        }
+
+        // The started App's LuaManager, its Lua state made on first use.
+        public static LuaManager Lua()
+        {
+            Start();
+            LuaManager lua = (LuaManager)App.luaManager;
+            if (lua.luaState == null)
+            {
+                lua.InitLua();
+            }
+            return lua;
+        }
+
+        // Runs frames until done, 10 s at the most.
+        public static void RunUntil(Func<bool> done)
+        {
+            Stopwatch clock = Stopwatch.StartNew();
+            while (!done() && clock.Elapsed.TotalSeconds < 10)
+            {
+                FrameLoop.RunFrame(0.05f);
+                Thread.Sleep(2);
+            }
+            Assert.True(done());
+        }
+
+        // An http url on 127.0.0.1 at a port free now.
+        public static string FreeUrl()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return "http://127.0.0.1:" + port + "/";
+        }
+
+        // The folder of the checkout, which holds start.sh.
+        public static string Root()
+        {
+            string root = AppContext.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "start.sh")))
+            {
+                root = Path.GetDirectoryName(root.TrimEnd('/'));
+            }
+            return root;
+        }
+
+        // A bundle (a zip) with one entry.
+        public static byte[] Bundle(string entry, byte[] data)
+        {
+            MemoryStream ms = new MemoryStream();
+            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
+            {
+                using (Stream s = zip.CreateEntry(entry).Open())
+                {
+                    s.Write(data);
+                }
+            }
+            return ms.ToArray();
         }
 
         // FrameLoop.Reset ends every coroutine, the loaders' too; a load it cut off would hold its place in the

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using System.Text;
 using Framework;
 using Xunit;
@@ -48,7 +47,7 @@ namespace Game.Tests
         {
             string url = Clip("hit.wav");
             AudioItem item = App.audioManager.PlayEffect(url, "r1", "g1", 0.5f, true, null);
-            ResourceTests.RunUntil(() => item.player.state == AudioState.PLAYING);
+            AppRunner.RunUntil(() => item.player.state == AudioState.PLAYING);
 
             Assert.True(item.player.audioSource.isPlaying);
             Assert.NotNull(item.player.audioSource.clip);
@@ -59,14 +58,16 @@ namespace Game.Tests
             ((AudioManager)App.audioManager).Stop(item);
         }
 
+        // Two effects at once, so each player's source runs out with the frames.
         [Fact]
-        public void AnEffectThatEndsFreesItsGroupAndCallsBack()
+        public void EffectsThatEndFreeTheirGroupAndCallBack()
         {
-            string url = Clip("short.wav", 1);
-            bool done = false;
-            App.audioManager.PlayEffect(url, url, "g2", 1f, true, (item) => done = true);
+            string a = Clip("short.wav", 1), b = Clip("second.wav", 2);
+            int ended = 0;
+            App.audioManager.PlayEffect(a, a, "g2", 1f, true, (item) => ended++);
+            App.audioManager.PlayEffect(b, b, "g2", 1f, true, (item) => ended++);
             Assert.True(App.audioManager.HasAudiosByGroup("g2"));
-            ResourceTests.RunUntil(() => done);
+            AppRunner.RunUntil(() => ended == 2);
 
             Assert.False(App.audioManager.HasAudiosByGroup("g2"));
         }
@@ -76,11 +77,11 @@ namespace Game.Tests
         {
             string a = Clip("a.ogg"), b = Clip("b.ogg");
             AudioItem first = App.audioManager.PlayMusic(a, "bg", true, 1f, true, false);
-            ResourceTests.RunUntil(() => first.player.state == AudioState.PLAYING);
+            AppRunner.RunUntil(() => first.player.state == AudioState.PLAYING);
             AudioPlayer firstPlayer = first.player;
 
             AudioItem second = App.audioManager.PlayMusic(b, "bg", true, 1f, true, false);
-            ResourceTests.RunUntil(() => second.player.state == AudioState.PLAYING);
+            AppRunner.RunUntil(() => second.player.state == AudioState.PLAYING);
 
             Assert.Null(first.player);
             Assert.Same(second, App.audioManager.PlayMusic(b, "bg", true, 1f, true, false));
@@ -94,7 +95,7 @@ namespace Game.Tests
             string fx = Clip("fx.wav"), bg = Clip("bg.ogg");
             AudioItem effect = App.audioManager.PlayEffect(fx, "r1", "g1", 0.5f, true, null);
             AudioItem music = App.audioManager.PlayMusic(bg, "bg", true, 0.8f, true, false);
-            ResourceTests.RunUntil(() => effect.player.state == AudioState.PLAYING && music.player.state == AudioState.PLAYING);
+            AppRunner.RunUntil(() => effect.player.state == AudioState.PLAYING && music.player.state == AudioState.PLAYING);
             try
             {
                 App.audioManager.SetEffectVolume(0.5f);
@@ -120,31 +121,12 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TwoEffectsAtOnceBothEnd()
-        {
-            string a = Clip("first.wav", 1), b = Clip("second.wav", 2);
-            int ended = 0;
-            App.audioManager.PlayEffect(a, a, "g3", 1f, true, (item) => ended++);
-            App.audioManager.PlayEffect(b, b, "g3", 1f, true, (item) => ended++);
-
-            ResourceTests.RunUntil(() => ended == 2);
-        }
-
-        [Fact]
         public void AnEffectFromABundlePlaysTheBundlesWav()
         {
-            MemoryStream ms = new MemoryStream();
-            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
-            {
-                using (Stream s = zip.CreateEntry("hit.wav").Open())
-                {
-                    s.Write(Wav(60));
-                }
-            }
-            ResourceTests.Persist(_dir + "hit.ab", ms.ToArray());
+            ResourceTests.Persist(_dir + "hit.ab", AppRunner.Bundle("hit.wav", Wav(60)));
             AudioItem item = App.audioManager.PlayEffect(_dir + "hit.ab", "r1", "g4", 1f, true, null);
             AudioPlayer player = item.player;
-            ResourceTests.RunUntil(() => player.state == AudioState.PLAYING);
+            AppRunner.RunUntil(() => player.state == AudioState.PLAYING);
 
             Assert.Equal(60f, player.audioSource.clip.length);
             ((AudioManager)App.audioManager).Stop(item);

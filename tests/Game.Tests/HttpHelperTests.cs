@@ -1,8 +1,6 @@
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 using Framework;
 using UnityEngine;
@@ -17,10 +15,7 @@ namespace Game.Tests
         // Answers one request on 127.0.0.1 with the status and body, keeping "METHOD body" of it; gives the url.
         private string ServeOnce(int status, string answer)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            string url = AppRunner.FreeUrl();
             HttpListener server = new HttpListener();
             server.Prefixes.Add(url);
             server.Start();
@@ -48,11 +43,7 @@ namespace Game.Tests
                 called = true;
                 response = str;
             });
-            for (int i = 0; i < 300 && !called; i++)
-            {
-                FrameLoop.RunFrame(0.02f);
-                Thread.Sleep(10);
-            }
+            AppRunner.RunUntil(() => called);
             return (called, response);
         }
 

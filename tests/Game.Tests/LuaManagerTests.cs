@@ -8,12 +8,7 @@ namespace Game.Tests
         [Fact]
         public void LuaRegistersATimerThroughCSharpHelper()
         {
-            AppRunner.Start();
-            LuaManager lua = (LuaManager)App.luaManager;
-            if (lua.luaState == null)
-            {
-                lua.InitLua();
-            }
+            LuaManager lua = AppRunner.Lua();
             lua.DoString("fired = 0 Framework.CSharpHelper.timerManager:RegisterFrameOnce(1, function() fired = fired + 1 end) function Fired() return fired end");
             AppRunner.Frames(2);
             Assert.Equal(1.0, System.Convert.ToDouble(lua.CallFunction("Fired")[0]));

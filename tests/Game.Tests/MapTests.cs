@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using Framework;
@@ -88,15 +86,7 @@ namespace Game.Tests
             cells[29] = cells[30] = "corridor";
             App.tableManager.RegisterTxtTables("MapCFG", "header\n" + string.Join("\t", cells));
             string json = "{\"mapWidth\":432,\"mapHeight\":72,\"areas\":[],\"blocks\":[[0,0,0,1,1,1],[1,1,1,0,0,0]]}";
-            MemoryStream zip = new MemoryStream();
-            using (ZipArchive archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
-            {
-                using (Stream entry = archive.CreateEntry("corridor.txt").Open())
-                {
-                    entry.Write(Encoding.UTF8.GetBytes(json));
-                }
-            }
-            AssetBundle bundle = AssetBundle.LoadFromMemory(zip.ToArray());
+            AssetBundle bundle = AssetBundle.LoadFromMemory(AppRunner.Bundle("corridor.txt", Encoding.UTF8.GetBytes(json)));
             App.assetManager.AddAsset("mapdata", AssetFactory.CreateAsset(LoadType.ASSETBUNDLE, bundle, bundle, null));
 
             ModuleMap map = new ModuleMap(GameModules.MODULE_MAP);

@@ -55,17 +55,6 @@ namespace Game.Tests
             _received.Clear();
         }
 
-        private static void RunFramesUntil(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                FrameLoop.RunFrame(0.02f);
-                Thread.Sleep(5);
-            }
-            Assert.True(done());
-        }
-
         private static byte[] ReadExactly(NetworkStream stream, int count)
         {
             byte[] data = new byte[count];
@@ -93,16 +82,16 @@ namespace Game.Tests
                 client:Connect('127.0.0.1', " + ((IPEndPoint)listener.LocalEndpoint).Port + @")
                 function Log() return table.concat(log, ',') end");
             TcpClient server = listener.AcceptTcpClient();
-            RunFramesUntil(() => (string)lua.CallFunction("Log")[0] == "connect true");
+            AppRunner.RunUntil(() => (string)lua.CallFunction("Log")[0] == "connect true");
             NetworkStream stream = server.GetStream();
             Assert.Equal(new byte[] { 0, 0, 0, 10, 1, 2, 0, 0, 0, 7, 0, 0, 0, 5 }, ReadExactly(stream, 14));
 
             stream.Write(new byte[] { 0, 0, 0, 10, 1, 2, 0, 0, 0, 8, 0, 0, 0, 42 });
-            RunFramesUntil(() => _received.Count == 1);
+            AppRunner.RunUntil(() => _received.Count == 1);
             Assert.Equal(42, _received[0]);
 
             server.Close();
-            RunFramesUntil(() => (string)lua.CallFunction("Log")[0] == "connect true,close false");
+            AppRunner.RunUntil(() => (string)lua.CallFunction("Log")[0] == "connect true,close false");
             listener.Stop();
         }
 
@@ -117,7 +106,7 @@ namespace Game.Tests
             int error = 0;
             client.onConnectErrorEvent = (c, code) => error = code;
             client.Connect("127.0.0.1", port);
-            RunFramesUntil(() => error != 0);
+            AppRunner.RunUntil(() => error != 0);
             Assert.Equal((int)SocketError.ConnectionRefused, error);
             Assert.False(client.connected);
             client.Dispose();
@@ -131,7 +120,7 @@ namespace Game.Tests
             LuaSocketClient client = new LuaSocketClient("crypt");
             client.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
             TcpClient server = listener.AcceptTcpClient();
-            RunFramesUntil(() => client.connected);
+            AppRunner.RunUntil(() => client.connected);
             NetworkStream stream = server.GetStream();
             LuaSocketClient.ENCRYPT = true;
             LuaSocketClient.COMPRESS = true;
@@ -158,7 +147,7 @@ namespace Game.Tests
                 stream.Write(header);
                 stream.Write(ReadExactly(stream, length));
 
-                RunFramesUntil(() => _received.Count == 2);
+                AppRunner.RunUntil(() => _received.Count == 2);
                 Assert.Equal(new List<int> { 3, 4 }, _received);
             }
             finally
@@ -209,17 +198,14 @@ namespace Game.Tests
         [Fact]
         public void WebSocketHandlerFramesThroughWebSocketClient()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            string url = AppRunner.FreeUrl();
             HttpListener http = new HttpListener();
-            http.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            http.Prefixes.Add(url);
             http.Start();
             LuaWebSocketClient client = new LuaWebSocketClient("web");
-            client.Connect("ws://127.0.0.1:" + port + "/");
+            client.Connect(url.Replace("http:", "ws:"));
             WebSocket server = http.GetContext().AcceptWebSocketAsync(null).Result.WebSocket;
-            RunFramesUntil(() => client.connected);
+            AppRunner.RunUntil(() => client.connected);
 
             App.socketManager.GetSocketHandler("web").Send(new TestProtocol { value = 5 });
             byte[] message = new byte[64];
@@ -228,7 +214,7 @@ namespace Game.Tests
 
             byte[] reply = { 0, 0, 0, 10, 1, 2, 0, 0, 0, 1, 0, 0, 0, 9 };
             server.SendAsync(new ArraySegment<byte>(reply), WebSocketMessageType.Binary, true, CancellationToken.None).Wait();
-            RunFramesUntil(() => _received.Count == 1);
+            AppRunner.RunUntil(() => _received.Count == 1);
             Assert.Equal(9, _received[0]);
             client.Dispose();
             http.Stop();

@@ -37,12 +37,7 @@ namespace Game.Tests
         [Fact]
         public void AScreenshotReachesLuaAsATexture()
         {
-            AppRunner.Start();
-            LuaManager lua = (LuaManager)App.luaManager;
-            if (lua.luaState == null)
-            {
-                lua.InitLua();
-            }
+            LuaManager lua = AppRunner.Lua();
             lua.DoString("GameLuaInterface = { SceneShot = function(self, texture) shot = texture end } function Shot() return shot end");
             GameLuaHelper.Init();
 
@@ -58,12 +53,7 @@ namespace Game.Tests
         [Fact]
         public void CaptureScreenFromLuaSavesTheAskedSize()
         {
-            AppRunner.Start();
-            LuaManager lua = (LuaManager)App.luaManager;
-            if (lua.luaState == null)
-            {
-                lua.InitLua();
-            }
+            LuaManager lua = AppRunner.Lua();
             lua.DoString("Framework.QrCodeHelper.CaptureScreen(10, 20, 320, 240)");
 
             Texture2D saved = new Texture2D(2, 2);

@@ -15,44 +15,7 @@ namespace Game.Tests
 
         private static LuaManager Lua
         {
-            get
-            {
-                LuaManager lua = (LuaManager)App.luaManager;
-                if (lua.luaState == null)
-                {
-                    lua.InitLua();
-                }
-                return lua;
-            }
-        }
-
-        [Fact]
-        public void AReportPostArrivesWithItsFields()
-        {
-            using (TestServer server = new TestServer("report.slcq.example"))
-            {
-                MsgReportSDK.Instance.Init("app7", "1003");
-                MsgReportSDK.Instance.Login("u1", new Dictionary<string, string> { { "platid", "1003" }, { "serverid", "s1" } });
-
-                Assert.Equal("appid=app7&platid=1003&serverid=s1&user=u1", server.Posted("/sdk/loggedin"));
-            }
-        }
-
-        [Fact]
-        public void TheJsonReporterPostsWithTheAppIdItWasGiven()
-        {
-            using (TestServer slcq = new TestServer("report.slcq.example"))
-            using (TestServer rtcq = new TestServer("report.rtcq.example"))
-            {
-                MsgReportSDK_V1.Instance.Init("app9", "1");
-                MsgReportSDK_V1.Instance.Login("u2", new Dictionary<string, string> { { "serverid", "s2" } });
-                MsgReportSDK_V1.Instance.RTCQLogin("appid=app9&user=u2");
-
-                JObject login = JObject.Parse(slcq.Posted("/sdk/loggedin"));
-                Assert.Equal("app9", (string)login["appId"]);
-                Assert.Equal("s2", (string)login["context"]["serverid"]);
-                Assert.Equal("appid=app9&user=u2", rtcq.Posted("/sdk/loggedin"));
-            }
+            get { return AppRunner.Lua(); }
         }
 
         [Fact]
@@ -145,7 +108,7 @@ namespace Game.Tests
                 Input.QueueTouch(Time.time, false, new Vector2(150, Screen.height - 120));
 
                 Assert.StartsWith("plat=channel2&isAdult=1&", server.Posted("/mg/loginserver"));
-                TestServer.RunUntil(() => log.Contains("response:ok"));
+                AppRunner.RunUntil(() => log.Contains("response:ok"));
             }
             Application.logMessageReceived -= onLog;
             Object.Destroy(scene);

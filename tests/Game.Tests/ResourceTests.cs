@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 using Framework;
 using UnityEngine;
@@ -36,33 +32,9 @@ namespace Game.Tests
             App.fileManager.WriteFilePersistent(url, bytes, true);
         }
 
-        internal static void RunUntil(Func<bool> done)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed.TotalSeconds < 10)
-            {
-                FrameLoop.RunFrame(0.05f);
-                Thread.Sleep(2);
-            }
-            Assert.True(done());
-        }
-
         private static byte[] Text(string s)
         {
             return Encoding.UTF8.GetBytes(s);
-        }
-
-        private static byte[] Bundle(string entry, string text)
-        {
-            MemoryStream ms = new MemoryStream();
-            using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create, true))
-            {
-                using (Stream s = zip.CreateEntry(entry).Open())
-                {
-                    s.Write(Text(text));
-                }
-            }
-            return ms.ToArray();
         }
 
         private static object AssetOf(string id)
@@ -75,7 +47,7 @@ namespace Game.Tests
         {
             Persist(_dir + "a.txt", Text("hello"));
             Persist(_dir + "b.bin", new byte[] { 1, 2, 3 });
-            Persist(_dir + "c.ab", Bundle("x.txt", "in bundle"));
+            Persist(_dir + "c.ab", AppRunner.Bundle("x.txt", Text("in bundle")));
             _server.files[_dir + "d.txt"] = Text("from server");
             ResourceManager rm = (ResourceManager)App.resourceManager;
             rm.maxLoaders = 1;
@@ -88,7 +60,7 @@ namespace Game.Tests
             rm.Load(_dir + "a.txt", LoadType.TEXT, LoadPriority.LV_2, done, true, true, false);
             rm.Load(_dir + "c.ab", LoadType.ASSETBUNDLE, LoadPriority.LV_FIRST, done, true, true, false);
             Assert.Empty(order);
-            RunUntil(() => order.Count == 4);
+            AppRunner.RunUntil(() => order.Count == 4);
 
             Assert.Equal(new[] { "d.txt", "c.ab", "a.txt", "b.bin" }, order);
             Assert.Equal("hello", AssetOf(_dir + "a.txt"));
@@ -106,7 +78,7 @@ namespace Game.Tests
             LoadItem first = App.resourceManager.Load(_dir + "e.txt", LoadType.TEXT, LoadPriority.LV_2, (item) => calls++, true, true, false);
             LoadItem second = App.resourceManager.Load(_dir + "e.txt", LoadType.TEXT, LoadPriority.LV_2, (item) => calls++, true, true, false);
             Assert.Same(first, second);
-            RunUntil(() => calls == 2);
+            AppRunner.RunUntil(() => calls == 2);
 
             LoadItem third = App.resourceManager.Load(_dir + "e.txt", LoadType.TEXT, LoadPriority.LV_2, (item) => calls++, true, true, false);
             Assert.Equal(3, calls);
@@ -119,7 +91,7 @@ namespace Game.Tests
             LoadItem failed = null;
             ResourceManager rm = (ResourceManager)App.resourceManager;
             rm.Load(_dir + "missing.txt", null, LoadType.TEXT, LoadPriority.LV_2, null, null, (item) => failed = item, true, true, false);
-            RunUntil(() => failed != null);
+            AppRunner.RunUntil(() => failed != null);
 
             Assert.NotNull(failed.error);
             Assert.Null(failed.asset);
@@ -136,7 +108,7 @@ namespace Game.Tests
             bool complete = false;
             List<LoadItem> items = new List<LoadItem> { new LoadItem(_dir + "q1.txt"), new LoadItem(_dir + "q2.txt") };
             ((ResourceManager)App.resourceManager).Load(items, (q) => complete = true, (q) => progress.Add(q.progress), null, true);
-            RunUntil(() => complete);
+            AppRunner.RunUntil(() => complete);
 
             Assert.Contains(0.5f, progress);
             Assert.Equal(1f, progress[progress.Count - 1]);
@@ -177,7 +149,7 @@ namespace Game.Tests
         [Fact]
         public void GetAssetInPackageReadsATextAssetFromABundle()
         {
-            Persist(_dir + "tables.ab", Bundle("unitcfg.txt", "id\tname"));
+            Persist(_dir + "tables.ab", AppRunner.Bundle("unitcfg.txt", Text("id\tname")));
             Assert.True(GameEngine.LoadAssetBundle(_dir + "tables.ab", _dir + "tables"));
 
             Assert.Equal("id\tname", App.assetManager.GetAssetInPackage<TextAsset>(_dir + "tables", "unitcfg.txt").text);
@@ -191,7 +163,7 @@ namespace Game.Tests
             string error = null;
             float progress = 0;
             ResourceHelper.DownloadAndWrite(_dir + "dl.bin", (url, e) => error = e ?? string.Empty, (url, p) => progress = p);
-            RunUntil(() => error != null);
+            AppRunner.RunUntil(() => error != null);
 
             Assert.Equal(string.Empty, error);
             Assert.Equal(1f, progress);
@@ -226,10 +198,7 @@ namespace Game.Tests
 
         public FileServer()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            url = AppRunner.FreeUrl();
             _listener.Prefixes.Add(url);
             _listener.Start();
             Task.Run(Serve);

@@ -10,12 +10,7 @@ namespace Game.Tests
 
         public SDKTests()
         {
-            AppRunner.Start();
-            _lua = (LuaManager)App.luaManager;
-            if (_lua.luaState == null)
-            {
-                _lua.InitLua();
-            }
+            _lua = AppRunner.Lua();
             _lua.DoString(@"
                 sdk = {}
                 GameLuaInterface = {

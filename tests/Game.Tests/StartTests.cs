@@ -28,11 +28,7 @@ namespace Game.Tests
 
         public StartTests()
         {
-            string root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "start.sh")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            }
+            string root = AppRunner.Root();
             Process pack = Process.Start("python3", new[] { Path.Combine(root, "stubs/ResServer/pack.py"), _dir });
             pack.WaitForExit();
             Assert.Equal(0, pack.ExitCode);

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Concurrent;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using UnityEngine;
 
@@ -20,11 +18,9 @@ namespace Game.Tests
 
         public TestServer(params string[] hosts)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            _port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            _listener.Prefixes.Add("http://127.0.0.1:" + _port + "/");
+            string url = AppRunner.FreeUrl();
+            _port = new Uri(url).Port;
+            _listener.Prefixes.Add(url);
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
             // The first entry for a host wins, so this server takes its hosts over from any earlier one.
@@ -35,24 +31,14 @@ namespace Game.Tests
         // The body posted to path, once it has arrived; frames run while waiting (10 s at most).
         public string Posted(string path)
         {
-            RunUntil(() => _posts.ContainsKey(path));
+            AppRunner.RunUntil(() => _posts.ContainsKey(path));
             return System.Text.Encoding.UTF8.GetString(_posts[path]);
         }
 
         public byte[] PostedBytes(string path)
         {
-            RunUntil(() => _posts.ContainsKey(path));
+            AppRunner.RunUntil(() => _posts.ContainsKey(path));
             return _posts[path];
-        }
-
-        public static void RunUntil(Func<bool> done)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!done() && clock.Elapsed.TotalSeconds < 10)
-            {
-                FrameLoop.RunFrame(0.1f);
-                Thread.Sleep(10);
-            }
         }
 
         private void Serve()

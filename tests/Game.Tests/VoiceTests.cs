@@ -12,12 +12,7 @@ namespace Game.Tests
         {
             using (TestServer server = new TestServer("voice.example"))
             {
-                AppRunner.Start();
-                LuaManager lua = (LuaManager)App.luaManager;
-                if (lua.luaState == null)
-                {
-                    lua.InitLua();
-                }
+                LuaManager lua = AppRunner.Lua();
                 lua.DoString(@"
                     voice = {}
                     GameLuaInterface = {
@@ -32,11 +27,11 @@ namespace Game.Tests
                 AppRunner.Frames(20);
                 lua.DoString("yy:RecordStopRequest()");
                 string path = (string)lua.CallFunction("Voice", "path")[0];
-                TestServer.RunUntil(() => lua.CallFunction("Voice", "url")[0] != null);
+                AppRunner.RunUntil(() => lua.CallFunction("Voice", "url")[0] != null);
                 lua.DoString("yy:RecordStartPlayRequest(voice.path, voice.url)");
                 AppRunner.Frames(5);
                 object playedEarly = lua.CallFunction("Voice", "played")[0];
-                TestServer.RunUntil(() => lua.CallFunction("Voice", "played")[0] != null);
+                AppRunner.RunUntil(() => lua.CallFunction("Voice", "played")[0] != null);
 
                 Assert.Equal(2000.0, lua.CallFunction("Voice", "time")[0]);
                 Assert.Equal("http://voice.example/yunva/" + Path.GetFileName(path), lua.CallFunction("Voice", "url")[0]);
@@ -51,12 +46,7 @@ namespace Game.Tests
         {
             using (new TestServer("voice.example"))
             {
-                AppRunner.Start();
-                LuaManager lua = (LuaManager)App.luaManager;
-                if (lua.luaState == null)
-                {
-                    lua.InitLua();
-                }
+                LuaManager lua = AppRunner.Lua();
                 lua.DoString("yy = YY.YWYY.Instance yy:Init() yy:RecordStartRequest()");
                 AppRunner.Frames(5);
                 lua.DoString("yy:RecordStopRequest()");

@@ -75,16 +75,6 @@ namespace Game.Tests
             }
         }
 
-        private static string Root()
-        {
-            string root = AppContext.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "start.sh")))
-            {
-                root = Path.GetDirectoryName(root.TrimEnd('/'));
-            }
-            return root;
-        }
-
         // Joins the world as GameEngine.Init and the example's Main do; with place, map 1001 is shown and the
         // player stands at (2,2) with no other role.
         private static Role Join(bool place = true)
@@ -113,11 +103,8 @@ namespace Game.Tests
             {
                 new GameObject(name);
             }
-            Pack(Path.Combine(Root(), "stubs/ResServer/assets"), "assets/");
-            if (Lua.luaState == null)
-            {
-                Lua.InitLua();
-            }
+            Pack(Path.Combine(AppRunner.Root(), "stubs/ResServer/assets"), "assets/");
+            AppRunner.Lua();
             Lua.DoString(Interface);
             GameLuaHelper.Init();
             Lua.DoString(@"
@@ -634,7 +621,7 @@ namespace Game.Tests
         {
             Join();
             App.fileManager.WriteTextPersistent("assets/note.txt", "hello", true);
-            Pack(Path.Combine(Root(), "StreamingAssets/assets/ui"), "assets/ui/");
+            Pack(Path.Combine(AppRunner.Root(), "StreamingAssets/assets/ui"), "assets/ui/");
             Lua.DoString(@"
                 seen = {}
                 local loader = Framework.TextLoader.New()
