@@ -19,6 +19,7 @@ public static class LuaBinder
         FairyGUI_FlipTypeWrap.Register(L);
         FairyGUI_GComponentWrap.Register(L);
         FairyGUI_GLoaderWrap.Register(L);
+        FairyGUI_GObjectWrap.Register(L);
         FairyGUI_GRootWrap.Register(L);
         L.EndModule();
         L.BeginModule("Framework");

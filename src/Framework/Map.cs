@@ -145,7 +145,7 @@ namespace Framework
             {
                 if (tile.url == item.url)
                 {
-                    tile.SetTexture(asset == null ? null : asset.texture);
+                    tile.SetTexture(asset);
                 }
             }
             LoadNext();

@@ -7,6 +7,7 @@ namespace Framework
     {
         private GameObject _gameObject;
         private SpriteRenderer _renderer;
+        private TextureAsset _asset;
 
         public MapTile(Transform parent)
         {
@@ -30,16 +31,34 @@ namespace Framework
             _gameObject.SetActive(true);
         }
 
-        public void SetTexture(Texture2D texture)
+        // The tile's asset is in use while the tile shows it, so auto-clear keeps it.
+        public void SetTexture(TextureAsset asset)
         {
+            FreeAsset();
+            Texture2D texture = asset == null ? null : asset.texture;
+            if (texture != null)
+            {
+                _asset = asset;
+                _asset.Use(1);
+            }
             _renderer.sprite = texture == null ? null : Sprite.Create(texture, new Rect(0, 0, texture.width, texture.height), new Vector2(0, 1));
         }
 
         public void Hide()
         {
             url = null;
+            FreeAsset();
             _renderer.sprite = null;
             _gameObject.SetActive(false);
+        }
+
+        private void FreeAsset()
+        {
+            if (_asset != null)
+            {
+                _asset.Unuse(1);
+                _asset = null;
+            }
         }
     }
 }

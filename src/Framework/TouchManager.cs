@@ -1,4 +1,5 @@
 using System;
+using FairyGUI;
 using UnityEngine;
 
 namespace Framework
@@ -7,6 +8,7 @@ namespace Framework
     {
         private TouchContext _context = new TouchContext();
         private bool _touching;
+        private bool _touchOnView;
         private Vector3 _downPosition;
         private Vector3 _lastPosition;
         private bool _twoFingerMoving;
@@ -61,7 +63,16 @@ namespace Framework
             }
             bool pressed = Input.GetMouseButton(0);
             Vector3 position = Input.mousePosition;
-            if (pressed && !_touching)
+            // A press that begins on a view is the view's: the map handlers get none of it.
+            if (pressed && !_touching && !_touchOnView)
+            {
+                _touchOnView = Stage.isTouchOnUI;
+            }
+            if (_touchOnView)
+            {
+                _touchOnView = pressed;
+            }
+            else if (pressed && !_touching)
             {
                 _touching = true;
                 _downPosition = position;

@@ -60,6 +60,9 @@ namespace Game
         {
             if (immediate)
             {
+                // The running action ends at once, so it neither runs on nor calls back this
+                // command once it is released.
+                _role.DoIdleAction(ActionDirection.NONE, true);
                 Finish();
             }
             else

@@ -27,10 +27,11 @@ namespace Game
                     roleObject.PlayAction(roleData.idleAction, ActionDirection.NONE, true, false);
                 });
                 // A positive time means the action has already been running that long. The
-                // remaining time is shortened, and playback skips to the matching frame.
+                // remaining time is shortened, and playback skips to the matching frame; an
+                // activation already over ends on the next update.
                 if (activeAction.time > 0)
                 {
-                    _maxTime -= activeAction.time;
+                    _maxTime = Mathf.Max(_maxTime - activeAction.time, float.Epsilon);
                     int targetFrameIndex = App.stageManager.TimeToFrames(activeAction.time);
                     roleObject.frameIndex = targetFrameIndex;
                 }

@@ -78,6 +78,8 @@ namespace Game
                 roleObject.soundEffectEnabled = (!_skillResCfg.hasSoundEffect);
                 
                 roleObject.PlayAction(_skillResCfg.Action, _attackAction.direction, _attackAction.animationLoop, true, null);
+                // The direction the attack turned the role to is kept, as a move keeps its own.
+                roleData.direction = roleObject.direction;
                 if (roleData.canPlayPrepareAction)
                 {
                     roleData.prepareTime = RoleSetting.PREPARE_TIME;

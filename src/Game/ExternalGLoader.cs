@@ -12,6 +12,8 @@ namespace Game
         public bool save { get; set; } = true;
         public bool cache { get; set; } = true;
 
+        private TextureAsset _asset;
+
         protected override void LoadExternal()
         {
             App.resourceManager.Load(url, loadType, loadPriority, OnLoaded, save, cache, false);
@@ -26,8 +28,17 @@ namespace Game
             }
             else
             {
+                // The asset is in use while the loader shows it, so auto-clear keeps it.
+                _asset = asset;
+                _asset.Use(1);
                 onExternalLoadSuccess(new NTexture(asset.texture));
             }
+        }
+
+        protected override void FreeExternal(NTexture texture)
+        {
+            _asset.Unuse(1);
+            _asset = null;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for FairyGUI's GLoader: a loader of art; an external url goes to LoadExternal, whose hooks show the texture or the failure (logged, as there is no error sign to draw).
+// Stand-in for FairyGUI's GLoader: a loader of art; an external url goes to LoadExternal, whose hooks show the texture or the failure (logged, as there is no error sign to draw) and free the texture it let go.
 using UnityEngine;
 
 namespace FairyGUI
@@ -17,7 +17,7 @@ namespace FairyGUI
                     return;
                 }
                 _url = value;
-                texture = null;
+                ClearContent();
                 if (!string.IsNullOrEmpty(_url))
                 {
                     LoadExternal();
@@ -41,6 +41,26 @@ namespace FairyGUI
         protected void onExternalLoadFailed()
         {
             Debug.LogWarning("GLoader: failed to load " + _url);
+        }
+
+        // The external texture shown is handed back before another url is shown and when the loader goes.
+        protected virtual void FreeExternal(NTexture texture)
+        {
+        }
+
+        private void ClearContent()
+        {
+            if (texture != null)
+            {
+                FreeExternal(texture);
+                texture = null;
+            }
+        }
+
+        public override void Dispose()
+        {
+            ClearContent();
+            base.Dispose();
         }
     }
 }

@@ -14,6 +14,12 @@ namespace FairyGUI
 
         public static bool touchScreen { get; set; }
 
+        // True while the pointer is over a visible object on GRoot.
+        public static bool isTouchOnUI
+        {
+            get { return HitTest(TouchPoint()) != null; }
+        }
+
         public static Stage inst
         {
             get
@@ -48,7 +54,7 @@ namespace FairyGUI
         private void HandleTouch()
         {
             bool pressed = Input.GetMouseButton(0);
-            Vector2 point = new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y);
+            Vector2 point = TouchPoint();
             bool moved = point.x != _touch.x || point.y != _touch.y;
             _touch.x = point.x;
             _touch.y = point.y;
@@ -78,6 +84,11 @@ namespace FairyGUI
                 }
                 _downTarget = null;
             }
+        }
+
+        private static Vector2 TouchPoint()
+        {
+            return new Vector2(Input.mousePosition.x, Screen.height - Input.mousePosition.y);
         }
 
         private static GObject HitTest(Vector2 point)
