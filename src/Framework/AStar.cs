@@ -2,8 +2,10 @@ using System.Collections.Generic;
 
 namespace Framework
 {
-    // A* over the grid's walkable cells, 8 ways, straight steps cost 10 and diagonal ones 14.
-    // The result starts with the start cell; null when the end cannot be reached.
+    /// <summary>
+    /// A* over the grid's walkable cells, 8 ways, straight steps cost 10 and diagonal ones 14.
+    /// The result starts with the start cell; null when the end cannot be reached.
+    /// </summary>
     public class AStar
     {
         private const int STRAIGHT_COST = 10;

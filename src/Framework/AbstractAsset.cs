@@ -31,7 +31,9 @@ namespace Framework
             lastUseTime = Time.time;
         }
 
-        // Stamped on adding, so a fresh unused asset lives autoClearTime before it is cleared.
+        /// <summary>
+        /// Stamped on adding, so a fresh unused asset lives autoClearTime before it is cleared.
+        /// </summary>
         public virtual void OnAdd()
         {
             lastUseTime = Time.time;

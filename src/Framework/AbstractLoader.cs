@@ -26,7 +26,9 @@ namespace Framework
         public Action<ILoader> errorCallback { get; set; }
         public Action<ILoader> progressCallback { get; set; }
 
-        // A relative url reads the persistent copy when there is one, else the server's.
+        /// <summary>
+        /// A relative url reads the persistent copy when there is one, else the server's.
+        /// </summary>
         public string urlAbsolute
         {
             get
@@ -95,7 +97,9 @@ namespace Framework
 
         protected abstract IEnumerator Load();
 
-        // Waits for the download, reporting progress; past loadTimeOut seconds the load fails.
+        /// <summary>
+        /// Waits for the download, reporting progress; past loadTimeOut seconds the load fails.
+        /// </summary>
         protected IEnumerator Fetch(WWW www)
         {
             float start = Time.realtimeSinceStartup;

@@ -19,7 +19,9 @@ namespace Framework
         {
         }
 
-        // Entry points for AbstractScene, since the overridden Show/Remove are protected.
+        /// <summary>
+        /// Entry points for AbstractScene, since the overridden Show/Remove are protected.
+        /// </summary>
         internal void ShowModule()
         {
             Show();

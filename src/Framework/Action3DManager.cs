@@ -21,8 +21,10 @@ namespace Framework
 
         private Dictionary<string, KeyValuePair<IAsset, ActionData3D>> _actionDatas = new Dictionary<string, KeyValuePair<IAsset, ActionData3D>>();
 
-        // Null until the bundle at url is loaded into the asset manager (and when it holds no
-        // prefab of that name); the same data while that bundle stays loaded.
+        /// <summary>
+        /// Null until the bundle at url is loaded into the asset manager (and when it holds no
+        /// prefab of that name); the same data while that bundle stays loaded.
+        /// </summary>
         public ActionData3D GetActionData(string url, string fileName)
         {
             AssetBundleAsset asset = App.assetManager.GetAsset(url) as AssetBundleAsset;

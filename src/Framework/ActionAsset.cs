@@ -6,7 +6,9 @@ namespace Framework
     {
         private ActionData _actionData;
 
-        // Read from the bundle's "action" entry on first use.
+        /// <summary>
+        /// Read from the bundle's "action" entry on first use.
+        /// </summary>
         public ActionData actionData
         {
             get

@@ -2,10 +2,12 @@ using UnityEngine;
 
 namespace Framework
 {
-    // One action in one direction of a role resource, read from the text entry "action" of its
-    // bundle: one line "actionID frameCount width height" (tabs or spaces). The art is a blank
-    // placeholder: every frame and its alpha sprite are blank, of that size, pivot at the bottom
-    // centre.
+    /// <summary>
+    /// One action in one direction of a role resource, read from the text entry "action" of its
+    /// bundle: one line "actionID frameCount width height" (tabs or spaces). The art is a blank
+    /// placeholder: every frame and its alpha sprite are blank, of that size, pivot at the bottom
+    /// centre.
+    /// </summary>
     public class ActionData
     {
         private Sprite[] _sprites;
@@ -29,7 +31,9 @@ namespace Framework
 
         public int actionID { get; private set; }
 
-        // A frame past the art's last sprite shows the last one.
+        /// <summary>
+        /// A frame past the art's last sprite shows the last one.
+        /// </summary>
         public Sprite GetSprite(int index)
         {
             return Get(_sprites, index);

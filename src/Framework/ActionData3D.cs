@@ -2,7 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // A 3D effect: the prefab of that name in its effect bundle.
+    /// <summary>
+    /// A 3D effect: the prefab of that name in its effect bundle.
+    /// </summary>
     public class ActionData3D
     {
         public ActionData3D(GameObject prefab)

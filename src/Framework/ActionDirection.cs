@@ -11,7 +11,9 @@ namespace Framework
         LEFT_DOWN = 6,
         LEFT = 7,
         LEFT_UP = 8,
-        // Last direction with its own art; LEFT_DOWN, LEFT and LEFT_UP mirror RIGHT_DOWN, RIGHT and RIGHT_UP.
+        /// <summary>
+        /// Last direction with its own art; LEFT_DOWN, LEFT and LEFT_UP mirror RIGHT_DOWN, RIGHT and RIGHT_UP.
+        /// </summary>
         MAX = DOWN,
     }
 }

@@ -34,7 +34,9 @@ namespace Framework
             return direction;
         }
 
-        // degree = Atan2(dy, dx) with y growing downward: 0 is right, 90 is down.
+        /// <summary>
+        /// degree = Atan2(dy, dx) with y growing downward: 0 is right, 90 is down.
+        /// </summary>
         public static ActionDirection GetDirection8(float degree)
         {
             int sector = (int)Math.Round(degree / 45f) % 8;

@@ -3,10 +3,12 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Draws one action of one part: a SpriteRenderer on its own GameObject shows the sprite of
-    // the current frame from the loaded ActionAsset. Without an asset it keeps its state and
-    // shows nothing. The sorting order is sortingIndex plus the current sprite's order (or the
-    // part depth when the sprite has none).
+    /// <summary>
+    /// Draws one action of one part: a SpriteRenderer on its own GameObject shows the sprite of
+    /// the current frame from the loaded ActionAsset. Without an asset it keeps its state and
+    /// shows nothing. The sorting order is sortingIndex plus the current sprite's order (or the
+    /// part depth when the sprite has none).
+    /// </summary>
     public class ActionRenderer : IActionRenderer, IPooledObject
     {
         protected GameObject _gameObject;
@@ -132,7 +134,9 @@ namespace Framework
             }
         }
 
-        // The table's special frames: when given, entry i names the art sprite of frame i.
+        /// <summary>
+        /// The table's special frames: when given, entry i names the art sprite of frame i.
+        /// </summary>
         public int[] frames
         {
             set
@@ -209,8 +213,10 @@ namespace Framework
             _onComplete = onComplete;
         }
 
-        // Steps one frame; past the last frame a loop starts over, otherwise the completion
-        // given to SetAction runs once and the last frame stays.
+        /// <summary>
+        /// Steps one frame; past the last frame a loop starts over, otherwise the completion
+        /// given to SetAction runs once and the last frame stays.
+        /// </summary>
         public void NextFrame()
         {
             if (_frameIndex < _maxFrameIndex)
@@ -229,8 +235,10 @@ namespace Framework
             }
         }
 
-        // Loads the action bundle at url; while it loads, the asset at defaultUrl (if any) is
-        // shown. onLoaded runs when url has loaded, after isLoadingEnd turns true.
+        /// <summary>
+        /// Loads the action bundle at url; while it loads, the asset at defaultUrl (if any) is
+        /// shown. onLoaded runs when url has loaded, after isLoadingEnd turns true.
+        /// </summary>
         public void LoadAction(string url, string defaultUrl, LoadPriority priority, Action onLoaded)
         {
             if (_url != null)
@@ -280,7 +288,9 @@ namespace Framework
             }
         }
 
-        // The shown asset holds one use, so it is not cleared while shown; null shows nothing.
+        /// <summary>
+        /// The shown asset holds one use, so it is not cleared while shown; null shows nothing.
+        /// </summary>
         public void SetActionAsset(ActionAsset actionAsset)
         {
             if (_actionAsset == actionAsset)

@@ -4,9 +4,11 @@ using UnityEngine;
 
 namespace Framework
 {
-    // A role's picture made of renderers, one per type, under the view's own GameObject. The
-    // view's action, frame, sorting, alpha and colour reach every renderer; a direction change
-    // re-depths them through the ActionCore strategy.
+    /// <summary>
+    /// A role's picture made of renderers, one per type, under the view's own GameObject. The
+    /// view's action, frame, sorting, alpha and colour reach every renderer; a direction change
+    /// re-depths them through the ActionCore strategy.
+    /// </summary>
     public class ActionView : IPooledObject
     {
         protected int _type;
@@ -51,7 +53,9 @@ namespace Framework
             set { _direction = value; }
         }
 
-        // Reaching the last frame (of a max above 0) runs the callback given to SetAction once.
+        /// <summary>
+        /// Reaching the last frame (of a max above 0) runs the callback given to SetAction once.
+        /// </summary>
         public int frameIndex
         {
             set
@@ -118,8 +122,10 @@ namespace Framework
             }
         }
 
-        // The values are copied into the view's own filter, so shared filters are never changed
-        // through it; null removes the tint and leaves the filter at identity.
+        /// <summary>
+        /// The values are copied into the view's own filter, so shared filters are never changed
+        /// through it; null removes the tint and leaves the filter at identity.
+        /// </summary>
         public ColorFilter colorFilter
         {
             get { return _colorFilter; }
@@ -185,8 +191,10 @@ namespace Framework
         {
         }
 
-        // Replaces the renderer of the same type, shows it under the view and gives it the
-        // view's current state.
+        /// <summary>
+        /// Replaces the renderer of the same type, shows it under the view and gives it the
+        /// view's current state.
+        /// </summary>
         public virtual void AddRenderer(IActionRenderer renderer)
         {
             _rendererDict[renderer.type] = renderer;
@@ -205,7 +213,9 @@ namespace Framework
             RefreshDepth(renderer);
         }
 
-        // The renderer is hidden and kept, so it can be added again.
+        /// <summary>
+        /// The renderer is hidden and kept, so it can be added again.
+        /// </summary>
         public void RemoveRenderer(IActionRenderer renderer)
         {
             IActionRenderer current;
@@ -239,7 +249,9 @@ namespace Framework
             }
         }
 
-        // Clears the play state; the renderers stay added for the next use of the view.
+        /// <summary>
+        /// Clears the play state; the renderers stay added for the next use of the view.
+        /// </summary>
         public virtual void Reset()
         {
             _action = 0;

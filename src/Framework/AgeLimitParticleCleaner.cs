@@ -1,6 +1,8 @@
 namespace Framework
 {
-    // Ends a particle at the set age limit, or at its own maxAge while no limit is set.
+    /// <summary>
+    /// Ends a particle at the set age limit, or at its own maxAge while no limit is set.
+    /// </summary>
     public class AgeLimitParticleCleaner : IParticleUpdater
     {
         private float _ageLimit;

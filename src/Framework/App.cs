@@ -39,7 +39,9 @@ namespace Framework
         public static IAssetManager assetManager { get; private set; }
         public static IAudioManager audioManager { get; private set; }
 
-        // The persistent object whose AppBehaviour drives Update and the application events.
+        /// <summary>
+        /// The persistent object whose AppBehaviour drives Update and the application events.
+        /// </summary>
         public MonoBehaviour behaviour
         {
             get { return _behaviour; }
@@ -61,7 +63,9 @@ namespace Framework
             }
         }
 
-        // Order matters: later managers use the earlier ones.
+        /// <summary>
+        /// Order matters: later managers use the earlier ones.
+        /// </summary>
         public void InitDefaultManagers()
         {
             if (_managers.Count > 0)

@@ -4,9 +4,11 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Every autoClearCheckTime seconds, while enabled, an asset with autoClear that nobody uses
-    // and that was last used autoClearTime seconds ago is removed and disposed, unless
-    // checkAutoClearDelegate answers true for it.
+    /// <summary>
+    /// Every autoClearCheckTime seconds, while enabled, an asset with autoClear that nobody uses
+    /// and that was last used autoClearTime seconds ago is removed and disposed, unless
+    /// checkAutoClearDelegate answers true for it.
+    /// </summary>
     public class AssetManager : Manager, IAssetManager
     {
         private Dictionary<string, IAsset> _assets = new Dictionary<string, IAsset>();
@@ -103,7 +105,9 @@ namespace Framework
             App.fileManager.DeleteFilePersistent(path);
         }
 
-        // Removes the assets that hold a GameObject.
+        /// <summary>
+        /// Removes the assets that hold a GameObject.
+        /// </summary>
         public void ClearGameObjects()
         {
             foreach (string id in Select((asset) => (asset as AbstractAsset)?.asset is GameObject))

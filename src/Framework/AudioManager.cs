@@ -3,9 +3,11 @@ using System.Collections.Generic;
 
 namespace Framework
 {
-    // Effects play while effectEnabled, each with an owner and a group; music plays while
-    // musicEnabled, one piece per key. A player's volume is its own volume times the effect or
-    // music volume. Switching a kind off stops what of it is playing.
+    /// <summary>
+    /// Effects play while effectEnabled, each with an owner and a group; music plays while
+    /// musicEnabled, one piece per key. A player's volume is its own volume times the effect or
+    /// music volume. Switching a kind off stops what of it is playing.
+    /// </summary>
     public class AudioManager : Manager, IAudioManager
     {
         private List<AudioItem> _effects = new List<AudioItem>();
@@ -78,7 +80,9 @@ namespace Framework
             return PlayMusic(url, url, true, 1f, true, false);
         }
 
-        // The music playing under the key goes on when it has the same url, unless forcePlay.
+        /// <summary>
+        /// The music playing under the key goes on when it has the same url, unless forcePlay.
+        /// </summary>
         public AudioItem PlayMusic(string url, string key, bool loop, float volume, bool save, bool forcePlay = false)
         {
             if (!_musicEnabled)
@@ -210,7 +214,9 @@ namespace Framework
             return item;
         }
 
-        // The player waits for its asset; a failed load ends the item.
+        /// <summary>
+        /// The player waits for its asset; a failed load ends the item.
+        /// </summary>
         private void Load(AudioItem item, bool save)
         {
             AudioPlayer player = item.player;

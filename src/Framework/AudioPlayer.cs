@@ -4,8 +4,10 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Plays its audioAsset on its audioSource; completeCallback fires when a play ends by itself.
-    // Played before the asset is there, it starts once the asset is set.
+    /// <summary>
+    /// Plays its audioAsset on its audioSource; completeCallback fires when a play ends by itself.
+    /// Played before the asset is there, it starts once the asset is set.
+    /// </summary>
     public class AudioPlayer : IPooledObject
     {
         private AudioAsset _audioAsset;

@@ -1,6 +1,8 @@
 namespace Framework
 {
-    // Renderer types of an action view; the part ids match the depth tables (1 to 5).
+    /// <summary>
+    /// Renderer types of an action view; the part ids match the depth tables (1 to 5).
+    /// </summary>
     public class BaseRenderer
     {
         public const int SHADOW = 1;

@@ -1,6 +1,8 @@
 namespace Framework
 {
-    // BuffCFG.KindType codes, grouped by what they act on.
+    /// <summary>
+    /// BuffCFG.KindType codes, grouped by what they act on.
+    /// </summary>
     public class BuffEffectType
     {
         public enum 角色

@@ -1,6 +1,8 @@
 namespace Framework
 {
-    // BuffCFG.EffectType codes of buffs shown by an effect rather than a tint.
+    /// <summary>
+    /// BuffCFG.EffectType codes of buffs shown by an effect rather than a tint.
+    /// </summary>
     public enum BuffFXType
     {
         HP = 0,

@@ -2,7 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // 4x5 colour matrix, rows R,G,B,A; the fifth column is an offset in 0-255.
+    /// <summary>
+    /// 4x5 colour matrix, rows R,G,B,A; the fifth column is an offset in 0-255.
+    /// </summary>
     public class ColorFilter
     {
         private static readonly float[] IDENTITY = new float[]
@@ -51,7 +53,9 @@ namespace Framework
             IDENTITY.CopyTo(_matrix, 0);
         }
 
-        // Afterwards the filter does what it did, then what the given filter does.
+        /// <summary>
+        /// Afterwards the filter does what it did, then what the given filter does.
+        /// </summary>
         public void ConcatValues(ColorFilter filter)
         {
             Concat(filter._matrix);

@@ -2,7 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Ends a particle once it has moved farther from its origin than the limit on either axis.
+    /// <summary>
+    /// Ends a particle once it has moved farther from its origin than the limit on either axis.
+    /// </summary>
     public class DistanceLimitParticleCleaner : IParticleUpdater
     {
         private Vector3 _distance;

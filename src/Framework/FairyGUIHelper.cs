@@ -26,7 +26,9 @@ namespace Framework
             UIPackage.RemovePackage(name);
         }
 
-        // The script gets the object back with its own id through GameLuaHelper.CreateObjectAsyncComplete.
+        /// <summary>
+        /// The script gets the object back with its own id through GameLuaHelper.CreateObjectAsyncComplete.
+        /// </summary>
         public static void CreateObjectAsync(string pkgName, string resName, int id)
         {
             UIPackage.CreateObjectAsync(pkgName, resName, (GObject obj) => GameLuaHelper.CreateObjectAsyncComplete(id, obj));
@@ -42,7 +44,9 @@ namespace Framework
             return obj.GlobalToLocal(new Vector2(x, y));
         }
 
-        // Puts the renderers of a natively sorted UI tree on a sorting layer of the scene.
+        /// <summary>
+        /// Puts the renderers of a natively sorted UI tree on a sorting layer of the scene.
+        /// </summary>
         public static void SetSortingLayer(GObject obj, string layer)
         {
             foreach (Renderer renderer in obj.displayObject.gameObject.GetComponentsInChildren<Renderer>())

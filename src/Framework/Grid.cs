@@ -1,7 +1,9 @@
 namespace Framework
 {
-    // Path-finding cells. InitGrid allocates the largest map once; InitGridData fills it for the
-    // current map, whose size bounds HasNode.
+    /// <summary>
+    /// Path-finding cells. InitGrid allocates the largest map once; InitGridData fills it for the
+    /// current map, whose size bounds HasNode.
+    /// </summary>
     public class Grid
     {
         private static readonly int[] DIRECTION_8_X = { 0, 1, 1, 1, 0, -1, -1, -1 };

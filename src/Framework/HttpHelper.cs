@@ -6,8 +6,10 @@ namespace Framework
 {
     public class HttpHelper
     {
-        // POSTs the url-encoded data on a coroutine of the app and hands the answer to the callback,
-        // or null when the request failed.
+        /// <summary>
+        /// POSTs the url-encoded data on a coroutine of the app and hands the answer to the callback,
+        /// or null when the request failed.
+        /// </summary>
         public static void SendRequest1(string data, string url, HttpRequestCallback callback = null)
         {
             App.inst.behaviour.StartCoroutine(Post(data, url, callback));

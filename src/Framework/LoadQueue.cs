@@ -2,7 +2,9 @@ using System.Collections.Generic;
 
 namespace Framework
 {
-    // Loads its items one after another; with goOnError an item's error does not stop the rest.
+    /// <summary>
+    /// Loads its items one after another; with goOnError an item's error does not stop the rest.
+    /// </summary>
     public class LoadQueue
     {
         private int _index;
@@ -80,7 +82,9 @@ namespace Framework
             }
         }
 
-        // The manager may hand the callbacks to an item already loading the same url.
+        /// <summary>
+        /// The manager may hand the callbacks to an item already loading the same url.
+        /// </summary>
         private void OnItemComplete(LoadItem item)
         {
             foreach (LoadItem it in new LoadItem[] { item, currentItem })

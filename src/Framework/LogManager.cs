@@ -34,7 +34,9 @@ namespace Framework
         public string logUrl { get; set; }
         public LogItem logItem { get; set; }
 
-        // Catches every engine log message and hands it to logCallback.
+        /// <summary>
+        /// Catches every engine log message and hands it to logCallback.
+        /// </summary>
         public bool isCatchLog
         {
             get { return _isCatchLog; }
@@ -118,7 +120,9 @@ namespace Framework
             Log(name, LogLevel.Fatal, message);
         }
 
-        // A registered logger drops messages below its level.
+        /// <summary>
+        /// A registered logger drops messages below its level.
+        /// </summary>
         public void Log(string name, LogLevel level, string message)
         {
             Logger logger;
@@ -168,7 +172,9 @@ namespace Framework
             }
         }
 
-        // Saved lines are written once per frame to log.txt in the persistent folder.
+        /// <summary>
+        /// Saved lines are written once per frame to log.txt in the persistent folder.
+        /// </summary>
         public override void Update(float deltaTime)
         {
             if (_unsaved.Length > 0)

@@ -14,7 +14,9 @@ namespace Framework
         public const int BUFFER_SIZE = 65535;
         public const int HEADER_LENGTH = 4;
         public const int PROTOCOL_LENGTH = 6;
-        // The top bit of the length header marks a compressed body.
+        /// <summary>
+        /// The top bit of the length header marks a compressed body.
+        /// </summary>
         private const uint COMPRESSED = 0x80000000;
 
         public static bool COMPRESS = false;
@@ -138,8 +140,10 @@ namespace Framework
             App.socketManager.RemoveSocket(id);
         }
 
-        // Called every frame by the socket manager: raises the queued events and sends what the
-        // handler queued, on the main thread.
+        /// <summary>
+        /// Called every frame by the socket manager: raises the queued events and sends what the
+        /// handler queued, on the main thread.
+        /// </summary>
         public void Update()
         {
             Action action;
@@ -159,8 +163,10 @@ namespace Framework
             _socket.Send(data);
         }
 
-        // Queues an event for the main thread; it is dropped if the connection it came from was
-        // closed or replaced in the meantime.
+        /// <summary>
+        /// Queues an event for the main thread; it is dropped if the connection it came from was
+        /// closed or replaced in the meantime.
+        /// </summary>
         protected void Post(int session, Action action)
         {
             _events.Enqueue(() =>
@@ -210,8 +216,10 @@ namespace Framework
             }
         }
 
-        // Reads frames until the connection ends, then raises the close event. Frame: [uint32
-        // length of the rest, top bit = compressed][uint16 protocol][uint32 sequence][body].
+        /// <summary>
+        /// Reads frames until the connection ends, then raises the close event. Frame: [uint32
+        /// length of the rest, top bit = compressed][uint16 protocol][uint32 sequence][body].
+        /// </summary>
         protected async Task Receive(int session, Func<ArraySegment<byte>, Task<int>> read)
         {
             byte[] received = new byte[BUFFER_SIZE];

@@ -4,8 +4,10 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Shows the tiles of the map around the view centre: tiles entering the view are queued and
-    // loaded at most MapSetting.maxLoadCount at a time, tiles leaving it are reused.
+    /// <summary>
+    /// Shows the tiles of the map around the view centre: tiles entering the view are queued and
+    /// loaded at most MapSetting.maxLoadCount at a time, tiles leaving it are reused.
+    /// </summary>
     public class Map
     {
         private GameObject _mapContainer;
@@ -66,7 +68,9 @@ namespace Framework
             return new Vector2(mapX - _center.x + _mapVo.renderWidthHalf, mapY - _center.y + _mapVo.renderHeightHalf);
         }
 
-        // Brings the shown tiles in line with the view around the centre.
+        /// <summary>
+        /// Brings the shown tiles in line with the view around the centre.
+        /// </summary>
         public void RefreshBlockSize()
         {
             if (_mapID == null)

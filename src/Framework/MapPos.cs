@@ -4,7 +4,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Grid cell (x, y) and pixel (realX, realY) on the map, y growing downward in both. The default value is "none".
+    /// <summary>
+    /// Grid cell (x, y) and pixel (realX, realY) on the map, y growing downward in both. The default value is "none".
+    /// </summary>
     public struct MapPos : IEqualityComparer<MapPos>
     {
         private static readonly int[] OFFSET_X = new int[] { 0, 0, 1, 1, 1, 0, -1, -1, -1 };

@@ -2,7 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // One map tile: a sprite at the tile's place, top-left at (mapX * width, -mapY * height).
+    /// <summary>
+    /// One map tile: a sprite at the tile's place, top-left at (mapX * width, -mapY * height).
+    /// </summary>
     public class MapTile
     {
         private GameObject _gameObject;
@@ -31,7 +33,9 @@ namespace Framework
             _gameObject.SetActive(true);
         }
 
-        // The tile's asset is in use while the tile shows it, so auto-clear keeps it.
+        /// <summary>
+        /// The tile's asset is in use while the tile shows it, so auto-clear keeps it.
+        /// </summary>
         public void SetTexture(TextureAsset asset)
         {
             FreeAsset();

@@ -1,7 +1,9 @@
 namespace Framework
 {
-    // Size data of the shown map. maxTileX/Y are the last tile indices; min/max X/Y bound the
-    // view centre so the render area stays on the map (a map smaller than the view is centred).
+    /// <summary>
+    /// Size data of the shown map. maxTileX/Y are the last tile indices; min/max X/Y bound the
+    /// view centre so the render area stays on the map (a map smaller than the view is centred).
+    /// </summary>
     public class MapVo
     {
         public string id;

@@ -5,7 +5,9 @@ namespace Framework
 {
     public static class MathUtil
     {
-        // The point dist away from from, on the way to to.
+        /// <summary>
+        /// The point dist away from from, on the way to to.
+        /// </summary>
         public static Vector2 GetLinePoint(Vector3 from, Vector3 to, float dist)
         {
             return GetLinePoint2(from, dist, GetDeg(from, to) * Mathf.Deg2Rad);
@@ -16,7 +18,9 @@ namespace Framework
             return new Vector2(origin.x + dist * (float)Math.Cos(radians), origin.y + dist * (float)Math.Sin(radians));
         }
 
-        // Velocity of the given speed from from toward to.
+        /// <summary>
+        /// Velocity of the given speed from from toward to.
+        /// </summary>
         public static Vector3 GetRightSide(Vector3 from, Vector3 to, float speed)
         {
             Vector2 step = GetLinePoint2(Vector3.zero, speed, GetDeg(from, to) * Mathf.Deg2Rad);

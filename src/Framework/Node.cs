@@ -1,7 +1,9 @@
 namespace Framework
 {
-    // One grid cell. type is the cell's own block state from the map data; walkable may be
-    // overridden (a role standing on it) until ResetWalkable.
+    /// <summary>
+    /// One grid cell. type is the cell's own block state from the map data; walkable may be
+    /// overridden (a role standing on it) until ResetWalkable.
+    /// </summary>
     public class Node
     {
         public int x;

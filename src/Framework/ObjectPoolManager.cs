@@ -5,7 +5,9 @@ namespace Framework
 {
     public class ObjectPoolManager : Manager
     {
-        // Keyed by the runtime type, since objects come back through base or interface references.
+        /// <summary>
+        /// Keyed by the runtime type, since objects come back through base or interface references.
+        /// </summary>
         private Dictionary<Type, Stack<IPooledObject>> _pools = new Dictionary<Type, Stack<IPooledObject>>();
         private Dictionary<Type, int> _maxCounts = new Dictionary<Type, int>();
 

@@ -2,8 +2,10 @@ using UnityEngine;
 
 namespace Framework
 {
-    // A particle becomes alive when a system adds it and stays not alive once cleaned or back in
-    // the pool, so holders that still read it see it dead.
+    /// <summary>
+    /// A particle becomes alive when a system adds it and stays not alive once cleaned or back in
+    /// the pool, so holders that still read it see it dead.
+    /// </summary>
     public class Particle : IPooledObject
     {
         public Vector3 originPosition;

@@ -2,9 +2,11 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Shows a 3D effect: an instance of the effect prefab under its own GameObject, whose
-    // renderers take the sorting layer and the order sortingIndex + depth. Nothing draws here, so
-    // looping, playing and the effect time keep no state.
+    /// <summary>
+    /// Shows a 3D effect: an instance of the effect prefab under its own GameObject, whose
+    /// renderers take the sorting layer and the order sortingIndex + depth. Nothing draws here, so
+    /// looping, playing and the effect time keep no state.
+    /// </summary>
     public class ParticleRenderer3D
     {
         public bool _bPlayOnAwake = true;
@@ -80,7 +82,9 @@ namespace Framework
             }
         }
 
-        // Instantiates the effect.
+        /// <summary>
+        /// Instantiates the effect.
+        /// </summary>
         public ActionData3D actionData
         {
             set

@@ -3,8 +3,10 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Runs the updaters and then the cleaners on every live particle each Update; a particle ended
-    // by a cleaner (or by its holder) is no longer counted alive but stays listed until Reset.
+    /// <summary>
+    /// Runs the updaters and then the cleaners on every live particle each Update; a particle ended
+    /// by a cleaner (or by its holder) is no longer counted alive but stays listed until Reset.
+    /// </summary>
     public class ParticlesSystem
     {
         protected PointParticleEmitter _emitter;

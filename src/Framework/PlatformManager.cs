@@ -23,7 +23,9 @@ namespace Framework
         public Action applicationQuit { get; set; }
         public Action onEscKeyClicked { get; set; }
 
-        // iPhone X reports itself as model iPhone10,3 or iPhone10,6.
+        /// <summary>
+        /// iPhone X reports itself as model iPhone10,3 or iPhone10,6.
+        /// </summary>
         public bool isIphoneX
         {
             get { return SystemInfo.deviceModel == "iPhone10,3" || SystemInfo.deviceModel == "iPhone10,6"; }

@@ -4,9 +4,11 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Queued items start by priority (LV_FIRST first), at most maxLoaders at a time; items loaded
-    // immediately start at once outside the queue. One item per url: a second load of a url in
-    // flight joins its callbacks to the first. An item's id (its url when empty) keys its asset.
+    /// <summary>
+    /// Queued items start by priority (LV_FIRST first), at most maxLoaders at a time; items loaded
+    /// immediately start at once outside the queue. One item per url: a second load of a url in
+    /// flight joins its callbacks to the first. An item's id (its url when empty) keys its asset.
+    /// </summary>
     public class ResourceManager : Manager, IResourceManager
     {
         private int _maxLoaders = 3;
@@ -148,8 +150,10 @@ namespace Framework
             return ret;
         }
 
-        // Reads a bundle from the persistent folder at once; cache adds the asset under id (or the
-        // path), autoClear lets it be cleared when unused.
+        /// <summary>
+        /// Reads a bundle from the persistent folder at once; cache adds the asset under id (or the
+        /// path), autoClear lets it be cleared when unused.
+        /// </summary>
         public static IAsset LoadAssetFromAssetBundle(string path, string id, LoadType type, bool cache = true, bool autoClear = true)
         {
             AssetBundle assetBundle = AssetBundle.LoadFromFile(App.pathManager.persistentDataPathFile + path);
@@ -321,7 +325,9 @@ namespace Framework
             return App.objectPoolManager.GetObject<BinaryLoader>();
         }
 
-        // A load that fails sets the item's error and calls errorCallback, then completeCallback.
+        /// <summary>
+        /// A load that fails sets the item's error and calls errorCallback, then completeCallback.
+        /// </summary>
         private void Finish(LoadItem item, AbstractLoader loader)
         {
             Remove(item);

@@ -4,9 +4,11 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Shakes a transform around its place: vibrato swings over the duration, fading to rest;
-    // a swing back past the place is scaled by elasticity. A new shake of the same transform
-    // ends the running one first.
+    /// <summary>
+    /// Shakes a transform around its place: vibrato swings over the duration, fading to rest;
+    /// a swing back past the place is scaled by elasticity. A new shake of the same transform
+    /// ends the running one first.
+    /// </summary>
     public static class ScreenShake
     {
         private static Dictionary<Transform, Tween> _shakes = new Dictionary<Transform, Tween>();

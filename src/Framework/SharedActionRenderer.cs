@@ -2,7 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // An ActionRenderer drawing with the one material all shared renderers use.
+    /// <summary>
+    /// An ActionRenderer drawing with the one material all shared renderers use.
+    /// </summary>
     public class SharedActionRenderer : ActionRenderer
     {
         private static Material _sharedMaterial;

@@ -13,7 +13,9 @@ namespace Framework
             return _sockets[id];
         }
 
-        // A client registers itself, with the handler that decodes its frames, when it is made.
+        /// <summary>
+        /// A client registers itself, with the handler that decodes its frames, when it is made.
+        /// </summary>
         public void AddSocket(LuaSocketClient socket, ISocketHandler handler)
         {
             _sockets[socket.id] = socket;
@@ -31,7 +33,9 @@ namespace Framework
             return _handlers[id];
         }
 
-        // Raises the clients' queued events on the main thread.
+        /// <summary>
+        /// Raises the clients' queued events on the main thread.
+        /// </summary>
         public override void Update(float deltaTime)
         {
             foreach (LuaSocketClient socket in new List<LuaSocketClient>(_sockets.Values))
@@ -47,7 +51,9 @@ namespace Framework
             _protocolCallbacks[protocolID] = callbacks + callback;
         }
 
-        // Hands a decoded protocol to the callbacks registered for its id.
+        /// <summary>
+        /// Hands a decoded protocol to the callbacks registered for its id.
+        /// </summary>
         public void Receive(IProtocol protocol, string socketId)
         {
             ProtocolCallback callbacks;

@@ -11,7 +11,9 @@ namespace Framework
         public float minScaleFactor { get; private set; }
         public int baseFps { get; set; }
 
-        // Nothing sets another rate, so the game runs at its base rate.
+        /// <summary>
+        /// Nothing sets another rate, so the game runs at its base rate.
+        /// </summary>
         public int fps
         {
             get { return baseFps; }

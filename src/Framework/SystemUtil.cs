@@ -8,7 +8,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Device facts for reports and logs; this machine is no phone, so phone-only facts read as absent.
+    /// <summary>
+    /// Device facts for reports and logs; this machine is no phone, so phone-only facts read as absent.
+    /// </summary>
     public static class SystemUtil
     {
         private static string _clipboard = string.Empty;
@@ -71,7 +73,9 @@ namespace Framework
             return string.Empty;
         }
 
-        // Percent of all cores used by this process since it started.
+        /// <summary>
+        /// Percent of all cores used by this process since it started.
+        /// </summary>
         public static float GetCpuUsage()
         {
             Process process = Process.GetCurrentProcess();
@@ -79,7 +83,9 @@ namespace Framework
             return wall > 0 ? (float)(process.TotalProcessorTime.TotalMilliseconds * 100 / wall) : 0;
         }
 
-        // KB held by this process.
+        /// <summary>
+        /// KB held by this process.
+        /// </summary>
         public static float GetMemoryUsage()
         {
             return Process.GetCurrentProcess().WorkingSet64 / 1024f;
@@ -143,7 +149,9 @@ namespace Framework
             return false;
         }
 
-        // Nothing is drawn here.
+        /// <summary>
+        /// Nothing is drawn here.
+        /// </summary>
         public static int GetDrawCall()
         {
             return 0;

@@ -9,7 +9,9 @@ namespace Framework
 
         public string txtStructFolder { get; set; }
 
-        // One row per line, tab-separated cells; the first line holds the column names.
+        /// <summary>
+        /// One row per line, tab-separated cells; the first line holds the column names.
+        /// </summary>
         public void RegisterTxtTables(string tableName, string text)
         {
             ITxtDataTable prototype = (ITxtDataTable)ReflectionHelper.CreateInstance(txtStructFolder + tableName);

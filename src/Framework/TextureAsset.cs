@@ -9,7 +9,9 @@ namespace Framework
             get { return asset as Texture2D; }
         }
 
-        // A texture out of a bundle goes with the bundle; a downloaded one is destroyed here.
+        /// <summary>
+        /// A texture out of a bundle goes with the bundle; a downloaded one is destroyed here.
+        /// </summary>
         public override void Dispose()
         {
             if (assetBundle == null && texture != null)

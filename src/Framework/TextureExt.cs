@@ -3,9 +3,11 @@ using UnityEngine;
 
 namespace Framework
 {
-    // A texture atlas read from the text entry "atlas" of its package bundle: a first line
-    // "width height", then one line "name x y width height" per frame (tabs or spaces). The
-    // textures are blank placeholders of the atlas size.
+    /// <summary>
+    /// A texture atlas read from the text entry "atlas" of its package bundle: a first line
+    /// "width height", then one line "name x y width height" per frame (tabs or spaces). The
+    /// textures are blank placeholders of the atlas size.
+    /// </summary>
     public class TextureExt
     {
         public TextureExt(string text)

@@ -2,7 +2,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // Shows one named frame of a texture atlas package on its own GameObject.
+    /// <summary>
+    /// Shows one named frame of a texture atlas package on its own GameObject.
+    /// </summary>
     public class TextureExtRenderer : IPooledObject
     {
         protected GameObject _gameObject;
@@ -48,7 +50,9 @@ namespace Framework
             }
         }
 
-        // Loads the atlas package and then shows the frame called name.
+        /// <summary>
+        /// Loads the atlas package and then shows the frame called name.
+        /// </summary>
         public void LoadTexture(string packageUrl, string name)
         {
             if (_url != null)

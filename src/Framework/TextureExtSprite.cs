@@ -3,7 +3,9 @@ using UnityEngine;
 
 namespace Framework
 {
-    // The sprites of an atlas by frame name, made on first use, pivot at the centre.
+    /// <summary>
+    /// The sprites of an atlas by frame name, made on first use, pivot at the centre.
+    /// </summary>
     public class TextureExtSprite
     {
         private Dictionary<string, Sprite> _sprites = new Dictionary<string, Sprite>();

@@ -6,7 +6,9 @@ namespace Framework
     {
         private TextureExtSprite _textureExtSprite;
 
-        // Read from the package bundle's "atlas" entry on first use.
+        /// <summary>
+        /// Read from the package bundle's "atlas" entry on first use.
+        /// </summary>
         public TextureExtSprite textureExtSprite
         {
             get

@@ -15,7 +15,9 @@ namespace Framework
             public TimerCallback callback;
         }
 
-        // Keyed by callback: registering the same callback again replaces its timer.
+        /// <summary>
+        /// Keyed by callback: registering the same callback again replaces its timer.
+        /// </summary>
         private Dictionary<TimerCallback, Timer> _timers = new Dictionary<TimerCallback, Timer>();
         private List<Timer> _dispatching = new List<Timer>();
 

@@ -26,7 +26,9 @@ namespace Framework
         public bool support2FingerSlide { get; set; }
         public Action<Vector2, Vector2> OnTwoFingerMoveStart { get; set; }
         public Action<Vector2, Vector2> OnTwoFingerMoveEnd { get; set; }
-        // A press that travels farther than this (pixels) ends as a gesture, not a click.
+        /// <summary>
+        /// A press that travels farther than this (pixels) ends as a gesture, not a click.
+        /// </summary>
         public float gestureDistance { get; set; }
         public TouchHandle OnTouchDown { get; set; }
         public TouchHandle OnTouchUp { get; set; }
@@ -100,7 +102,9 @@ namespace Framework
             }
         }
 
-        // Two touching fingers slide the view: start, per-frame move of their centre, end.
+        /// <summary>
+        /// Two touching fingers slide the view: start, per-frame move of their centre, end.
+        /// </summary>
         private bool UpdateTwoFingers()
         {
             if (Input.touchCount == 2)

@@ -16,7 +16,9 @@ namespace Framework
             return url.EndsWith("/") ? url : url + "/";
         }
 
-        // Adds a random version query so no cache answers the request.
+        /// <summary>
+        /// Adds a random version query so no cache answers the request.
+        /// </summary>
         public static string GetRandomVersion(string url)
         {
             return string.Format("{0}{1}version={2}", url, url.Contains("?") ? "&" : "?", _random.Next(100000, 1000000));

@@ -3,7 +3,9 @@ using FairyGUI;
 
 namespace Game
 {
-    // A GLoader whose external art goes through the resource manager with these load settings.
+    /// <summary>
+    /// A GLoader whose external art goes through the resource manager with these load settings.
+    /// </summary>
     public class ExternalGLoader : GLoader
     {
         public bool useOptimizeGO { get; set; }

@@ -1,6 +1,8 @@
 namespace Game
 {
-    // BuffCFG.EffectType codes that tint a role; they follow the BuffFXType codes 0 to 2.
+    /// <summary>
+    /// BuffCFG.EffectType codes that tint a role; they follow the BuffFXType codes 0 to 2.
+    /// </summary>
     public enum RoleBuffEffectType
     {
         POISONING = 3,

@@ -2,7 +2,9 @@ using Framework;
 
 namespace Game
 {
-    // UnitCFG Table
+    /// <summary>
+    /// UnitCFG Table
+    /// </summary>
     public class UnitCFG_Generate : ITxtDataTable, ITable
     {
         protected int _ID;
