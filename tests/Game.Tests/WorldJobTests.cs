@@ -1173,10 +1173,13 @@ namespace Game.Tests
             FairyGUIHelper.RemovePackage("Joystick");
             App.assetManager.RemoveAsset("joystick", true);
 
-            // The press itself points the player toward the pressed point, up here; the drag turns it down.
+            // The press began on the view, so it is the joystick's alone: the drag down steers, the map hears nothing.
             Assert.Equal(ActionDirection.DOWN, me.roleData.direction);
             Assert.True(me.roleData.position.y > 2, At(1));
+            Assert.Equal(2, me.roleData.position.x);
             Assert.Single(Lines(calls, "JoystickOperatorCallback"));
+            Assert.Empty(Lines(calls, "HandleTouchDown"));
+            Assert.Empty(Lines(calls, "HandleTouchUp"));
         }
 
         [Fact]
@@ -1249,6 +1252,91 @@ namespace Game.Tests
             Assert.False(App.assetManager.HasAsset("assets/texture/head.png"));
             Assert.Null(((ExternalGLoader)icons[1]).texture);
             Assert.Equal(new[] { "Warning GLoader: failed to load assets/texture/missing.png" }, warnings);
+        }
+
+        [Fact]
+        public void AServerResetOfAWalkingRoleEndsTheWalkAndKeepsTheResetCell()
+        {
+            Join();
+            RoleData data = Monster(8, 8);
+            Frames(5);
+            Lua.DoString("Game.GameModules.scene:RoleMove(2, 8, 8, 8, 10, 1, 0, 0, 0)");
+            Frames(6);
+            Assert.Equal(RoleActionState.MOVE, data.state);
+            Lua.DoString("Game.GameModules.scene:RoleResetPosition(2, 10, 3)");
+            Frames(60);
+
+            Assert.Equal("10,3", At(2));
+            Assert.Equal(RoleActionState.IDLE, data.state);
+        }
+
+        [Fact]
+        public void AnActivationAlreadyOverEndsAndTheRoleTakesTheNextWalk()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            // Its activation lasts a third of a second; the server says it began half a second ago.
+            Assert.True(GameModules.role.RoleActive(monster, 0.5f));
+            Frames(3);
+            Assert.Equal(RoleActionState.IDLE, data.state);
+            Lua.DoString("Game.GameModules.scene:RoleMove(2, 4, 6, 5, 6, 1, 0, 0, 0)");
+            Frames(60);
+
+            Assert.Equal("5,6", At(2));
+        }
+
+        [Fact]
+        public void ARoleTurnedByAnAttackTurnsToTheDirectionItHadBefore()
+        {
+            Join();
+            RoleData data = Monster(4, 6);
+            Frames(5);
+            Role monster = GameModules.role.GetRoleByID(2);
+            Assert.True(GameModules.role.RoleAttackSyn(monster, 10, ActionDirection.LEFT));
+            Frames(60);
+            Assert.True(data.IsIdleState());
+            Assert.True(GameModules.role.RoleSetDirection(monster, ActionDirection.DOWN));
+            Frames(1);
+
+            Assert.Equal(ActionDirection.DOWN, monster.roleObject.direction);
+        }
+
+        [Fact]
+        public void ArtOnScreenIsKeptFromAutoClearAndFreedWhenLetGo()
+        {
+            Join();
+            AssetManager am = (AssetManager)App.assetManager;
+            float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
+            am.autoClearTime = 0.5f;
+            am.autoClearCheckTime = 0.1f;
+            Lua.DoString(@"
+                Framework.FairyGUIHelper.SetLoaderExtension()
+                assert(Game.GameEngine.LoadAssetBundle('assets/ui/hud.ab', 'hud'))
+                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('hud').asset)
+                icon = Game.RoleHeadHUD.New('HUD', 'RoleHead'):GetChild('icon')
+                icon.url = 'assets/texture/head.png'");
+            try
+            {
+                SpriteRenderer[] tiles = GameModules.map.mapContainer.GetComponentsInChildren<SpriteRenderer>();
+                RealFrames(() => tiles.All(t => t.sprite != null) && am.HasAsset("assets/texture/head.png"));
+                Frames(30);
+                Assert.True(am.HasAsset("assets/texture/head.png"));
+                Assert.Equal(8, Enumerable.Range(0, 16).Count(i => am.HasAsset(App.pathManager.map_ab + "tiles/example/" + i % 4 + "_" + i / 4 + ".ab")));
+
+                Lua.DoString("icon.url = nil");
+                Frames(30);
+                Assert.False(am.HasAsset("assets/texture/head.png"));
+            }
+            finally
+            {
+                am.autoClearTime = time;
+                am.autoClearCheckTime = checkTime;
+                FairyGUI.UIObjectFactory.SetLoaderExtension(null);
+                FairyGUIHelper.RemovePackage("HUD");
+                App.assetManager.RemoveAsset("hud", true);
+            }
         }
     }
 }
