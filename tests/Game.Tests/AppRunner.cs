@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
@@ -114,6 +115,41 @@ namespace Game.Tests
             for (int i = 0; i < count; i++)
             {
                 FrameLoop.RunFrame(deltaTime);
+            }
+        }
+
+        // Runs body with the messages logged meanwhile gathered in the list it is given, each as its type and text
+        // ("Error text"); returns them.
+        public static List<string> Logged(Action<List<string>> body)
+        {
+            List<string> log = new List<string>();
+            Application.LogCallback onLog = (text, trace, type) => log.Add(type + " " + text);
+            Application.logMessageReceived += onLog;
+            try
+            {
+                body(log);
+            }
+            finally
+            {
+                Application.logMessageReceived -= onLog;
+            }
+            return log;
+        }
+
+        // Loads the bundle assets/ui/<bundle>.ab and adds its FairyGUI package as a script does, runs body, then
+        // removes the package and the bundle.
+        public static void WithUIPackage(string bundle, string package, Action body)
+        {
+            Lua().DoString("assert(Game.GameEngine.LoadAssetBundle('assets/ui/" + bundle + ".ab', '" + bundle + "'))\n"
+                + "Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('" + bundle + "').asset)");
+            try
+            {
+                body();
+            }
+            finally
+            {
+                FairyGUIHelper.RemovePackage(package);
+                App.assetManager.RemoveAsset(bundle, true);
             }
         }
     }

@@ -94,26 +94,23 @@ namespace Game.Tests
         [Fact]
         public void ThePressedTestButtonPostsTheTestLoginAndLogsTheAnswer()
         {
-            List<string> log = new List<string>();
-            Application.LogCallback onLog = (text, trace, type) => log.Add(text);
-            Application.logMessageReceived += onLog;
             GameObject scene = new GameObject("MainTest");
             scene.AddComponent<MainTest>();
-            using (TestServer server = new TestServer("login.example"))
+            List<string> logged = AppRunner.Logged(log =>
             {
-                // The button's rect is (100, 100, 100, 40) from the top-left corner; touches count from the bottom-left.
-                Input.QueueTouch(Time.time, true, new Vector2(150, Screen.height - 90));
-                Input.QueueTouch(Time.time, false, new Vector2(150, Screen.height - 90));
-                Input.QueueTouch(Time.time, true, new Vector2(150, Screen.height - 120));
-                Input.QueueTouch(Time.time, false, new Vector2(150, Screen.height - 120));
+                using (TestServer server = new TestServer("login.example"))
+                {
+                    // The button's rect is (100, 100, 100, 40) from the top-left corner; touches count from the bottom-left.
+                    Input.QueueTouch(Time.time, true, new Vector2(150, Screen.height - 120));
+                    Input.QueueTouch(Time.time, false, new Vector2(150, Screen.height - 120));
 
-                Assert.StartsWith("plat=channel2&isAdult=1&", server.Posted("/mg/loginserver"));
-                AppRunner.RunUntil(() => log.Contains("response:ok"));
-            }
-            Application.logMessageReceived -= onLog;
+                    Assert.StartsWith("plat=channel2&isAdult=1&", server.Posted("/mg/loginserver"));
+                    AppRunner.RunUntil(() => log.Contains("Warning response:ok"));
+                }
+            });
             Object.Destroy(scene);
 
-            Assert.Single(log, "response:ok");
+            Assert.Single(logged, "Warning response:ok");
         }
     }
 }

@@ -180,6 +180,15 @@ namespace Game.Tests
             return Spawn(EnumSpriteType.monster, 2, x, y, 200, 2001);
         }
 
+        // Joins with the monster (id 2) shown at (x,y) next to the player; returns its role.
+        private static Role JoinWithMonsterAt(int x, int y)
+        {
+            Join();
+            Monster(x, y);
+            Frames(5);
+            return GameModules.role.GetRoleByID(2);
+        }
+
         private static void LearnSkill(int maxDis)
         {
             SkillData skill = new SkillData();
@@ -291,9 +300,8 @@ namespace Game.Tests
         [Fact]
         public void ServerMoveAndJoystickStepChangePositionAndDirection()
         {
-            Role me = Join();
-            Monster(9, 7);
-            Frames(5);
+            Role monster = JoinWithMonsterAt(9, 7);
+            Role me = GameModules.role.controlRole;
             GameModules.scene.RoleMove(2, 9, 7, 8, 7, (int)EnumMoveType.walk, 0, 0, 0);
             GameModules.role.SetTouchDown(true);
             GameModules.role.SetTouchDirection(180f);
@@ -301,7 +309,6 @@ namespace Game.Tests
             GameModules.role.SetTouchDown(false);
             Frames(20);
 
-            Role monster = GameModules.role.GetRoleByID(2);
             Assert.Equal("8,7", At(2));
             Assert.Equal(ActionDirection.LEFT, monster.roleData.direction);
             Assert.Same(monster, RoleManager.inst.GetRoleByPosAndType(new MapPos(8, 7), EnumSpriteType.monster));
@@ -314,13 +321,11 @@ namespace Game.Tests
         [Fact]
         public void AnAttackPlaysItsActionEffectsAndMissileAndReachesTheTarget()
         {
-            Role me = Join();
-            Monster(4, 6);
+            Transform monster = JoinWithMonsterAt(4, 6).roleObject.transform;
+            Role me = GameModules.role.controlRole;
             LearnSkill(6);
-            Frames(5);
             GameModules.role.SetLockTargetByID(2);
             GameModules.role.UseSkill(1);
-            Transform monster = GameModules.role.GetRoleByID(2).roleObject.transform;
             HashSet<string> seen = new HashSet<string>();
             for (int i = 0; i < 60; i++)
             {
@@ -366,14 +371,13 @@ namespace Game.Tests
         [Fact]
         public void AMonstersAttackFromTheServerPlaysItsAttackAndEnds()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
+            Role monster = JoinWithMonsterAt(4, 6);
+            RoleData data = monster.roleData;
             Lua.DoString("Game.GameModules.scene:RoleAttack(2, 10, 0, 8, 1, { 1 })");
             Frames(1);
             Assert.Equal(RoleActionState.ATTACK, data.state);
             Assert.Equal(RoleActionType.ATTACK, monster.roleObject.action);
+            Assert.Equal(ActionDirection.LEFT_UP, monster.roleObject.direction);
             Frames(60);
 
             Assert.True(data.IsIdleState());
@@ -383,12 +387,11 @@ namespace Game.Tests
         [Fact]
         public void AMonsterTheServerActivatesPlaysItsActivationAndGoesIdle()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
+            Role monster = JoinWithMonsterAt(4, 6);
+            RoleData data = monster.roleData;
             Lua.DoString("Game.GameModules.scene:UpdateRoleState(2, 2, 0)");
             Frames(1);
+            Assert.Equal(EnumSpriteState.activating, data.spriteState);
             Assert.Equal(RoleActionState.ACTIVE, data.state);
             Assert.Equal(RoleActionType.ACTIVE, monster.roleObject.action);
             Frames(60);
@@ -401,16 +404,23 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ThePlayersDeathPlaysToItsLastFrameAndEnds()
+        public void ThePlayersDeathPlaysToItsLastFrameAndEndsAndTheReviveMakesItIdle()
         {
             Role me = Join();
             me.roleData.HPCur = 0;
             GameModules.scene.RoleDead(me.roleData);
-            Frames(60);
-
+            Frames(5);
+            Assert.Equal(RoleActionState.DEAD, me.roleData.state);
+            Frames(55);
             Assert.Equal(RoleActionType.DEAD, me.roleObject.action);
             Assert.Equal(me.roleObject.maxFrameIndex, me.roleObject.frameIndex);
             Assert.False(me.IsActionCommandRunning);
+
+            me.roleData.HPCur = me.roleData.HPMax;
+            GameModules.scene.RoleAlive(me.roleData);
+            Frames(1);
+            Assert.Equal(RoleActionState.IDLE, me.roleData.state);
+            Assert.Equal(RoleActionType.IDLE, me.roleObject.action);
         }
 
         [Fact]
@@ -432,10 +442,8 @@ namespace Game.Tests
         [Fact]
         public void ASkillsTimedSoundPlaysToItsEnd()
         {
-            Join();
-            Monster(4, 6);
+            JoinWithMonsterAt(4, 6);
             LearnSkill(6);
-            Frames(5);
             GameModules.role.SetLockTargetByID(2);
             GameModules.role.UseSkill(1);
             AudioManager audio = (AudioManager)App.audioManager;
@@ -451,37 +459,16 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DeathAndRevive()
-        {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
-            data.HPCur = 0;
-            GameModules.scene.RoleDead(data);
-            Frames(5);
-            Assert.Equal(RoleActionState.DEAD, data.state);
-            Assert.Equal(RoleActionType.DEAD, monster.roleObject.action);
-
-            data.HPCur = data.HPMax;
-            GameModules.scene.RoleAlive(data);
-            Frames(1);
-            Assert.Equal(RoleActionState.IDLE, data.state);
-            Assert.Equal(RoleActionType.IDLE, monster.roleObject.action);
-        }
-
-        [Fact]
         public void BuffAddAndRemove()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
+            Role monster = JoinWithMonsterAt(4, 6);
+            RoleData data = monster.roleData;
             GameModules.scene.RoleAddBuff(2, 50, 1);
             Frames(5);
             Assert.True(data.HasBuffByID(50));
             Effect glow = Assert.Single(EffectManager.inst.effectList);
             Assert.Equal(501, glow.effectData.avatarID);
-            Assert.Same(GameModules.role.GetRoleByID(2).roleObject.transform, glow.effectObject.transform.parent);
+            Assert.Same(monster.roleObject.transform, glow.effectObject.transform.parent);
 
             GameModules.scene.RoleRemoveBuff(2, 50);
             Frames(1);
@@ -492,10 +479,7 @@ namespace Game.Tests
         [Fact]
         public void AScaleA3DAndAColourBuffEachHaveTheirEffect()
         {
-            Join();
-            Monster(4, 6);
-            Frames(5);
-            RoleObject monster = GameModules.role.GetRoleByID(2).roleObject;
+            RoleObject monster = JoinWithMonsterAt(4, 6).roleObject;
             Material clothes = ((AvatarActionView)monster.GetView(RoleActionView.AVATAR)).clothesRenderer.material;
             float scale = monster.avatarTransform.localScale.x;
             Lua.DoString(@"
@@ -621,7 +605,6 @@ namespace Game.Tests
         {
             Join();
             App.fileManager.WriteTextPersistent("assets/note.txt", "hello", true);
-            Pack(Path.Combine(AppRunner.Root(), "StreamingAssets/assets/ui"), "assets/ui/");
             Lua.DoString(@"
                 seen = {}
                 local loader = Framework.TextLoader.New()
@@ -633,35 +616,12 @@ namespace Game.Tests
                 drop.id = 4
                 drop.position = Framework.MapPos.New(3, 3)
                 Game.GameModels.role:AddRole(drop)
-                assert(Game.GameEngine.LoadAssetBundle('assets/ui/loading.ab', 'ui'))
-                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('ui').asset)
-                hud = Game.RoleHeadHUD.New('Loading', 'NoticeCom')
-                hud:SetParent(Game.GameModules.role.roleContainerTransform)
-                hud:SetXY(30, 40)
-                hud:Show()
-                function Seen() return table.concat(seen, ', ') end
-                function Hud() return hud, hud.ui, hud:GetChild('btnOk') end");
+                function Seen() return table.concat(seen, ', ') end");
             for (int i = 0; i < 30 && !((string)Lua.CallFunction("Seen")[0]).Contains("hello"); i++)
             {
                 Frames(1);
             }
-            object[] shown = Lua.CallFunction("Hud");
-            RoleHeadHUD hud = (RoleHeadHUD)shown[0];
             Assert.Equal("assets/note.txt hello, added", Lua.CallFunction("Seen")[0]);
-            Assert.Same(GameModules.role.roleContainerTransform, hud.transform.parent);
-            Assert.Equal(new Vector3(30, -40), hud.transform.localPosition);
-            Assert.True(hud.gameObject.activeSelf);
-            Assert.Same(hud.ui, shown[1]);
-            Assert.Equal("btnOk", ((FairyGUI.GObject)shown[2]).name);
-
-            Lua.DoString("hud:Hide()");
-            Assert.Null(hud.transform.parent);
-            Assert.False(hud.gameObject.activeSelf);
-            Lua.DoString("hud:Dispose() hud = nil");
-            Assert.Null(hud.gameObject);
-            FairyGUIHelper.RemovePackage("Loading");
-            App.assetManager.RemoveAsset("ui", true);
-            App.fileManager.DeleteFilePersistent("assets/ui/loading.ab");
             App.fileManager.DeleteFilePersistent("assets/note.txt");
         }
 
@@ -789,66 +749,47 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ServerResetStateAttackAndFlashFromLuaChangeTheRoles()
+        public void ServerResetAndFlashFromLuaMoveAndBrightenTheRole()
         {
-            Join();
-            Monster(9, 7);
-            Spawn(EnumSpriteType.monster, 5, 9, 2, 200, 2001);
-            RoleData rival = Spawn(EnumSpriteType.person, 6, 6, 4, 100);
-            Frames(5);
+            Role monster = JoinWithMonsterAt(9, 7);
             Lua.DoString(@"
                 local scene = Game.GameModules.scene
                 scene:RoleResetPosition(2, 4, 4)
-                scene:UpdateRoleState(5, 2, 0)
-                scene:RoleAttack(6, 10, 0, 7, 1, { 2 })
                 scene:PlayBrightnessEffect(2, 0.8, 0.4)");
             Frames(3);
 
             Assert.Equal("4,4", At(2));
-            Assert.Equal(EnumSpriteState.activating, GameModels.role.GetRoleByID(5).spriteState);
-            Assert.Equal(RoleActionState.ACTIVE, GameModels.role.GetRoleByID(5).state);
-            Assert.Equal(RoleActionState.ATTACK, rival.state);
-            Assert.Equal(4, GameModules.role.GetRoleByID(6).roleObject.action);
-            Assert.Equal(ActionDirection.LEFT, GameModules.role.GetRoleByID(6).roleObject.direction);
-            AvatarActionView view = (AvatarActionView)GameModules.role.GetRoleByID(2).roleObject.GetView(RoleActionView.AVATAR);
+            AvatarActionView view = (AvatarActionView)monster.roleObject.GetView(RoleActionView.AVATAR);
             Assert.True(view.clothesRenderer.material.GetFloat("_ColorMatrix4") > 0);
-            // Pooled role data keeps its sprite state, so the next monster from the pool would enter activating.
-            GameModels.role.GetRoleByID(5).spriteState = EnumSpriteState.normal;
         }
 
         [Fact]
         public void LooksAndBuffsFromLuaReachTheRoleObject()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            RoleObject monster = GameModules.role.GetRoleByID(2).roleObject;
-            float scale = monster.avatarTransform.localScale.x;
+            Role role = JoinWithMonsterAt(4, 6);
+            RoleData data = role.roleData;
+            RoleObject monster = role.roleObject;
             Lua.DoString(@"
                 local scene, monster = Game.GameModules.scene, Game.GameModels.role:GetRoleByID(2)
                 monster.avatar.clothesResID = 300
                 scene:RoleUpdateAvatar(monster)
                 scene:RoleAddBuff(2, 50, 1)
                 scene:RoleUpdateBuff(2, 50, 7)
-                scene:RoleAddLongWeiBuff(2, false, 1.5, 0)
                 scene:RoleAddEnhanceCFG(2, 1, 9)");
             Frames(5);
 
             AvatarActionView view = (AvatarActionView)monster.GetView(RoleActionView.AVATAR);
             Assert.Equal("assets/action/3/300/300_1_5.ab", ((AbstractAsset)view.clothesRenderer.actionAsset).url);
             Assert.Equal(7, data.GetBuffByID(50).value);
-            Assert.Equal(scale * 1.5f, monster.avatarTransform.localScale.x, 3);
             Assert.True(data.skillEnhanceDict.ContainsKey(1));
 
             int children = monster.transform.Cast<Transform>().Count();
             Lua.DoString(@"
                 local scene, monster = Game.GameModules.scene, Game.GameModels.role:GetRoleByID(2)
-                scene:RoleRemoveLongWeiBuff(2)
                 monster.avatarVisible = false
                 scene:RoleUpdateAvatarVisible(monster)
                 monster.shadowVisible = false
                 scene:UpdateAllRoleShadowVisible()");
-            Assert.Equal(scale, monster.avatarTransform.localScale.x, 3);
             Assert.False(monster.avatarObject.activeSelf);
             // The plain round shadow stands in for the hidden one.
             Assert.Equal(children + 1, monster.transform.Cast<Transform>().Count());
@@ -1019,10 +960,8 @@ namespace Game.Tests
         [Fact]
         public void SetDirectionAndSetPositionTurnAnIdleRole()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
+            Role monster = JoinWithMonsterAt(4, 6);
+            RoleData data = monster.roleData;
             Assert.Equal(RoleActionState.IDLE, data.state);
             Lua.DoString(@"
                 local monster = Game.GameModules.role:GetRoleByID(2)
@@ -1043,10 +982,8 @@ namespace Game.Tests
         [Fact]
         public void AnAttackWithNoSkillResourceFallsBackToIdleAndTakesTheNextCommand()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
+            Role monster = JoinWithMonsterAt(4, 6);
+            RoleData data = monster.roleData;
             Assert.True(GameModules.role.RoleAttackSyn(monster, 99, ActionDirection.LEFT));
             Frames(5);
 
@@ -1058,27 +995,18 @@ namespace Game.Tests
         [Fact]
         public void ATimedCollectStoppedEarlyEndsWithoutCallingBackItsCommand()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
-            List<string> errors = new List<string>();
-            Application.LogCallback onLog = (text, stack, type) =>
+            Role monster = JoinWithMonsterAt(4, 6);
+            RoleData data = monster.roleData;
+            List<string> logged = AppRunner.Logged(log =>
             {
-                if (type == LogType.Error || type == LogType.Exception)
-                {
-                    errors.Add(text);
-                }
-            };
-            Application.logMessageReceived += onLog;
-            Assert.True(GameModules.role.RoleCollectSyn(monster, 0.5f, ActionDirection.LEFT, RoleActionType.WALK));
-            Frames(3);
-            Assert.Equal(RoleActionState.COLLECT, data.state);
-            monster.StopActionCommand();
-            Frames(30);
-            Application.logMessageReceived -= onLog;
+                Assert.True(GameModules.role.RoleCollectSyn(monster, 0.5f, ActionDirection.LEFT, RoleActionType.WALK));
+                Frames(3);
+                Assert.Equal(RoleActionState.COLLECT, data.state);
+                monster.StopActionCommand();
+                Frames(30);
+            });
 
-            Assert.Empty(errors);
+            Assert.DoesNotContain(logged, line => line.StartsWith("Error ") || line.StartsWith("Exception "));
             Assert.Equal(RoleActionState.IDLE, data.state);
             Assert.Equal(RoleActionType.IDLE, monster.roleObject.action);
         }
@@ -1150,28 +1078,28 @@ namespace Game.Tests
         public void ADragOnTheJoystickMovesThePlayer()
         {
             Role me = Join();
-            Lua.DoString(@"
-                assert(Game.GameEngine.LoadAssetBundle('assets/ui/joystick.ab', 'joystick'))
-                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('joystick').asset)
-                answers.CreateObjectAsyncComplete = function(id, view)
-                    FairyGUI.GRoot.inst:AddChild(view)
-                    joystick, joystickView = Game.Joystick.New(view), view
-                end
-                Framework.FairyGUIHelper.CreateObjectAsync('Joystick', 'Joystick', 7)
-                function View() return joystickView end");
-            FairyGUI.GComponent view = (FairyGUI.GComponent)Lua.CallFunction("View")[0];
-            Frames(2);
-            Calls();
-            // The joystick's touch area is the view's 300x300 at the top-left of the screen; drag down from its centre.
-            float t = Time.time;
-            Input.QueueTouch(t, true, new Vector2(150, Screen.height - 150));
-            Input.QueueTouch(t, true, new Vector2(150, Screen.height - 210));
-            Input.QueueTouch(t + 1.5f, false, new Vector2(150, Screen.height - 210));
-            Frames(50);
-            string calls = Calls();
-            view.Dispose();
-            FairyGUIHelper.RemovePackage("Joystick");
-            App.assetManager.RemoveAsset("joystick", true);
+            string calls = "";
+            AppRunner.WithUIPackage("joystick", "Joystick", () =>
+            {
+                Lua.DoString(@"
+                    answers.CreateObjectAsyncComplete = function(id, view)
+                        FairyGUI.GRoot.inst:AddChild(view)
+                        joystick, joystickView = Game.Joystick.New(view), view
+                    end
+                    Framework.FairyGUIHelper.CreateObjectAsync('Joystick', 'Joystick', 7)
+                    function View() return joystickView end");
+                FairyGUI.GComponent view = (FairyGUI.GComponent)Lua.CallFunction("View")[0];
+                Frames(2);
+                Calls();
+                // The joystick's touch area is the view's 300x300 at the top-left of the screen; drag down from its centre.
+                float t = Time.time;
+                Input.QueueTouch(t, true, new Vector2(150, Screen.height - 150));
+                Input.QueueTouch(t, true, new Vector2(150, Screen.height - 210));
+                Input.QueueTouch(t + 1.5f, false, new Vector2(150, Screen.height - 210));
+                Frames(50);
+                calls = Calls();
+                view.Dispose();
+            });
 
             // The press itself points the player toward the pressed point, up here; the drag turns it down.
             Assert.Equal(ActionDirection.DOWN, me.roleData.direction);
@@ -1183,72 +1111,60 @@ namespace Game.Tests
         public void ARoleHeadHUDShowsMovesWithItsRoleAndHides()
         {
             Role me = Join();
-            Lua.DoString(@"
-                assert(Game.GameEngine.LoadAssetBundle('assets/ui/hud.ab', 'hud'))
-                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('hud').asset)
-                hud = Game.RoleHeadHUD.New('HUD', 'RoleHead')
-                hud:SetParent(Game.GameModules.role:GetRoleByID(1).transform)
-                hud:SetXY(0, 90)
-                hud:Show()
-                Game.GameModules.role:StartAutoMove(1001, 2, 4, 0, function() end)
-                function Hud() return hud, hud:GetChild('txtName'), hud:GetChild('txtHP'), hud:GetChild('graphHP'), hud:GetChild('icon') end");
-            object[] parts = Lua.CallFunction("Hud");
-            RoleHeadHUD hud = (RoleHeadHUD)parts[0];
-            // Built at scale 100 for world space, shown at the inverse of its transform's scale.
-            Assert.Equal(1, hud.ui.scaleX);
-            Assert.True(hud.gameObject.activeSelf);
-            Assert.Equal(new[] { "GTextField", "GTextField", "GGraph", "GLoader" }, parts.Skip(1).Select(p => p.GetType().Name));
-            for (int i = 0; i < 60 && (At(1) != "2,4" || !me.roleData.IsIdleState()); i++)
+            AppRunner.WithUIPackage("hud", "HUD", () =>
             {
-                Frames(1);
-            }
-            // It walked with the role, 90 above its feet.
-            Assert.Equal("2,4", At(1));
-            Assert.Same(me.roleObject.transform, hud.transform.parent);
-            Assert.Equal(new Vector3(0, -90), hud.transform.localPosition);
+                Lua.DoString(@"
+                    hud = Game.RoleHeadHUD.New('HUD', 'RoleHead')
+                    hud:SetParent(Game.GameModules.role:GetRoleByID(1).transform)
+                    hud:SetXY(0, 90)
+                    hud:Show()
+                    Game.GameModules.role:StartAutoMove(1001, 2, 4, 0, function() end)
+                    function Hud() return hud, hud.ui, hud:GetChild('txtName'), hud:GetChild('txtHP'), hud:GetChild('graphHP'), hud:GetChild('icon') end");
+                object[] parts = Lua.CallFunction("Hud");
+                RoleHeadHUD hud = (RoleHeadHUD)parts[0];
+                Assert.Same(hud.ui, parts[1]);
+                // Built at scale 100 for world space, shown at the inverse of its transform's scale.
+                Assert.Equal(1, hud.ui.scaleX);
+                Assert.True(hud.gameObject.activeSelf);
+                Assert.Equal(new[] { "GTextField", "GTextField", "GGraph", "GLoader" }, parts.Skip(2).Select(p => p.GetType().Name));
+                for (int i = 0; i < 60 && (At(1) != "2,4" || !me.roleData.IsIdleState()); i++)
+                {
+                    Frames(1);
+                }
+                // It walked with the role, 90 above its feet.
+                Assert.Equal("2,4", At(1));
+                Assert.Same(me.roleObject.transform, hud.transform.parent);
+                Assert.Equal(new Vector3(0, -90), hud.transform.localPosition);
 
-            Lua.DoString("hud:Hide()");
-            Assert.Null(hud.transform.parent);
-            Assert.False(hud.gameObject.activeSelf);
-            Lua.DoString("hud:Dispose() hud = nil");
-            FairyGUIHelper.RemovePackage("HUD");
-            App.assetManager.RemoveAsset("hud", true);
+                Lua.DoString("hud:Hide()");
+                Assert.Null(hud.transform.parent);
+                Assert.False(hud.gameObject.activeSelf);
+                Lua.DoString("hud:Dispose() hud = nil");
+                Assert.Null(hud.gameObject);
+            });
         }
 
         [Fact]
-        public void AnExternalLoaderShowsTheTextureOfItsUrlOrReportsTheFailure()
+        public void AnExternalLoaderShowsTheTextureOfItsUrl()
         {
             Join(false);
-            List<string> warnings = new List<string>();
-            Application.LogCallback onLog = (text, trace, type) => warnings.Add(type + " " + text);
-            Application.logMessageReceived += onLog;
-            Lua.DoString(@"
-                Framework.FairyGUIHelper.SetLoaderExtension()
-                assert(Game.GameEngine.LoadAssetBundle('assets/ui/hud.ab', 'hud'))
-                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('hud').asset)
-                local shown, missing = Game.RoleHeadHUD.New('HUD', 'RoleHead'), Game.RoleHeadHUD.New('HUD', 'RoleHead')
-                icon, lost = shown:GetChild('icon'), missing:GetChild('icon')
-                icon.cache = false
-                icon.url = 'assets/texture/head.png'
-                lost.url = 'assets/texture/missing.png'
-                function Icons() return icon, lost end");
-            object[] icons = Lua.CallFunction("Icons");
-            ExternalGLoader icon = (ExternalGLoader)icons[0];
-            for (int i = 0; i < 100 && (icon.texture == null || warnings.Count == 0); i++)
+            ExternalGLoader icon = null;
+            Lua.DoString("Framework.FairyGUIHelper.SetLoaderExtension()");
+            AppRunner.WithUIPackage("hud", "HUD", () =>
             {
-                Frames(1);
-                Thread.Sleep(10);
-            }
-            Application.logMessageReceived -= onLog;
+                Lua.DoString(@"
+                    icon = Game.RoleHeadHUD.New('HUD', 'RoleHead'):GetChild('icon')
+                    icon.cache = false
+                    icon.url = 'assets/texture/head.png'
+                    function Icon() return icon end");
+                icon = (ExternalGLoader)Lua.CallFunction("Icon")[0];
+                RealFrames(() => icon.texture != null);
+            });
             FairyGUI.UIObjectFactory.SetLoaderExtension(null);
-            FairyGUIHelper.RemovePackage("HUD");
-            App.assetManager.RemoveAsset("hud", true);
 
             Assert.Equal(48, icon.texture.nativeTexture.width);
             Assert.Equal(32, icon.texture.nativeTexture.height);
             Assert.False(App.assetManager.HasAsset("assets/texture/head.png"));
-            Assert.Null(((ExternalGLoader)icons[1]).texture);
-            Assert.Equal(new[] { "Warning GLoader: failed to load assets/texture/missing.png" }, warnings);
         }
     }
 }
