@@ -1121,6 +1121,8 @@ namespace Game.Tests
                     hud:SetParent(Game.GameModules.role:GetRoleByID(1).transform)
                     hud:SetXY(0, 90)
                     hud:Show()
+                    hud:GetChild('txtName').text = 'Bat'
+                    hud:GetChild('graphHP').scaleX = 0.5
                     Game.GameModules.role:StartAutoMove(1001, 2, 4, 0, function() end)
                     function Hud() return hud, hud.ui, hud:GetChild('txtName'), hud:GetChild('txtHP'), hud:GetChild('graphHP'), hud:GetChild('icon') end");
                 object[] parts = Lua.CallFunction("Hud");
@@ -1130,6 +1132,8 @@ namespace Game.Tests
                 Assert.Equal(1, hud.ui.scaleX);
                 Assert.True(hud.gameObject.activeSelf);
                 Assert.Equal(new[] { "GTextField", "GTextField", "GGraph", "GLoader" }, parts.Skip(2).Select(p => p.GetType().Name));
+                Assert.Equal("Bat", ((FairyGUI.GObject)parts[2]).text);
+                Assert.Equal(0.5f, ((FairyGUI.GObject)parts[4]).scaleX);
                 for (int i = 0; i < 60 && (At(1) != "2,4" || !me.roleData.IsIdleState()); i++)
                 {
                     Frames(1);
@@ -1173,9 +1177,7 @@ namespace Game.Tests
         [Fact]
         public void AServerResetOfAWalkingRoleEndsTheWalkAndKeepsTheResetCell()
         {
-            Join();
-            RoleData data = Monster(8, 8);
-            Frames(5);
+            RoleData data = JoinWithMonsterAt(8, 8).roleData;
             Lua.DoString("Game.GameModules.scene:RoleMove(2, 8, 8, 8, 10, 1, 0, 0, 0)");
             Frames(6);
             Assert.Equal(RoleActionState.MOVE, data.state);
@@ -1189,14 +1191,11 @@ namespace Game.Tests
         [Fact]
         public void AnActivationAlreadyOverEndsAndTheRoleTakesTheNextWalk()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
+            Role monster = JoinWithMonsterAt(4, 6);
             // Its activation lasts a third of a second; the server says it began half a second ago.
             Assert.True(GameModules.role.RoleActive(monster, 0.5f));
             Frames(3);
-            Assert.Equal(RoleActionState.IDLE, data.state);
+            Assert.Equal(RoleActionState.IDLE, monster.roleData.state);
             Lua.DoString("Game.GameModules.scene:RoleMove(2, 4, 6, 5, 6, 1, 0, 0, 0)");
             Frames(60);
 
@@ -1206,13 +1205,10 @@ namespace Game.Tests
         [Fact]
         public void ARoleTurnedByAnAttackTurnsToTheDirectionItHadBefore()
         {
-            Join();
-            RoleData data = Monster(4, 6);
-            Frames(5);
-            Role monster = GameModules.role.GetRoleByID(2);
+            Role monster = JoinWithMonsterAt(4, 6);
             Assert.True(GameModules.role.RoleAttackSyn(monster, 10, ActionDirection.LEFT));
             Frames(60);
-            Assert.True(data.IsIdleState());
+            Assert.True(monster.roleData.IsIdleState());
             Assert.True(GameModules.role.RoleSetDirection(monster, ActionDirection.DOWN));
             Frames(1);
 
@@ -1227,31 +1223,31 @@ namespace Game.Tests
             float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
             am.autoClearTime = 0.5f;
             am.autoClearCheckTime = 0.1f;
-            Lua.DoString(@"
-                Framework.FairyGUIHelper.SetLoaderExtension()
-                assert(Game.GameEngine.LoadAssetBundle('assets/ui/hud.ab', 'hud'))
-                Framework.FairyGUIHelper.AddPackage(Framework.CSharpHelper.assetManager:GetAsset('hud').asset)
-                icon = Game.RoleHeadHUD.New('HUD', 'RoleHead'):GetChild('icon')
-                icon.url = 'assets/texture/head.png'");
+            Lua.DoString("Framework.FairyGUIHelper.SetLoaderExtension()");
             try
             {
-                SpriteRenderer[] tiles = GameModules.map.mapContainer.GetComponentsInChildren<SpriteRenderer>();
-                RealFrames(() => tiles.All(t => t.sprite != null) && am.HasAsset("assets/texture/head.png"));
-                Frames(30);
-                Assert.True(am.HasAsset("assets/texture/head.png"));
-                Assert.Equal(8, Enumerable.Range(0, 16).Count(i => am.HasAsset(App.pathManager.map_ab + "tiles/example/" + i % 4 + "_" + i / 4 + ".ab")));
+                AppRunner.WithUIPackage("hud", "HUD", () =>
+                {
+                    Lua.DoString(@"
+                        icon = Game.RoleHeadHUD.New('HUD', 'RoleHead'):GetChild('icon')
+                        icon.url = 'assets/texture/head.png'");
+                    SpriteRenderer[] tiles = GameModules.map.mapContainer.GetComponentsInChildren<SpriteRenderer>();
+                    RealFrames(() => tiles.All(t => t.sprite != null) && am.HasAsset("assets/texture/head.png"));
+                    Frames(30);
+                    // Shown for longer than the auto-clear time: the icon and the map's 8 tiles stay.
+                    Assert.True(am.HasAsset("assets/texture/head.png"));
+                    Assert.Equal(8, Enumerable.Range(0, 16).Count(i => am.HasAsset(App.pathManager.map_ab + "tiles/example/" + i % 4 + "_" + i / 4 + ".ab")));
 
-                Lua.DoString("icon.url = nil");
-                Frames(30);
-                Assert.False(am.HasAsset("assets/texture/head.png"));
+                    Lua.DoString("icon.url = nil");
+                    Frames(30);
+                    Assert.False(am.HasAsset("assets/texture/head.png"));
+                });
             }
             finally
             {
                 am.autoClearTime = time;
                 am.autoClearCheckTime = checkTime;
                 FairyGUI.UIObjectFactory.SetLoaderExtension(null);
-                FairyGUIHelper.RemovePackage("HUD");
-                App.assetManager.RemoveAsset("hud", true);
             }
         }
     }
