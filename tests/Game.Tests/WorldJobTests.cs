@@ -496,9 +496,12 @@ namespace Game.Tests
             // Poisoning keeps only the green channel.
             Assert.Equal(0f, clothes.GetFloat("_ColorMatrix0"));
             Assert.Equal(1f, clothes.GetFloat("_ColorMatrix6"));
+            Lua.DoString("Game.GameModules.scene:RoleRemoveLongWeiBuff(2)");
+            Assert.Equal(scale, monster.avatarTransform.localScale.x, 3);
 
             Lua.DoString(@"
                 local scene = Game.GameModules.scene
+                scene:RoleAddLongWeiBuff(2, false, 1.5, 0)
                 scene:RoleRemoveBuff(2, 51)
                 scene:RoleRemoveBuff(2, 52)
                 scene:RoleRemoveBuff(2, 53)");
