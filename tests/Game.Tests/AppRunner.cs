@@ -136,6 +136,26 @@ namespace Game.Tests
             return log;
         }
 
+        // Runs body with the asset manager's auto-clear after time seconds, checked every checkTime seconds; then
+        // puts back the times it had and drops any keep delegate the body set.
+        public static void WithAutoClear(float time, float checkTime, Action<AssetManager> body)
+        {
+            AssetManager am = (AssetManager)App.assetManager;
+            float oldTime = am.autoClearTime, oldCheckTime = am.autoClearCheckTime;
+            am.autoClearTime = time;
+            am.autoClearCheckTime = checkTime;
+            try
+            {
+                body(am);
+            }
+            finally
+            {
+                am.checkAutoClearDelegate = null;
+                am.autoClearTime = oldTime;
+                am.autoClearCheckTime = oldCheckTime;
+            }
+        }
+
         // Loads the bundle assets/ui/<bundle>.ab and adds its FairyGUI package as a script does, runs body, then
         // removes the package and the bundle.
         public static void WithUIPackage(string bundle, string package, Action body)

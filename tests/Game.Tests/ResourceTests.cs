@@ -118,13 +118,9 @@ namespace Game.Tests
         [Fact]
         public void AnUnusedAssetIsClearedAfterTheAutoClearTimeUnlessTheDelegateKeepsIt()
         {
-            AssetManager am = (AssetManager)App.assetManager;
-            float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
-            am.autoClearTime = 1f;
-            am.autoClearCheckTime = 0.25f;
-            am.checkAutoClearDelegate = (asset) => asset.id == _dir + "kept";
-            try
+            AppRunner.WithAutoClear(1f, 0.25f, am =>
             {
+                am.checkAutoClearDelegate = (asset) => asset.id == _dir + "kept";
                 am.AddAsset(_dir + "used", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 am.AddAsset(_dir + "kept", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 am.UseAsset(_dir + "used", 1);
@@ -137,13 +133,7 @@ namespace Game.Tests
                 AppRunner.Frames(10);
                 Assert.False(am.HasAsset(_dir + "used"));
                 Assert.True(am.HasAsset(_dir + "kept"));
-            }
-            finally
-            {
-                am.checkAutoClearDelegate = null;
-                am.autoClearTime = time;
-                am.autoClearCheckTime = checkTime;
-            }
+            });
         }
 
         [Fact]

@@ -819,11 +819,7 @@ namespace Game.Tests
         public void AssetsNamedFromLuaAreKeptFromAutoClearUntilReleased()
         {
             Join();
-            AssetManager am = (AssetManager)App.assetManager;
-            float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
-            am.autoClearTime = 0.5f;
-            am.autoClearCheckTime = 0.1f;
-            try
+            AppRunner.WithAutoClear(0.5f, 0.1f, am =>
             {
                 am.AddAsset("kept", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
                 am.AddAsset("dropped", AssetFactory.CreateAsset(LoadType.BINARY, null, null, new byte[1]));
@@ -841,12 +837,7 @@ namespace Game.Tests
                 Frames(10);
                 Assert.False(am.HasAsset("kept"));
                 Assert.False(am.HasAsset("assets/action/1/102/102_3_2.ab"));
-            }
-            finally
-            {
-                am.autoClearTime = time;
-                am.autoClearCheckTime = checkTime;
-            }
+            });
         }
 
         [Fact]
@@ -1222,36 +1213,24 @@ namespace Game.Tests
         public void ArtOnScreenIsKeptFromAutoClearAndFreedWhenLetGo()
         {
             Join();
-            AssetManager am = (AssetManager)App.assetManager;
-            float time = am.autoClearTime, checkTime = am.autoClearCheckTime;
-            am.autoClearTime = 0.5f;
-            am.autoClearCheckTime = 0.1f;
             Lua.DoString("Framework.FairyGUIHelper.SetLoaderExtension()");
-            try
+            AppRunner.WithAutoClear(0.5f, 0.1f, am => AppRunner.WithUIPackage("hud", "HUD", () =>
             {
-                AppRunner.WithUIPackage("hud", "HUD", () =>
-                {
-                    Lua.DoString(@"
-                        icon = Game.RoleHeadHUD.New('HUD', 'RoleHead'):GetChild('icon')
-                        icon.url = 'assets/texture/head.png'");
-                    SpriteRenderer[] tiles = GameModules.map.mapContainer.GetComponentsInChildren<SpriteRenderer>();
-                    RealFrames(() => tiles.All(t => t.sprite != null) && am.HasAsset("assets/texture/head.png"));
-                    Frames(30);
-                    // Shown for longer than the auto-clear time: the icon and the map's 8 tiles stay.
-                    Assert.True(am.HasAsset("assets/texture/head.png"));
-                    Assert.Equal(8, Enumerable.Range(0, 16).Count(i => am.HasAsset(App.pathManager.map_ab + "tiles/example/" + i % 4 + "_" + i / 4 + ".ab")));
+                Lua.DoString(@"
+                    icon = Game.RoleHeadHUD.New('HUD', 'RoleHead'):GetChild('icon')
+                    icon.url = 'assets/texture/head.png'");
+                SpriteRenderer[] tiles = GameModules.map.mapContainer.GetComponentsInChildren<SpriteRenderer>();
+                RealFrames(() => tiles.All(t => t.sprite != null) && am.HasAsset("assets/texture/head.png"));
+                Frames(30);
+                // Shown for longer than the auto-clear time: the icon and the map's 8 tiles stay.
+                Assert.True(am.HasAsset("assets/texture/head.png"));
+                Assert.Equal(8, Enumerable.Range(0, 16).Count(i => am.HasAsset(App.pathManager.map_ab + "tiles/example/" + i % 4 + "_" + i / 4 + ".ab")));
 
-                    Lua.DoString("icon.url = nil");
-                    Frames(30);
-                    Assert.False(am.HasAsset("assets/texture/head.png"));
-                });
-            }
-            finally
-            {
-                am.autoClearTime = time;
-                am.autoClearCheckTime = checkTime;
-                FairyGUI.UIObjectFactory.SetLoaderExtension(null);
-            }
+                Lua.DoString("icon.url = nil");
+                Frames(30);
+                Assert.False(am.HasAsset("assets/texture/head.png"));
+            }));
+            FairyGUI.UIObjectFactory.SetLoaderExtension(null);
         }
     }
 }
