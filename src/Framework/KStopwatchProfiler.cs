@@ -109,6 +109,11 @@ namespace Framework
         {
             lock (_globalProfilers)
             {
+                int count = _globalProfilers.Count;
+                for (int i = 0; i < count - 1; i++)
+                {
+                    _globalProfilers.Enqueue(_globalProfilers.Dequeue());
+                }
                 _globalProfilers.Dequeue().Dispose();
             }
         }
