@@ -280,7 +280,7 @@ namespace Framework
             // tex is the same object as tex_base, so the base texture is changed in place and
             // returned.
             Texture2D tex = tex_base;
-            Vector2 centerPixPos = new Vector2((tex_base.width - tex_code.width) / tex_base.width, (tex_base.height - tex_code.height) / tex_base.height);
+            Vector2 centerPixPos = new Vector2((float)(tex_base.width - tex_code.width) / tex_base.width, (float)(tex_base.height - tex_code.height) / tex_base.height);
             for (int i = 0; i < tex_code.width; i++)
             {
                 for (int j = 0; j < tex_code.height; j++)
