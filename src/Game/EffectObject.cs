@@ -515,6 +515,7 @@ namespace Game
 
             _alpha = 1;
             _position = new Vector3();
+            _offset = new Vector3();
             _transform.localPosition = new Vector3();
             _transform.rotation = Quaternion.Euler(Vector3.zero);
             _visible = true;
