@@ -509,6 +509,7 @@ namespace Game
 			if(_loop)
 			{
 				_frameIndex = 0;
+				_updateTime = 0;
 			}
 			else
 			{
@@ -569,6 +570,7 @@ namespace Game
 			_alpha = 1.0f;
 			
 			_position = new Vector3();
+			_offset = new Vector3();
 			_transform.localPosition = new Vector3();
 			_transform.rotation = Quaternion.Euler(Vector3.zero);
 		}
