@@ -80,9 +80,8 @@ namespace Game
         public int GetSpriteDepth(int actionResID, int action, ActionDirection direction, int spriteIndex)
         {
             _helpBuilder.Length = 0;
-            // This key includes the action and writes the enum by name, which is not the format
-            // Init uses, so this lookup can miss and return the default 1.
-            _helpBuilder.AppendFormat("{0}_{1}_{2}", actionResID, action, direction);
+            // The direction is cast to int so it matches the numeric Direction stored by Init.
+            _helpBuilder.AppendFormat("{0}_{1}", actionResID, (int) direction);
             var hashKey = _helpBuilder.ToString().GetHashCode();
 
             if (_hashKey2IdDict.ContainsKey(hashKey))
