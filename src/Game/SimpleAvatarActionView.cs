@@ -139,6 +139,7 @@ namespace Game
                 }
                 else
                 {
+                    _weaponRenderer.material.shader = ShaderHelper.GetShader(ShaderHelper.textureExtUIShader);
                     AddRenderer(_weaponRenderer);
                 }
                 _weaponRenderer.LoadAction(_roleData.avatar.GetWeaponUrl(_action, _direction), null, LoadPriority.LV_2, _loadCallback);
@@ -159,6 +160,7 @@ namespace Game
                 }
                 else
                 {
+                    _wingRenderer.material.shader = ShaderHelper.GetShader(ShaderHelper.textureExtUIShader);
                     AddRenderer(_wingRenderer);
                 }
                 _wingRenderer.LoadAction(_roleData.avatar.GetWingUrl(_action, _direction), null, LoadPriority.LV_2, _loadCallback);
@@ -179,6 +181,7 @@ namespace Game
                 }
                 else
                 {
+                    _hatRenderer.material.shader = ShaderHelper.GetShader(ShaderHelper.textureExtUIShader);
                     AddRenderer(_hatRenderer);
                 }
                 _hatRenderer.LoadAction(_roleData.avatar.GetHatUrl(_action, _direction), null, LoadPriority.LV_2, _loadCallback);
@@ -199,6 +202,7 @@ namespace Game
                 }
                 else
                 {
+                    _hairRenderer.material.shader = ShaderHelper.GetShader(ShaderHelper.textureExtUIShader);
                     AddRenderer(_hairRenderer);
                 }
                 _hairRenderer.LoadAction(_roleData.avatar.GetHairUrl(_action, _direction), null, LoadPriority.LV_2, null);
