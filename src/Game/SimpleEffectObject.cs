@@ -131,8 +131,8 @@ namespace Game
 
             _isPlaying = false;
 
-            // The callback is cleared after it runs, so the InvokeCallback that follows in
-            // OnComplete finds nothing left to call.
+            // The callback is cleared before it runs, so a new callback set by it is kept;
+            // OnComplete calls InvokeCallback itself only when autoStop is off.
             InvokeCallback();
         }
 
@@ -154,7 +154,8 @@ namespace Game
         /// </summary>
         protected virtual void OnComplete()
         {
-            if (_autoStop)
+            bool stopped = _autoStop;
+            if (stopped)
             {
                 StopEffectInner();
             }
@@ -164,21 +165,24 @@ namespace Game
             {
                 Dispose();
             }
-            InvokeCallback();
+            if (!stopped)
+            {
+                InvokeCallback();
+            }
         }
 
         /// <summary>
-        /// Reads the callback into a local first, so a callback that sets a new _callback is then
-        /// cleared by the last line.
+        /// Reads the callback into a local and clears the field first, so a callback that sets a
+        /// new _callback keeps it.
         /// </summary>
         protected void InvokeCallback()
         {
             Action callback = _callback;
+            this._callback = null;
             if (callback != null)
             {
                 callback();
             }
-            this._callback = null;
         }
 
         public virtual EffectData3D effectData
