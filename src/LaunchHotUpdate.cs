@@ -149,7 +149,6 @@ public class LaunchHotUpdate
 			if (www.error != null)
 			{
 				App.logManager.Error("本地StreamingAssets中缺少:" + fileListPath);
-				StartCoroutine(LoadConfig());
 				yield break;
 			}
 			
@@ -185,7 +184,7 @@ public class LaunchHotUpdate
 				if (www.error != null)
 				{
 					App.logManager.Error("本地StreamingAssets中缺少:" + fileName);
-					yield return null;
+					continue;
 				}
 
 				var bytes = www.bytes;
@@ -221,7 +220,6 @@ public class LaunchHotUpdate
 			if (www.error != null)
 			{
 				App.logManager.Error("本地StreamingAssets中缺少" + InitZipPath);
-				StartCoroutine(LoadConfig());
 				yield break;
 			}
 			
@@ -339,6 +337,19 @@ public class LaunchHotUpdate
                 else if (pathItem.code == 3)
                 {
                     App.logManager.Error("访问资源地址错误:服务器异常");
+                }
+
+                if (pathItem.code == 1 || pathItem.code == 2 || pathItem.code == 3)
+                {
+                    int time = WaitRetryTimes;
+                    do
+                    {
+                        ShowLoadingText("无法连接资源服务器（" + time + "秒后重试）");
+                        yield return new WaitForSeconds(1f);
+                        time--;
+                    } while (time > 0);
+
+                    continue;
                 }
 
                 App.logManager.Info("客户端自动拼接地址, isJoinUrl:" + isJoinUrl);
