@@ -195,11 +195,11 @@ public class Main : MonoBehaviour {
             }
             GlobalSetting.version = vers[0];    // 这是安装包内容，覆盖掉初始化的假版本
             if (isFirstInstall) {
-                // On this path the packaged file is assumed to have at least three lines. With
-                // fewer, indexing vers[1] or vers[2] throws, and the callback never runs.
+                // On this path a packaged file with fewer than three lines leaves the "0"
+                // defaults for the missing resource versions.
                 GlobalSetting.version_old = vers[0];
-                GlobalSetting.packageVersion_old = vers[1];
-                GlobalSetting.patchVersion_old = vers[2];
+                if (vers.Length > 1) GlobalSetting.packageVersion_old = vers[1];
+                if (vers.Length > 2) GlobalSetting.patchVersion_old = vers[2];
             }
             if (callback != null) callback();
         };
