@@ -179,6 +179,16 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void APackagedVersionFileOfOneLineStillStarts()
+        {
+            File.WriteAllText(Path.Combine(_dir, "StreamingAssets/v.txt"), "1.0.0");
+
+            Run(HotUpdateDone);
+
+            Assert.Equal("1.0.0\n0\n0", Persistent("v.txt"));
+        }
+
+        [Fact]
         public void SecondRunSkipsTheInstallAndDownloadsOnlyTheList()
         {
             Run(HotUpdateDone);
@@ -202,6 +212,22 @@ namespace Game.Tests
             Assert.Equal(new[] { "/" + Package + "assets/streaming/LaunchControlCFG.txt" }, Downloads());
             Assert.Equal("ID\tLayerName\n2\tChanged\n", Persistent("assets/streaming/LaunchControlCFG.txt"));
             Assert.Equal(Encoding.UTF8.GetString(_server.files[Package + "files.txt"]), Persistent("files.txt"));
+        }
+
+        [Fact]
+        public void AConfigErrorCodeIsAskedAgainUntilTheServerAnswers()
+        {
+            string answer = Encoding.UTF8.GetString(_server.files["mg/Config"]);
+            SetConfig("{\"code\": 3}");
+
+            Run(() =>
+            {
+                if (_server.requests.Contains("/mg/Config"))
+                {
+                    SetConfig(answer);
+                }
+                return HotUpdateDone();
+            });
         }
 
         [Fact]

@@ -901,14 +901,23 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void ANonLoopingEffect3DCallsBackOnce()
+        public void ANonLoopingEffect3DCallsBackOnceAndALoopingOnePlaysOn()
         {
             Join();
             int completions = 0;
             GameModules.effect.AddEffect3D(600, null, Vector3.zero, 0, EffectType.Common, 1, ActionDirection.DOWN, false, false, false, () => completions++);
-            Frames(60);
+            Effect3D looping = GameModules.effect.AddEffect3D(600, null, Vector3.zero, 0, EffectType.Common, 1, ActionDirection.DOWN, true);
+            Frames(20);
+            int highest = 0;
+            for (int i = 0; i < 20; i++)
+            {
+                Frames(1);
+                highest = Math.Max(highest, looping.effectObject.frameIndex);
+            }
+            Frames(20);
 
             Assert.Equal(1, completions);
+            Assert.True(highest > 1);
         }
 
         [Fact]
@@ -945,6 +954,9 @@ namespace Game.Tests
             effect.PlayEffect(() => completions++);
             Frames(30);
             Assert.Equal(2, completions);
+            effect.PlayEffect(() => effect.PlayEffect(() => completions++));
+            Frames(60);
+            Assert.Equal(3, completions);
 
             SimpleRenderObject render = new SimpleRenderObject();
             render.Dispose();
