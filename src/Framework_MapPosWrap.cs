@@ -890,11 +890,11 @@ public class Framework_MapPosWrap
 		try
 		{
 			ToLua.CheckArgsCount(L, 2);
-			Framework.MapPos plan = StackTraits<Framework.MapPos>.Check(L, 1);
+			Framework.MapPos mapPos = StackTraits<Framework.MapPos>.Check(L, 1);
 			// Only a MapPos on the left is accepted; "n / pos" fails the check on index 1. The
 			// divisor is truncated toward zero before dividing, so pos / 2.5 divides by 2.
 			int d = (int)LuaDLL.luaL_checknumber(L, 2);
-			Framework.MapPos o = plan / d;
+			Framework.MapPos o = mapPos / d;
 			ToLua.PushValue(L, o);
 			result = 1;
 		}
