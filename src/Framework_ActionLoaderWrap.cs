@@ -7,10 +7,10 @@ public class Framework_ActionLoaderWrap
 	public static  void Register(LuaInterface.LuaState L)
 	{
 		L.BeginClass(typeof(Framework.ActionLoader), typeof(Framework.AssetBundleLoader), null);
-		L.RegFunction("OnPoolReset", (LuaInterface.LuaCSFunction)OnPoolReset);
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)_CreateFramework_ActionLoader);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
-		L.RegVar("actionData", (LuaInterface.LuaCSFunction)get_actionData, (LuaInterface.LuaCSFunction)set_actionData);
+		L.RegFunction("OnPoolReset", OnPoolReset);
+		L.RegFunction("New", _CreateFramework_ActionLoader);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
+		L.RegVar("actionData", get_actionData, set_actionData);
 		L.EndClass();
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]

@@ -6,13 +6,13 @@ public class Framework_AssetBundleAssetWrap
 	public static  void Register(LuaInterface.LuaState L)
 	{
 		L.BeginClass(typeof(Framework.AssetBundleAsset), typeof(Framework.AbstractAssetPackage), null);
-		L.RegFunction("Dispose", (LuaInterface.LuaCSFunction)Dispose);
-		L.RegFunction("GetAsset", (LuaInterface.LuaCSFunction)GetAsset);
-		L.RegFunction("HasAsset", (LuaInterface.LuaCSFunction)HasAsset);
-		L.RegFunction("GetAssets", (LuaInterface.LuaCSFunction)GetAssets);
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)_CreateFramework_AssetBundleAsset);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
-		L.RegVar("asset", (LuaInterface.LuaCSFunction)get_asset, (LuaInterface.LuaCSFunction)set_asset);
+		L.RegFunction("Dispose", Dispose);
+		L.RegFunction("GetAsset", GetAsset);
+		L.RegFunction("HasAsset", HasAsset);
+		L.RegFunction("GetAssets", GetAssets);
+		L.RegFunction("New", _CreateFramework_AssetBundleAsset);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
+		L.RegVar("asset", get_asset, set_asset);
 		L.EndClass();
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]

@@ -7,11 +7,11 @@ public class Framework_AssetBundleLoaderWrap
 	public static  void Register(LuaInterface.LuaState L)
 	{
 		L.BeginClass(typeof(Framework.AssetBundleLoader), typeof(Framework.AbstractLoader), null);
-		L.RegFunction("OnPoolReset", (LuaInterface.LuaCSFunction)OnPoolReset);
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)_CreateFramework_AssetBundleLoader);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
+		L.RegFunction("OnPoolReset", OnPoolReset);
+		L.RegFunction("New", _CreateFramework_AssetBundleLoader);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		// Only a getter is registered, so assigning assetBundle from Lua fails.
-		L.RegVar("assetBundle", (LuaInterface.LuaCSFunction)get_assetBundle, null);
+		L.RegVar("assetBundle", get_assetBundle, null);
 		L.EndClass();
 	}
 	[LuaInterface.MonoPInvokeCallbackAttribute(typeof(LuaInterface.LuaCSFunction))]

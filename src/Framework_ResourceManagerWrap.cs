@@ -17,23 +17,23 @@ public class Framework_ResourceManagerWrap
 		// Framework.Manager is given as the base type, so scripts also see members registered for
 		// that type through the same object.
 		L.BeginClass(typeof(Framework.ResourceManager), typeof(Framework.Manager), null);
-		L.RegFunction("Load", (LuaInterface.LuaCSFunction)Load);
-		L.RegFunction("StopLoad", (LuaInterface.LuaCSFunction)StopLoad);
-		L.RegFunction("RemoveLoadCallback", (LuaInterface.LuaCSFunction)RemoveLoadCallback);
-		L.RegFunction("LoadImmediately", (LuaInterface.LuaCSFunction)LoadImmediately);
-		L.RegFunction("StopLoadImmediately", (LuaInterface.LuaCSFunction)StopLoadImmediately);
-		L.RegFunction("RemoveLoadCallbackImmediately", (LuaInterface.LuaCSFunction)RemoveLoadCallbackImmediately);
-		L.RegFunction("IsLoading", (LuaInterface.LuaCSFunction)IsLoading);
-		L.RegFunction("GetLoadItem", (LuaInterface.LuaCSFunction)GetLoadItem);
-		L.RegFunction("CreateAssetFromAssetBundle", (LuaInterface.LuaCSFunction)CreateAssetFromAssetBundle);
-		L.RegFunction("LoadAssetFromAssetBundle", (LuaInterface.LuaCSFunction)LoadAssetFromAssetBundle);
+		L.RegFunction("Load", Load);
+		L.RegFunction("StopLoad", StopLoad);
+		L.RegFunction("RemoveLoadCallback", RemoveLoadCallback);
+		L.RegFunction("LoadImmediately", LoadImmediately);
+		L.RegFunction("StopLoadImmediately", StopLoadImmediately);
+		L.RegFunction("RemoveLoadCallbackImmediately", RemoveLoadCallbackImmediately);
+		L.RegFunction("IsLoading", IsLoading);
+		L.RegFunction("GetLoadItem", GetLoadItem);
+		L.RegFunction("CreateAssetFromAssetBundle", CreateAssetFromAssetBundle);
+		L.RegFunction("LoadAssetFromAssetBundle", LoadAssetFromAssetBundle);
 		// Scripts construct through New. Only the parameterless form is accepted, as
 		// _CreateFramework_ResourceManager shows.
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)_CreateFramework_ResourceManager);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
+		L.RegFunction("New", _CreateFramework_ResourceManager);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		// maxLoaders is exposed as a property, not a call. Reads go through get_maxLoaders and
 		// assignments through set_maxLoaders.
-		L.RegVar("maxLoaders", (LuaInterface.LuaCSFunction)get_maxLoaders, (LuaInterface.LuaCSFunction)set_maxLoaders);
+		L.RegVar("maxLoaders", get_maxLoaders, set_maxLoaders);
 		L.EndClass();
 	}
 	/// <summary>

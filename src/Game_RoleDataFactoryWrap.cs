@@ -4,9 +4,9 @@ public class Game_RoleDataFactoryWrap {
 	/// </summary>
 	public static void Register(LuaInterface.LuaState L) {
 		L.BeginClass(typeof(Game.RoleDataFactory), typeof(object), null);
-		L.RegFunction("CreateRoleData", (LuaInterface.LuaCSFunction)CreateRoleData);
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)_CreateGame_RoleDataFactory);
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
+		L.RegFunction("CreateRoleData", CreateRoleData);
+		L.RegFunction("New", _CreateGame_RoleDataFactory);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		L.EndClass();
 	}
 

@@ -18,41 +18,41 @@ public class Game_SimpleRenderObjectWrap
 		// Starts the Lua class table for SimpleRenderObject with object as its base type. Every
 		// registration below belongs to this table until EndClass.
 		L.BeginClass(typeof(Game.SimpleRenderObject), typeof(object), null);
-		L.RegFunction("PlayAction", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.PlayAction);
-		L.RegFunction("GotoAndStop", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.GotoAndStop);
-		L.RegFunction("SetShader", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.SetShader);
-		L.RegFunction("StopAction", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.StopAction);
-		L.RegFunction("ApplyColorFilter", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.ApplyColorFilter);
-		L.RegFunction("SetColor", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.SetColor);
-		L.RegFunction("SetGray", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.SetGray);
-		L.RegFunction("Reset", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.Reset);
-		L.RegFunction("Dispose", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.Dispose);
-		L.RegFunction("OnPoolGet", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.OnPoolGet);
-		L.RegFunction("OnPoolReset", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.OnPoolReset);
-		L.RegFunction("OnPoolDispose", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.OnPoolDispose);
-		L.RegFunction("New", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap._CreateGame_SimpleRenderObject);
+		L.RegFunction("PlayAction", Game_SimpleRenderObjectWrap.PlayAction);
+		L.RegFunction("GotoAndStop", Game_SimpleRenderObjectWrap.GotoAndStop);
+		L.RegFunction("SetShader", Game_SimpleRenderObjectWrap.SetShader);
+		L.RegFunction("StopAction", Game_SimpleRenderObjectWrap.StopAction);
+		L.RegFunction("ApplyColorFilter", Game_SimpleRenderObjectWrap.ApplyColorFilter);
+		L.RegFunction("SetColor", Game_SimpleRenderObjectWrap.SetColor);
+		L.RegFunction("SetGray", Game_SimpleRenderObjectWrap.SetGray);
+		L.RegFunction("Reset", Game_SimpleRenderObjectWrap.Reset);
+		L.RegFunction("Dispose", Game_SimpleRenderObjectWrap.Dispose);
+		L.RegFunction("OnPoolGet", Game_SimpleRenderObjectWrap.OnPoolGet);
+		L.RegFunction("OnPoolReset", Game_SimpleRenderObjectWrap.OnPoolReset);
+		L.RegFunction("OnPoolDispose", Game_SimpleRenderObjectWrap.OnPoolDispose);
+		L.RegFunction("New", Game_SimpleRenderObjectWrap._CreateGame_SimpleRenderObject);
 		// Lets tostring(obj) in Lua return the C# object's ToString result.
-		L.RegFunction("__tostring", (LuaInterface.LuaCSFunction)LuaInterface.ToLua.op_ToString);
+		L.RegFunction("__tostring", LuaInterface.ToLua.op_ToString);
 		// A null setter makes this member read-only from Lua. The same holds for isPlaying,
 		// gameObject and transform.
-		L.RegVar("renderer", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_renderer, (LuaInterface.LuaCSFunction)null);
-		L.RegVar("isPlaying", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_isPlaying, (LuaInterface.LuaCSFunction)null);
-		L.RegVar("loadCallback", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_loadCallback, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_loadCallback);
-		L.RegVar("autoStop", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_autoStop, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_autoStop);
-		L.RegVar("autoDispose", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_autoDispose, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_autoDispose);
-		L.RegVar("loop", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_loop, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_loop);
-		L.RegVar("roleResID", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_roleResID, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_roleResID);
-		L.RegVar("roleResCfg", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_roleResCfg, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_roleResCfg);
-		L.RegVar("avatarID", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_avatarID, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_avatarID);
-		L.RegVar("gameObject", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_gameObject, (LuaInterface.LuaCSFunction)null);
-		L.RegVar("transform", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_transform, (LuaInterface.LuaCSFunction)null);
-		L.RegVar("sortingLayer", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_sortingLayer, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_sortingLayer);
-		L.RegVar("sortingOrder", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_sortingOrder, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_sortingOrder);
-		L.RegVar("position", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_position, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_position);
-		L.RegVar("offset", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_offset, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_offset);
-		L.RegVar("rotation", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_rotation, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_rotation);
-		L.RegVar("scale", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_scale, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_scale);
-		L.RegVar("alpha", (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.get_alpha, (LuaInterface.LuaCSFunction)Game_SimpleRenderObjectWrap.set_alpha);
+		L.RegVar("renderer", Game_SimpleRenderObjectWrap.get_renderer, null);
+		L.RegVar("isPlaying", Game_SimpleRenderObjectWrap.get_isPlaying, null);
+		L.RegVar("loadCallback", Game_SimpleRenderObjectWrap.get_loadCallback, Game_SimpleRenderObjectWrap.set_loadCallback);
+		L.RegVar("autoStop", Game_SimpleRenderObjectWrap.get_autoStop, Game_SimpleRenderObjectWrap.set_autoStop);
+		L.RegVar("autoDispose", Game_SimpleRenderObjectWrap.get_autoDispose, Game_SimpleRenderObjectWrap.set_autoDispose);
+		L.RegVar("loop", Game_SimpleRenderObjectWrap.get_loop, Game_SimpleRenderObjectWrap.set_loop);
+		L.RegVar("roleResID", Game_SimpleRenderObjectWrap.get_roleResID, Game_SimpleRenderObjectWrap.set_roleResID);
+		L.RegVar("roleResCfg", Game_SimpleRenderObjectWrap.get_roleResCfg, Game_SimpleRenderObjectWrap.set_roleResCfg);
+		L.RegVar("avatarID", Game_SimpleRenderObjectWrap.get_avatarID, Game_SimpleRenderObjectWrap.set_avatarID);
+		L.RegVar("gameObject", Game_SimpleRenderObjectWrap.get_gameObject, null);
+		L.RegVar("transform", Game_SimpleRenderObjectWrap.get_transform, null);
+		L.RegVar("sortingLayer", Game_SimpleRenderObjectWrap.get_sortingLayer, Game_SimpleRenderObjectWrap.set_sortingLayer);
+		L.RegVar("sortingOrder", Game_SimpleRenderObjectWrap.get_sortingOrder, Game_SimpleRenderObjectWrap.set_sortingOrder);
+		L.RegVar("position", Game_SimpleRenderObjectWrap.get_position, Game_SimpleRenderObjectWrap.set_position);
+		L.RegVar("offset", Game_SimpleRenderObjectWrap.get_offset, Game_SimpleRenderObjectWrap.set_offset);
+		L.RegVar("rotation", Game_SimpleRenderObjectWrap.get_rotation, Game_SimpleRenderObjectWrap.set_rotation);
+		L.RegVar("scale", Game_SimpleRenderObjectWrap.get_scale, Game_SimpleRenderObjectWrap.set_scale);
+		L.RegVar("alpha", Game_SimpleRenderObjectWrap.get_alpha, Game_SimpleRenderObjectWrap.set_alpha);
 		// Closes the class table opened by BeginClass. Registrations added after this line would
 		// not belong to SimpleRenderObject.
 		L.EndClass();
