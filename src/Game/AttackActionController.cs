@@ -199,7 +199,7 @@ namespace Game
             switch (effect.effectType)
             {
                 case SkillEffectType.SELF:
-                    if (effect.category == 1)//显示特效
+                    if (effect.category == EffectCategory.EFFECT_2D)//显示特效
                     {
                         GameModules.effect.AddEffect2D(effect.effectID, roleObject, Vector2.zero, roleData.roleOwnerID, EffectType.Skill, 1, ActionDirection.DOWN, false, effect.isBackEffect, null);
                     }
@@ -209,7 +209,7 @@ namespace Game
                     }
                     break;
                 case SkillEffectType.DIRECTION:
-                    if (effect.category == 1)
+                    if (effect.category == EffectCategory.EFFECT_2D)
                     {
                         if (_moveable)
                         {

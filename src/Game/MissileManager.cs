@@ -151,10 +151,10 @@ namespace Game
 		{
 			switch(particle.skillEffectCfg.category)
 			{
-				case 1:
+				case EffectCategory.EFFECT_2D:
 					GameModules.effect.AddMissile2D(particle, 0);
 					break;
-				case 2:
+				case EffectCategory.EFFECT_3D:
 					GameModules.effect.AddMissile3D(particle, 0);
 					break;
 				default:

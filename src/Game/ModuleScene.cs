@@ -706,7 +706,7 @@ namespace Game
                         for (int i = 0; i < skillEffectCfgs.Count; ++i)
                         {
                             SkillEffectCFG skillEffectCfg = skillEffectCfgs[i];
-                            if (skillEffectCfg.effectType == 3)
+                            if (skillEffectCfg.effectType == SkillEffectType.MISSILE)
                             {
                                 MapPos startPos = roleData.position;
                                 UnityEngine.Vector3 startpos = new UnityEngine.Vector3(startPos.realX, roleData.position.realY + RoleSetting.MISSILE_HEIGHT);
@@ -739,7 +739,7 @@ namespace Game
                         for (int i = 0; i < skillEffectCfgs.Count; ++i)
                         {
                             SkillEffectCFG skillEffectCfg = skillEffectCfgs[i];
-                            if (skillEffectCfg.effectType == 3)
+                            if (skillEffectCfg.effectType == SkillEffectType.MISSILE)
                             {
                                 // spritePos uses the same x/y packing as the target positions,
                                 // giving the start point of an unseen attacker.

@@ -46,7 +46,7 @@ namespace Game
                         // Category 1 takes its length from the action 1 animation of a RoleResCFG;
                         // any other category uses EffectResCFG. If the lookup returns null,
                         // animTime keeps its default.
-                        if (model.category == 1)
+                        if (model.category == EffectCategory.EFFECT_2D)
                         {
                             RoleResCFG roleResCfg = App.tableManager.GetTxtDataTable<RoleResCFG>(Tables.RoleResCFG, model.effectID);
                             if (roleResCfg != null)
