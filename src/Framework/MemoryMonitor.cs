@@ -41,8 +41,7 @@ namespace Framework
         public static long GetFreeMemoryMB()
         {
             // Integer division truncates, e.g. 157,286,400 bytes gives 150.
-            long freeMemory = SystemUtil.GetFreeMemoryB() / 1024 / 1024;
-            return freeMemory;
+            return SystemUtil.GetFreeMemoryB() / 1024 / 1024;
         }
 
         /// <summary>
@@ -50,8 +49,7 @@ namespace Framework
         /// </summary>
         public static long GetUsedMemoryMB()
         {
-            long allocatedSize = (long)(SystemUtil.GetMemoryUsage() / 1024f);
-            return allocatedSize;
+            return (long)(SystemUtil.GetMemoryUsage() / 1024f);
         }
 
         /// <summary>
