@@ -34,15 +34,15 @@ namespace Framework
         {
             // With no Lua bundles registered, the callback runs at once and UseABAsyncLoaded is
             // left as it was.
-            List<AssetBundle> ABLliST = new List<AssetBundle>();
+            List<AssetBundle> abList = new List<AssetBundle>();
             //获取所有的盛放Lua的AB
-            ABLliST.AddRange(LuaFileUtils.Instance.GetLuaBundles().Values);
+            abList.AddRange(LuaFileUtils.Instance.GetLuaBundles().Values);
 
-            App.logManager.Warn("当前需要加载AB资源数量:" + ABLliST.Count);
+            App.logManager.Warn("当前需要加载AB资源数量:" + abList.Count);
 
             //如果ABList中ab的个数为0
             //这种情况通常是还没有分开lua文件
-            if (ABLliST.Count == 0)
+            if (abList.Count == 0)
             {
                 App.logManager.Warn("性能 执行无优化Lua流程！！！");
                 if (callback != null)
@@ -55,7 +55,7 @@ namespace Framework
             App.logManager.Warn("性能 执行局部优化Lua流程！！！");
 
             //异步读取所有的Lua文件的二进制数据。
-            foreach (AssetBundle AB in ABLliST)
+            foreach (AssetBundle AB in abList)
             {
                 CoroutineTask task = App.objectPoolManager.GetObject<CoroutineTask>();
                 task.routine = LoadAssetAsync(AB);

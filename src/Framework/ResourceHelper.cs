@@ -76,8 +76,8 @@ namespace Framework
         /// </summary>
         public static void DownloadAndWrite(string url, System.Action<string, string> completeCallback, System.Action<string, float> updateCallback)
         {
-            bool exit = App.fileManager.FileExistsPersistent(url);
-            if (exit)
+            bool exists = App.fileManager.FileExistsPersistent(url);
+            if (exists)
             {
                 if (completeCallback != null)
                 {
