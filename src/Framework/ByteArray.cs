@@ -179,7 +179,7 @@ namespace Framework
             byte[] buffer = new byte[4];
             for (int i = 3; i >= 0; i--)
                 buffer[i] = (byte)ReadRawByte();
-            return (int)BitConverter.ToInt32(buffer, 0);
+            return BitConverter.ToInt32(buffer, 0);
         }
 
         public uint ReadUInt()

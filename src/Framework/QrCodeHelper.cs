@@ -94,9 +94,9 @@ namespace Framework
             // Places the icon with a half-icon margin from the top-right corner; texture y grows
             // upward. For an 888x500 image and a 100x80 icon, it starts at (738, 380) and ends at
             // (837, 459). SetPixels32 throws if the block does not fit.
-            targetTexture_background.SetPixels32((int)(targetTexture_background.width - targetTexture_LogInc.width - targetTexture_LogInc.width / 2), (int)(targetTexture_background.height - targetTexture_LogInc.height - targetTexture_LogInc.height / 2),
-                (int)(targetTexture_LogInc.width),
-                (int)(targetTexture_LogInc.height), targetTexture_LogInc.GetPixels32());
+            targetTexture_background.SetPixels32(targetTexture_background.width - targetTexture_LogInc.width - targetTexture_LogInc.width / 2, targetTexture_background.height - targetTexture_LogInc.height - targetTexture_LogInc.height / 2,
+                targetTexture_LogInc.width,
+                targetTexture_LogInc.height, targetTexture_LogInc.GetPixels32());
             targetTexture_background.Apply();
 
             // Overwrites Sceenshot_sc.png and points curShotFileName at it. The method always
