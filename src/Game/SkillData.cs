@@ -161,7 +161,7 @@ namespace Game
             get
             {
                 // Target select 1 means a target is chosen, and 2 means a position.
-                return _targetSelect == 1;
+                return _targetSelect == (int)EnumTargetSelect.target;
             }
         }
 
@@ -169,7 +169,7 @@ namespace Game
         {
             get
             {
-                return _targetSelect == 2;
+                return _targetSelect == (int)EnumTargetSelect.pos;
             }
         }
 

@@ -68,7 +68,7 @@ namespace Game
             {
                 // Only meaningful when _Type1 is 4. A _Type2 of 4001 or 4002 under any other
                 // _Type1 is ignored.
-                return isMonster && _Type2 == 4001;
+                return isMonster && _Type2 == (int)EnumUnitType2.normal;
             }
         }
 
@@ -76,7 +76,7 @@ namespace Game
         {
             get
             {
-                return isMonster && _Type2 == 4002;
+                return isMonster && _Type2 == (int)EnumUnitType2.boss;
             }
         }
 
