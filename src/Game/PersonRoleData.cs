@@ -107,7 +107,7 @@ namespace Game
         {
             get
             {
-                return 3; //3为跑
+                return RoleActionType.RUN; //3为跑
             }
         }
 
@@ -115,7 +115,7 @@ namespace Game
         {
             get
             {
-                return 1;
+                return RoleActionType.IDLE;
             }
         }
 

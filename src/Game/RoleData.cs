@@ -963,7 +963,7 @@ namespace Game
         {
             get
             {
-                return 2;
+                return RoleActionType.WALK;
             }
         }
 
@@ -971,7 +971,7 @@ namespace Game
         {
             get
             {
-                return 6;
+                return RoleActionType.BE_ATTACK;
             }
         }
 
@@ -979,7 +979,7 @@ namespace Game
         {
             get
             {
-                return 1;
+                return RoleActionType.IDLE;
             }
         }
 

@@ -62,9 +62,9 @@ namespace Game
         {
             get
             {
-                // Persons use action 3 while moving and other units use action 2; this needs
+                // Persons run while moving and other units walk; this needs
                 // unitID set first, because a null unitCfg throws here.
-                return _unitCfg.IsPerson ? 3 : 2;
+                return _unitCfg.IsPerson ? RoleActionType.RUN : RoleActionType.WALK;
             }
         }
         /** 被撞击时播放的角色动作。 */
@@ -72,7 +72,7 @@ namespace Game
         {
             get
             {
-                return _unitCfg.IsPerson ? 1 : 2;
+                return _unitCfg.IsPerson ? RoleActionType.IDLE : RoleActionType.WALK;
             }
         }
 
