@@ -57,7 +57,7 @@ namespace Game.Tests
             AppRunner.RunUntil(() => loaded);
             Assert.True(renderer.isLoadingEnd);
             Assert.Equal(100, renderer.actionAsset.actionData.actionID);
-            Assert.Equal(1, ((AbstractAsset)renderer.actionAsset).useCount);
+            Assert.Equal(1, renderer.actionAsset.useCount);
             Assert.Equal(64, renderer.sprite.rect.width);
             Assert.Equal(96, renderer.sprite.rect.height);
             renderer.visible = false;

@@ -126,7 +126,7 @@ namespace Game.Tests
             me.moveTime = 0.25f;
             me.avatar.SetAvatarResID(0, 0, 100, 0, 0);
             GameModels.role.SetMyRole(me);
-            GameModules.scene.ShowMyRole(1001, 2, 2, 0, 1);
+            GameModules.scene.ShowMyRole(1001, 2, 2, (int)EnumPosChangeReason.normal, 1);
             Frames(30);
             Calls();
             return GameModules.role.controlRole;
@@ -194,7 +194,7 @@ namespace Game.Tests
             SkillData skill = new SkillData();
             skill.skillCategory = 1;
             skill.skillResID = 10;
-            skill.targetSelect = 1;
+            skill.targetSelect = (int)EnumTargetSelect.target;
             skill.maxDis = maxDis;
             GameModels.skill.AddSkill(skill);
         }
@@ -302,7 +302,7 @@ namespace Game.Tests
         {
             Role monster = JoinWithMonsterAt(9, 7);
             Role me = GameModules.role.controlRole;
-            GameModules.scene.RoleMove(2, 9, 7, 8, 7, (int)EnumMoveType.walk, 0, 0, 0);
+            GameModules.scene.RoleMove(2, 9, 7, 8, 7, (int)EnumMoveType.walk, (int)EnumPosChangeReason.normal, 0, 0);
             GameModules.role.SetTouchDown(true);
             GameModules.role.SetTouchDirection(180f);
             Frames(2);
@@ -431,7 +431,7 @@ namespace Game.Tests
             Frames(3);
             AvatarActionView view = (AvatarActionView)me.roleObject.GetView(RoleActionView.AVATAR);
             Assert.Equal(RoleActionState.COLLECT, me.roleData.state);
-            Assert.Equal("assets/action/1/100/100_9_5.ab", ((AbstractAsset)view.clothesRenderer.actionAsset).url);
+            Assert.Equal("assets/action/1/100/100_9_5.ab", view.clothesRenderer.actionAsset.url);
             Frames(20);
 
             Assert.Equal(RoleActionState.IDLE, me.roleData.state);
@@ -735,8 +735,8 @@ namespace Game.Tests
                 end");
             Frames(5);
             // Roles draw before the frame sync steps, so a drop shows its sync's frame from before the step.
-            int seven = FrameSyncManager.inst.GetSyncCurrentFrame(7);
-            int eight = FrameSyncManager.inst.GetSyncCurrentFrame(8);
+            int sync7Frame = FrameSyncManager.inst.GetSyncCurrentFrame(7);
+            int sync8Frame = FrameSyncManager.inst.GetSyncCurrentFrame(8);
             Frames(1);
 
             FrameSyncActionRenderer Renderer(int id)
@@ -745,9 +745,9 @@ namespace Game.Tests
             }
             Assert.Equal(7, Renderer(4).syncID);
             Assert.Equal(8, Renderer(5).syncID);
-            Assert.Equal(seven, Renderer(4).frameIndex);
-            Assert.Equal(eight, Renderer(5).frameIndex);
-            Assert.NotEqual(seven, eight);
+            Assert.Equal(sync7Frame, Renderer(4).frameIndex);
+            Assert.Equal(sync8Frame, Renderer(5).frameIndex);
+            Assert.NotEqual(sync7Frame, sync8Frame);
             Lua.DoString("Game.GameModules.role:RemoveFrameSyncObject(7) Game.GameModules.role:RemoveFrameSyncObject(8)");
         }
 
@@ -782,7 +782,7 @@ namespace Game.Tests
             Frames(5);
 
             AvatarActionView view = (AvatarActionView)monster.GetView(RoleActionView.AVATAR);
-            Assert.Equal("assets/action/3/300/300_1_5.ab", ((AbstractAsset)view.clothesRenderer.actionAsset).url);
+            Assert.Equal("assets/action/3/300/300_1_5.ab", view.clothesRenderer.actionAsset.url);
             Assert.Equal(7, data.GetBuffByID(50).value);
             Assert.True(data.skillEnhanceDict.ContainsKey(1));
 
@@ -929,19 +929,19 @@ namespace Game.Tests
             Frames(5);
 
             AvatarActionView view = (AvatarActionView)me.roleObject.GetView(RoleActionView.AVATAR);
-            Assert.Equal("assets/action/1/101/101_1_5.ab", ((AbstractAsset)view.hatRenderer.actionAsset).url);
+            Assert.Equal("assets/action/1/101/101_1_5.ab", view.hatRenderer.actionAsset.url);
         }
 
         [Fact]
         public void StandAloneObjectsShowAStoppedFramePlayAgainFromThePoolAndDisposeTwice()
         {
             Join(false);
-            SimpleMapObject map = new SimpleMapObject();
+            SimpleMapObject mapObject = new SimpleMapObject();
             RoleAvatar avatar = new RoleAvatar();
             avatar.SetAvatarResID(0, 0, 100, 0, 0);
-            map.avatar = avatar;
-            map.GotoAndStop(1, ActionDirection.DOWN, 2);
-            Assert.True(map.gameObject.activeSelf);
+            mapObject.avatar = avatar;
+            mapObject.GotoAndStop(1, ActionDirection.DOWN, 2);
+            Assert.True(mapObject.gameObject.activeSelf);
 
             int completions = 0;
             SimpleEffectObject effect = App.objectPoolManager.GetObject<SimpleEffectObject>();
