@@ -253,8 +253,8 @@ public class Main : MonoBehaviour {
     public void InitLaunchTables(Action callback) {
         UnityEngine.Debug.Log("读取本地特定配置文件Tables目录");
         List<string> setFile = new List<string>{
-            string.Format("assets/streaming/{0}.txt", "LaunchControlCFG"),
-            string.Format("assets/streaming/{0}.txt", "ChannelInfoCFG"),
+            string.Format("assets/streaming/{0}.txt", Tables.LaunchControlCFG),
+            string.Format("assets/streaming/{0}.txt", Tables.ChannelInfoCFG),
         };
         // These tables are copied into persistent storage before GameEngine.Init runs, so startup
         // can read them from there.
@@ -278,7 +278,7 @@ public class Main : MonoBehaviour {
 
     public string GetStreamingAssetPath(string name){
         // prefix is always empty, so the result is the plain directory, or directory/name. For
-        // example, "v.txt" becomes persistentDataPath + "/v.txt".
+        // example, "v.txt" becomes streamingAssetsPath + "/v.txt".
         string prefix = string.Empty;
         if (string.IsNullOrEmpty(name))
             return string.Format("{0}{1}", prefix, Application.streamingAssetsPath);
@@ -378,8 +378,8 @@ public class Main : MonoBehaviour {
         ShowLoadingProgress(100f);
         ShowLoadingText("开始初始化游戏...");
 
-        LuaManager thisAsDefine = App.luaManager as LuaManager;
-        thisAsDefine.LoadAllBundlesAsync(() => {
+        LuaManager luaManager = App.luaManager as LuaManager;
+        luaManager.LoadAllBundlesAsync(() => {
             RunGameLua();
         });
     }

@@ -173,7 +173,7 @@ namespace Game
         {
             // These two tables are read from persistent storage before any asset package is
             // available, because startup and channel setup need them early.
-            string[] fileNames = new string[] { "LaunchControlCFG", "ChannelInfoCFG" };
+            string[] fileNames = new string[] { Tables.LaunchControlCFG, Tables.ChannelInfoCFG };
             for (int i = 0; i < fileNames.Length; i++)
             {
                 string fileName = fileNames[i];
