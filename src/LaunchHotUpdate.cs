@@ -571,10 +571,7 @@ public class LaunchHotUpdate
 					if (totolSize > GlobalSetting.hotFixSize)
 					{
 						ShowNoticeCondition(totolSize);
-						yield return new WaitUntil(() => {
-							var t = true;
-							return Main.inst.loading.canUpdate == t;
-						});
+						yield return new WaitUntil(() => Main.inst.loading.canUpdate);
 					}
 					
 					ShowLoadingText("开始更新资源");
