@@ -421,8 +421,7 @@ namespace Game
         protected virtual void RefreshScale()
         {
             // A scale of 0 collapses the object, and the field starts at 0 until it is set.
-            var scale = _temScale * _scale;
-            _transform.localScale = scale;
+            _transform.localScale = _temScale * _scale;
         }
 
         protected virtual void RefreshAlpha()

@@ -324,8 +324,7 @@ namespace Game
 
         protected virtual void RefreshScale()
         {
-            var scale = _temScale * _scale;
-            _transform.localScale = scale;
+            _transform.localScale = _temScale * _scale;
         }
 
         protected virtual void RefreshAlpha()
