@@ -225,8 +225,8 @@ namespace Game
             // Reset here and expected to be set by the renderer on load. HairLoadCallback reads it
             // to decide whether hair may show.
             _clothesRenderer.isLoadingEnd = false;
-            string defaultSaveName = _roleData.avatar.defaultClothesResCfg != null ? _roleData.avatar.GetDefaultClothesUrl(_action, _direction) : null;
-            _clothesRenderer.LoadAction(_roleData.avatar.GetClothesUrl(_action, _direction), defaultSaveName, LoadPriority.LV_2, ClothesLoadCallback);
+            string defaultClothesUrl = _roleData.avatar.defaultClothesResCfg != null ? _roleData.avatar.GetDefaultClothesUrl(_action, _direction) : null;
+            _clothesRenderer.LoadAction(_roleData.avatar.GetClothesUrl(_action, _direction), defaultClothesUrl, LoadPriority.LV_2, ClothesLoadCallback);
         }
 
         /// <summary>

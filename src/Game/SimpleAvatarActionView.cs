@@ -121,8 +121,8 @@ namespace Game
 
         public override void RefreshRenderers()
         {
-            string defaultSaveName = _roleData.avatar.defaultClothesResCfg != null ? _roleData.avatar.GetDefaultClothesUrl(_action, _direction) : null;
-            _clothesRenderer.LoadAction(_roleData.avatar.GetClothesUrl(_action, _direction), defaultSaveName, LoadPriority.LV_2, _loadCallback);
+            string defaultClothesUrl = _roleData.avatar.defaultClothesResCfg != null ? _roleData.avatar.GetDefaultClothesUrl(_action, _direction) : null;
+            _clothesRenderer.LoadAction(_roleData.avatar.GetClothesUrl(_action, _direction), defaultClothesUrl, LoadPriority.LV_2, _loadCallback);
             RefreshWeapon();
             RefreshWing();
             RefreshHat();

@@ -21,31 +21,31 @@ namespace Game
 
             if (str != null)
             {
-                var packets = str.Split(StringUtil.WARP, System.StringSplitOptions.None);
+                var lines = str.Split(StringUtil.WARP, System.StringSplitOptions.None);
 
                 Dictionary<string, int> dict = null;
-                for (int i = 0; i < packets.Length; i++)
+                for (int i = 0; i < lines.Length; i++)
                 {
-                    string packet = packets[i];
+                    string line = lines[i];
 
-                    if (packet == string.Empty)
+                    if (line == string.Empty)
                     {
                         continue;
                     }
 
-                    if (packet == "role")
+                    if (line == "role")
                     {
                         dict = data.roleDict;
                     }
-                    else if (packet == "effect")
+                    else if (line == "effect")
                     {
                         dict = data.effectDict;
                     }
-                    else if (packet == "audio")
+                    else if (line == "audio")
                     {
                         dict = data.audioDict;
                     }
-                    else if (packet == "map")
+                    else if (line == "map")
                     {
                         dict = data.mapDict;
                     }
@@ -55,7 +55,7 @@ namespace Game
                         {
                             // A line without "=" or with a non-integer value throws, which aborts
                             // the whole parse.
-                            var kv = packet.Split('=');
+                            var kv = line.Split('=');
                             string key = kv[0];
                             int value = int.Parse(kv[1]);
                             dict[key] = value;
