@@ -20,10 +20,10 @@ namespace Game
             var action = App.objectPoolManager.GetObject<BeAttackAction>();
 
             // A pooled action may keep its time, so only a zero time is replaced by the role's
-            // action time for index 6.
+            // action time for the be-attack action.
             if (action.time == 0)
             {
-                action.time = _role.roleData.GetActionTime(6);
+                action.time = _role.roleData.GetActionTime(RoleActionType.BE_ATTACK);
             }
             
             action.actionCallback = Finish;

@@ -72,7 +72,7 @@ namespace Game
             {
                 sortingLayer = _sortingLayer;
             }
-            ActionRenderer render = App.objectPoolManager.GetObject<T>() as ActionRenderer;
+            ActionRenderer render = App.objectPoolManager.GetObject<T>();
             render.sortingLayer = sortingLayer;
             render.type = type;
             AddRenderer(render);

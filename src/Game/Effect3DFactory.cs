@@ -13,8 +13,7 @@ namespace Game
 		public static Effect3D CreateEffect(EffectData3D effectData)
 		{
 			Effect3D effect;
-			EffectType type = effectData.type;
-			switch(type)
+			switch(effectData.type)
 			{
 				case EffectType.Common:
 					effect = App.objectPoolManager.GetObject<Effect3D>();

@@ -12,8 +12,7 @@ namespace Game
         public static Effect CreateEffect(EffectData effectData)
         {
             Effect effect;
-            EffectType type = effectData.type;
-            switch (type)
+            switch (effectData.type)
             {
                 case EffectType.Common:
                     effect = App.objectPoolManager.GetObject<Effect>();

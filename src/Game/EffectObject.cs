@@ -375,7 +375,6 @@ namespace Game
             }
 
             int lastAction = _action;
-            ActionDirection lastDirection = _direction;
             int lastFrameIndex = 0;
 
             // The same action in a new direction keeps the current frame, so turning does not

@@ -385,7 +385,6 @@ namespace Game
 			}
 			
 			int lastAction = _action;
-			ActionDirection lastDirection = _direction;
 			
 			int lastFrameIndex = 0;
 			if(!forced && _action == action)
