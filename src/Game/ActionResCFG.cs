@@ -13,10 +13,9 @@ namespace Game
                 // rate; subtracting 1 makes it zero-based again. If the current rate is twice the
                 // base rate, value 9 gives 20 frames, so MaxFrame is 19 and the animation time is
                 // 20 × interval.
-                int toZeroBasedMaxFrame = Framework.App.stageManager.BaseFramesToCurrentFrames(value + 1);
-                int realMaxFrame = toZeroBasedMaxFrame - 1;
-                base.MaxFrame = realMaxFrame;
-                _maxAnimTime = toZeroBasedMaxFrame * Framework.App.stageManager.interval;
+                int frameCount = Framework.App.stageManager.BaseFramesToCurrentFrames(value + 1);
+                base.MaxFrame = frameCount - 1;
+                _maxAnimTime = frameCount * Framework.App.stageManager.interval;
             }
         }
         private System.Collections.Generic.Dictionary<int, int> _soundEffects;

@@ -151,20 +151,20 @@ namespace Game
 
             // Uses the worn clothes config when there is one, otherwise the default clothes
             // config. If the avatar has neither, this line throws.
-            int actionCFGID = _roleData.avatar.clothesResCfg != null ? _roleData.avatar.clothesResCfg.ID : _roleData.avatar.defaultClothesResCfg.ID;
+            int clothesCfgID = _roleData.avatar.clothesResCfg != null ? _roleData.avatar.clothesResCfg.ID : _roleData.avatar.defaultClothesResCfg.ID;
 
-            RoleResCFG actionCfg = App.tableManager.GetTxtDataTable<RoleResCFG>("RoleResCFG", actionCFGID);
+            RoleResCFG clothesCfg = App.tableManager.GetTxtDataTable<RoleResCFG>("RoleResCFG", clothesCfgID);
 
-            if (actionCfg != null)
+            if (clothesCfg != null)
             {
-                ActionResCFG actionResCFG = actionCfg.GetAction(action);
+                ActionResCFG actionResCFG = clothesCfg.GetAction(action);
                 if (actionResCFG != null)
                 {
                     SetActionRenderResID(BaseRenderer.CLOTHES, actionResCFG.ID);
                 }
                 else
                 {
-                    App.logManager.Error("衣服动作资源不存在！ID:" + actionCfg.ID + "，动作:" + action);
+                    App.logManager.Error("衣服动作资源不存在！ID:" + clothesCfg.ID + "，动作:" + action);
                 }
             }
 
@@ -410,7 +410,7 @@ namespace Game
             bool isPoison = false;
             bool isPetrifaction = false;
             bool isInvisible = false;
-            bool isShield = false;
+            bool isJinu = false;
             foreach (KeyValuePair<int, BuffVo> buff in _roleData.buffDict)
             {
                 switch (buff.Value.buffCfg.EffectType)
@@ -429,7 +429,7 @@ namespace Game
                         break;
                     case (int)RoleBuffEffectType.JINU:
                         //禁怒
-                        isShield = true;
+                        isJinu = true;
                         break;
                 }
             }
@@ -449,7 +449,7 @@ namespace Game
             {
                 _buffColorFilter.SetValues(RoleSetting.ROLE_POISONING_FILTER);
             }
-            else if (isShield)
+            else if (isJinu)
             {
                 _buffColorFilter.SetValues(RoleSetting.ROLE_JINU_FILTER);
             }

@@ -167,8 +167,8 @@ namespace Game
                 {
                     if (effect.effectData.autoRemove)
                     {
-                        Role ownerRole = RoleManager.inst.controlRole;
-                        if (ownerRole == null || effect.effectData.ownerID == ownerRole.roleData.id)
+                        Role controlRole = RoleManager.inst.controlRole;
+                        if (controlRole == null || effect.effectData.ownerID == controlRole.roleData.id)
                         {
                             removedEffect = effect;
                         }
