@@ -633,19 +633,19 @@ public class Game_ModuleRoleWrap
 		int result;
 		try
 		{
-			// Six slots: self, four numeric IDs, and a finish callback. CheckDelegate wraps the
-			// Lua function as a C# Action, which the module may call later, after this wrapper has
-			// returned.
+			// Six slots: self, the map ID, x, y and offset, and a finish callback. CheckDelegate
+			// wraps the Lua function as a C# Action, which the module may call later, after this
+			// wrapper has returned.
 			ToLua.CheckArgsCount(L, 6);
 			Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-			int toMapCfgID = (int)LuaDLL.luaL_checknumber(L, 2);
-			int targetType = (int)LuaDLL.luaL_checknumber(L, 3);
-			int transferID = (int)LuaDLL.luaL_checknumber(L, 4);
-			int transferPosIndex = (int)LuaDLL.luaL_checknumber(L, 5);
+			int mapID = (int)LuaDLL.luaL_checknumber(L, 2);
+			int mapX = (int)LuaDLL.luaL_checknumber(L, 3);
+			int mapY = (int)LuaDLL.luaL_checknumber(L, 4);
+			int offset = (int)LuaDLL.luaL_checknumber(L, 5);
 			// The callback must be the last argument. No overload exists without it, so the
 			// argument count check rejects a call that omits it.
 			Action finishCallback = (Action)ToLua.CheckDelegate<Action>(L, 6);
-			moduleRole.StartAutoMove(toMapCfgID, targetType, transferID, transferPosIndex, finishCallback);
+			moduleRole.StartAutoMove(mapID, mapX, mapY, offset, finishCallback);
 			result = 0;
 		}
 		catch (Exception e)
@@ -747,11 +747,11 @@ public class Game_ModuleRoleWrap
 			ToLua.CheckArgsCount(L, 4);
 			Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 			int toMapCfgID = (int)LuaDLL.luaL_checknumber(L, 2);
-			int transferId = (int)LuaDLL.luaL_checknumber(L, 3);
-			int posIndex = (int)LuaDLL.luaL_checknumber(L, 4);
+			int mapX = (int)LuaDLL.luaL_checknumber(L, 3);
+			int mapY = (int)LuaDLL.luaL_checknumber(L, 4);
 			// The three numeric arguments match the destination arguments of StartAutoMove without
-			// its targetType, so a script can test a destination before starting a move.
-			bool value = moduleRole.CheckAutoMoveDest(toMapCfgID, transferId, posIndex);
+			// its offset, so a script can test a destination before starting a move.
+			bool value = moduleRole.CheckAutoMoveDest(toMapCfgID, mapX, mapY);
 			LuaDLL.lua_pushboolean(L, value);
 			result = 1;
 		}
@@ -946,9 +946,9 @@ public class Game_ModuleRoleWrap
 			ToLua.CheckArgsCount(L, 4);
 			Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 			int id = (int)LuaDLL.luaL_checknumber(L, 2);
-			int x = (int)LuaDLL.luaL_checknumber(L, 3);
-			int y = (int)LuaDLL.luaL_checknumber(L, 4);
-			moduleRole.SetFrameSync(id, x, y);
+			int roleResID = (int)LuaDLL.luaL_checknumber(L, 3);
+			int frame = (int)LuaDLL.luaL_checknumber(L, 4);
+			moduleRole.SetFrameSync(id, roleResID, frame);
 			result = 0;
 		}
 		catch (Exception e)
@@ -981,8 +981,8 @@ public class Game_ModuleRoleWrap
 	/// Dispatches first on argument count and then on argument types. The module offers two
 	/// families of GetNearestTargets: one takes a MapPos and one takes separate x and y integers.
 	/// Within one count the branches are tried top to bottom, and the first type probe that passes
-	/// wins. Every shorter form fills the parameters the script left out: limitCount and
-	/// dispatchMaxCount with -1, needDistribute with true, and exceptCaptains with null.
+	/// wins. Every shorter form fills the parameters the script left out: sizeX and
+	/// sizeY with -1, mustMinDist with true, and excluded with null.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetNearestTargets(IntPtr L)
@@ -1029,7 +1029,7 @@ public class Game_ModuleRoleWrap
 			else if (count == 4 && TypeChecker.CheckTypes<int, int, Game.EnumSpriteType[]>(L, 2))
 			{
 				// Four arguments fit both the x,y form with a type array and the MapPos form with
-				// a limitCount. The x,y form is probed first, so a call matching both probes would
+				// a sizeX. The x,y form is probed first, so a call matching both probes would
 				// land here.
 				Game.ModuleRole moduleRole4 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				int tarX2 = (int)LuaDLL.lua_tonumber(L, 2);
@@ -1044,10 +1044,10 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole5 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				MapPos tarPos3 = StackTraits<MapPos>.To(L, 2);
 				Game.EnumSpriteType[] targetTypes3 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 3);
-				// limitCount is present only from this arity up in the MapPos family. Shorter
+				// sizeX is present only from this arity up in the MapPos family. Shorter
 				// MapPos calls pass -1 in its place.
-				int limitCount = (int)LuaDLL.lua_tonumber(L, 4);
-				List<Game.Role> nearestTargets5 = moduleRole5.GetNearestTargets(tarPos3, targetTypes3, limitCount, -1, true, null);
+				int sizeX = (int)LuaDLL.lua_tonumber(L, 4);
+				List<Game.Role> nearestTargets5 = moduleRole5.GetNearestTargets(tarPos3, targetTypes3, sizeX, -1, true, null);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets5);
 				result = 1;
 			}
@@ -1057,8 +1057,8 @@ public class Game_ModuleRoleWrap
 				int tarX3 = (int)LuaDLL.lua_tonumber(L, 2);
 				int tarY3 = (int)LuaDLL.lua_tonumber(L, 3);
 				Game.EnumSpriteType[] targetTypes4 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 4);
-				int limitCount2 = (int)LuaDLL.lua_tonumber(L, 5);
-				List<Game.Role> nearestTargets6 = moduleRole6.GetNearestTargets(tarX3, tarY3, targetTypes4, limitCount2, -1, true, null);
+				int sizeX2 = (int)LuaDLL.lua_tonumber(L, 5);
+				List<Game.Role> nearestTargets6 = moduleRole6.GetNearestTargets(tarX3, tarY3, targetTypes4, sizeX2, -1, true, null);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets6);
 				result = 1;
 			}
@@ -1067,11 +1067,11 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole7 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				MapPos tarPos4 = StackTraits<MapPos>.To(L, 2);
 				Game.EnumSpriteType[] targetTypes5 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 3);
-				int limitCount3 = (int)LuaDLL.lua_tonumber(L, 4);
-				// dispatchMaxCount appears here for the MapPos family, with five arguments. The
+				int sizeX3 = (int)LuaDLL.lua_tonumber(L, 4);
+				// sizeY appears here for the MapPos family, with five arguments. The
 				// x,y family needs six arguments to supply the same value.
-				int dispatchMaxCount = (int)LuaDLL.lua_tonumber(L, 5);
-				List<Game.Role> nearestTargets7 = moduleRole7.GetNearestTargets(tarPos4, targetTypes5, limitCount3, dispatchMaxCount, true, null);
+				int sizeY = (int)LuaDLL.lua_tonumber(L, 5);
+				List<Game.Role> nearestTargets7 = moduleRole7.GetNearestTargets(tarPos4, targetTypes5, sizeX3, sizeY, true, null);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets7);
 				result = 1;
 			}
@@ -1081,9 +1081,9 @@ public class Game_ModuleRoleWrap
 				int tarX4 = (int)LuaDLL.lua_tonumber(L, 2);
 				int tarY4 = (int)LuaDLL.lua_tonumber(L, 3);
 				Game.EnumSpriteType[] targetTypes6 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 4);
-				int limitCount4 = (int)LuaDLL.lua_tonumber(L, 5);
-				int dispatchMaxCount2 = (int)LuaDLL.lua_tonumber(L, 6);
-				List<Game.Role> nearestTargets8 = moduleRole8.GetNearestTargets(tarX4, tarY4, targetTypes6, limitCount4, dispatchMaxCount2, true, null);
+				int sizeX4 = (int)LuaDLL.lua_tonumber(L, 5);
+				int sizeY2 = (int)LuaDLL.lua_tonumber(L, 6);
+				List<Game.Role> nearestTargets8 = moduleRole8.GetNearestTargets(tarX4, tarY4, targetTypes6, sizeX4, sizeY2, true, null);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets8);
 				result = 1;
 			}
@@ -1092,28 +1092,28 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole9 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				MapPos tarPos5 = StackTraits<MapPos>.To(L, 2);
 				Game.EnumSpriteType[] targetTypes7 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 3);
-				int limitCount5 = (int)LuaDLL.lua_tonumber(L, 4);
-				int dispatchMaxCount3 = (int)LuaDLL.lua_tonumber(L, 5);
+				int sizeX5 = (int)LuaDLL.lua_tonumber(L, 4);
+				int sizeY3 = (int)LuaDLL.lua_tonumber(L, 5);
 				// lua_toboolean is used here because the probe has already confirmed slot 6 is a
-				// boolean. needDistribute is settable only from six arguments (MapPos) or seven
+				// boolean. mustMinDist is settable only from six arguments (MapPos) or seven
 				// (x,y); every shorter call passes true.
-				bool needDistribute = LuaDLL.lua_toboolean(L, 6);
-				List<Game.Role> nearestTargets9 = moduleRole9.GetNearestTargets(tarPos5, targetTypes7, limitCount5, dispatchMaxCount3, needDistribute, null);
+				bool mustMinDist = LuaDLL.lua_toboolean(L, 6);
+				List<Game.Role> nearestTargets9 = moduleRole9.GetNearestTargets(tarPos5, targetTypes7, sizeX5, sizeY3, mustMinDist, null);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets9);
 				result = 1;
 			}
 			else if (count == 7 && TypeChecker.CheckTypes<MapPos, Game.EnumSpriteType[], int, int, bool, Game.Role[]>(L, 2))
 			{
-				// Seven arguments match two forms. The MapPos form with exceptCaptains is probed
-				// first, and the x,y form without exceptCaptains at the next branch.
+				// Seven arguments match two forms. The MapPos form with excluded is probed
+				// first, and the x,y form without excluded at the next branch.
 				Game.ModuleRole moduleRole10 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				MapPos tarPos6 = StackTraits<MapPos>.To(L, 2);
 				Game.EnumSpriteType[] targetTypes8 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 3);
-				int limitCount6 = (int)LuaDLL.lua_tonumber(L, 4);
-				int dispatchMaxCount4 = (int)LuaDLL.lua_tonumber(L, 5);
-				bool needDistribute2 = LuaDLL.lua_toboolean(L, 6);
-				Game.Role[] exceptCaptains = ToLua.ToObjectArray<Game.Role>(L, 7);
-				List<Game.Role> nearestTargets10 = moduleRole10.GetNearestTargets(tarPos6, targetTypes8, limitCount6, dispatchMaxCount4, needDistribute2, exceptCaptains);
+				int sizeX6 = (int)LuaDLL.lua_tonumber(L, 4);
+				int sizeY4 = (int)LuaDLL.lua_tonumber(L, 5);
+				bool mustMinDist2 = LuaDLL.lua_toboolean(L, 6);
+				Game.Role[] excluded = ToLua.ToObjectArray<Game.Role>(L, 7);
+				List<Game.Role> nearestTargets10 = moduleRole10.GetNearestTargets(tarPos6, targetTypes8, sizeX6, sizeY4, mustMinDist2, excluded);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets10);
 				result = 1;
 			}
@@ -1123,27 +1123,27 @@ public class Game_ModuleRoleWrap
 				int tarX5 = (int)LuaDLL.lua_tonumber(L, 2);
 				int tarY5 = (int)LuaDLL.lua_tonumber(L, 3);
 				Game.EnumSpriteType[] targetTypes9 = ToLua.ToStructArray<Game.EnumSpriteType>(L, 4);
-				int limitCount7 = (int)LuaDLL.lua_tonumber(L, 5);
-				int dispatchMaxCount5 = (int)LuaDLL.lua_tonumber(L, 6);
-				bool needDistribute3 = LuaDLL.lua_toboolean(L, 7);
-				List<Game.Role> nearestTargets11 = moduleRole11.GetNearestTargets(tarX5, tarY5, targetTypes9, limitCount7, dispatchMaxCount5, needDistribute3, null);
+				int sizeX7 = (int)LuaDLL.lua_tonumber(L, 5);
+				int sizeY5 = (int)LuaDLL.lua_tonumber(L, 6);
+				bool mustMinDist3 = LuaDLL.lua_toboolean(L, 7);
+				List<Game.Role> nearestTargets11 = moduleRole11.GetNearestTargets(tarX5, tarY5, targetTypes9, sizeX7, sizeY5, mustMinDist3, null);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets11);
 				result = 1;
 			}
 			else if (count == 8)
 			{
-				// Only the x,y form with exceptCaptains takes eight arguments, so no type probe is
+				// Only the x,y form with excluded takes eight arguments, so no type probe is
 				// made. The Check readers raise a Lua error on the first slot that has the wrong
 				// type.
 				Game.ModuleRole moduleRole12 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				int tarX6 = (int)LuaDLL.luaL_checknumber(L, 2);
 				int tarY6 = (int)LuaDLL.luaL_checknumber(L, 3);
 				Game.EnumSpriteType[] targetTypes10 = ToLua.CheckStructArray<Game.EnumSpriteType>(L, 4);
-				int limitCount8 = (int)LuaDLL.luaL_checknumber(L, 5);
-				int dispatchMaxCount6 = (int)LuaDLL.luaL_checknumber(L, 6);
-				bool needDistribute4 = LuaDLL.luaL_checkboolean(L, 7);
-				Game.Role[] exceptCaptains2 = ToLua.CheckObjectArray<Game.Role>(L, 8);
-				List<Game.Role> nearestTargets12 = moduleRole12.GetNearestTargets(tarX6, tarY6, targetTypes10, limitCount8, dispatchMaxCount6, needDistribute4, exceptCaptains2);
+				int sizeX8 = (int)LuaDLL.luaL_checknumber(L, 5);
+				int sizeY6 = (int)LuaDLL.luaL_checknumber(L, 6);
+				bool mustMinDist4 = LuaDLL.luaL_checkboolean(L, 7);
+				Game.Role[] excluded2 = ToLua.CheckObjectArray<Game.Role>(L, 8);
+				List<Game.Role> nearestTargets12 = moduleRole12.GetNearestTargets(tarX6, tarY6, targetTypes10, sizeX8, sizeY6, mustMinDist4, excluded2);
 				ToLua.PushSealed<List<Game.Role>>(L, nearestTargets12);
 				result = 1;
 			}
@@ -1162,7 +1162,7 @@ public class Game_ModuleRoleWrap
 	/// <summary>
 	/// Only the x,y form exists here, and the target type is a single int rather than an array, so
 	/// the branches are chosen by count alone. Omitted trailing values default to targetType 0,
-	/// limitCount -1, dispatchMaxCount -1 and needDistribute true.
+	/// sizeX -1, sizeY -1 and mustMinDist true.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int GetNearestTargetCount(IntPtr L)
@@ -1196,8 +1196,8 @@ public class Game_ModuleRoleWrap
 				int tarX3 = (int)LuaDLL.luaL_checknumber(L, 2);
 				int tarY3 = (int)LuaDLL.luaL_checknumber(L, 3);
 				int targetType2 = (int)LuaDLL.luaL_checknumber(L, 4);
-				int limitCount = (int)LuaDLL.luaL_checknumber(L, 5);
-				int nearestTargetCount3 = moduleRole3.GetNearestTargetCount(tarX3, tarY3, targetType2, limitCount, -1, true);
+				int sizeX = (int)LuaDLL.luaL_checknumber(L, 5);
+				int nearestTargetCount3 = moduleRole3.GetNearestTargetCount(tarX3, tarY3, targetType2, sizeX, -1, true);
 				LuaDLL.lua_pushinteger(L, nearestTargetCount3);
 				result = 1;
 			}
@@ -1207,9 +1207,9 @@ public class Game_ModuleRoleWrap
 				int tarX4 = (int)LuaDLL.luaL_checknumber(L, 2);
 				int tarY4 = (int)LuaDLL.luaL_checknumber(L, 3);
 				int targetType3 = (int)LuaDLL.luaL_checknumber(L, 4);
-				int limitCount2 = (int)LuaDLL.luaL_checknumber(L, 5);
-				int dispatchMaxCount = (int)LuaDLL.luaL_checknumber(L, 6);
-				int nearestTargetCount4 = moduleRole4.GetNearestTargetCount(tarX4, tarY4, targetType3, limitCount2, dispatchMaxCount, true);
+				int sizeX2 = (int)LuaDLL.luaL_checknumber(L, 5);
+				int sizeY = (int)LuaDLL.luaL_checknumber(L, 6);
+				int nearestTargetCount4 = moduleRole4.GetNearestTargetCount(tarX4, tarY4, targetType3, sizeX2, sizeY, true);
 				LuaDLL.lua_pushinteger(L, nearestTargetCount4);
 				result = 1;
 			}
@@ -1219,10 +1219,10 @@ public class Game_ModuleRoleWrap
 				int tarX5 = (int)LuaDLL.luaL_checknumber(L, 2);
 				int tarY5 = (int)LuaDLL.luaL_checknumber(L, 3);
 				int targetType4 = (int)LuaDLL.luaL_checknumber(L, 4);
-				int limitCount3 = (int)LuaDLL.luaL_checknumber(L, 5);
-				int dispatchMaxCount2 = (int)LuaDLL.luaL_checknumber(L, 6);
-				bool needDistribute = LuaDLL.luaL_checkboolean(L, 7);
-				int nearestTargetCount5 = moduleRole5.GetNearestTargetCount(tarX5, tarY5, targetType4, limitCount3, dispatchMaxCount2, needDistribute);
+				int sizeX3 = (int)LuaDLL.luaL_checknumber(L, 5);
+				int sizeY2 = (int)LuaDLL.luaL_checknumber(L, 6);
+				bool mustMinDist = LuaDLL.luaL_checkboolean(L, 7);
+				int nearestTargetCount5 = moduleRole5.GetNearestTargetCount(tarX5, tarY5, targetType4, sizeX3, sizeY2, mustMinDist);
 				LuaDLL.lua_pushinteger(L, nearestTargetCount5);
 				result = 1;
 			}
@@ -1363,8 +1363,8 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// Three to six slots. Omitted values default to direction NONE, headSmooth true and
-	/// isTelePortSmooth false. Because the defaults are positional, setting headSmooth requires
+	/// Three to six slots. Omitted values default to direction NONE, playAction true and
+	/// isDelay false. Because the defaults are positional, setting playAction requires
 	/// passing a direction as well.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -1401,8 +1401,8 @@ public class Game_ModuleRoleWrap
 				Game.Role role3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				MapPos mapPos3 = StackTraits<MapPos>.Check(L, 3);
 				ActionDirection direction2 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				bool headSmooth = LuaDLL.luaL_checkboolean(L, 5);
-				bool value3 = moduleRole3.RoleSetPosition(role3, mapPos3, direction2, headSmooth, false);
+				bool playAction = LuaDLL.luaL_checkboolean(L, 5);
+				bool value3 = moduleRole3.RoleSetPosition(role3, mapPos3, direction2, playAction, false);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -1412,9 +1412,9 @@ public class Game_ModuleRoleWrap
 				Game.Role role4 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				MapPos mapPos4 = StackTraits<MapPos>.Check(L, 3);
 				ActionDirection direction3 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				bool headSmooth2 = LuaDLL.luaL_checkboolean(L, 5);
-				bool isTelePortSmooth = LuaDLL.luaL_checkboolean(L, 6);
-				bool value4 = moduleRole4.RoleSetPosition(role4, mapPos4, direction3, headSmooth2, isTelePortSmooth);
+				bool playAction2 = LuaDLL.luaL_checkboolean(L, 5);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 6);
+				bool value4 = moduleRole4.RoleSetPosition(role4, mapPos4, direction3, playAction2, isDelay);
 				LuaDLL.lua_pushboolean(L, value4);
 				result = 1;
 			}
@@ -1431,7 +1431,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// canTeleport defaults to false when only the direction is given.
+	/// isDelay defaults to false when only the direction is given.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleSetDirection(IntPtr L)
@@ -1454,8 +1454,8 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				ActionDirection direction2 = (ActionDirection)ToLua.CheckObject(L, 3, typeof(ActionDirection));
-				bool canTeleport = LuaDLL.luaL_checkboolean(L, 4);
-				bool value2 = moduleRole2.RoleSetDirection(role2, direction2, canTeleport);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 4);
+				bool value2 = moduleRole2.RoleSetDirection(role2, direction2, isDelay);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1472,7 +1472,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// Four to six slots. headSmooth defaults to true and snapBack to false, and the move time is
+	/// Four to six slots. isWalk defaults to true and isDelay to false, and the move time is
 	/// always required.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -1498,8 +1498,8 @@ public class Game_ModuleRoleWrap
 				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				ActionDirection direction2 = (ActionDirection)ToLua.CheckObject(L, 3, typeof(ActionDirection));
 				float time2 = (float)LuaDLL.luaL_checknumber(L, 4);
-				bool headSmooth = LuaDLL.luaL_checkboolean(L, 5);
-				bool value2 = moduleRole2.RoleMoveDirection(role2, direction2, time2, headSmooth, false);
+				bool isWalk = LuaDLL.luaL_checkboolean(L, 5);
+				bool value2 = moduleRole2.RoleMoveDirection(role2, direction2, time2, isWalk, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1509,9 +1509,9 @@ public class Game_ModuleRoleWrap
 				Game.Role role3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				ActionDirection direction3 = (ActionDirection)ToLua.CheckObject(L, 3, typeof(ActionDirection));
 				float time3 = (float)LuaDLL.luaL_checknumber(L, 4);
-				bool headSmooth2 = LuaDLL.luaL_checkboolean(L, 5);
-				bool snapBack = LuaDLL.luaL_checkboolean(L, 6);
-				bool value3 = moduleRole3.RoleMoveDirection(role3, direction3, time3, headSmooth2, snapBack);
+				bool isWalk2 = LuaDLL.luaL_checkboolean(L, 5);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 6);
+				bool value3 = moduleRole3.RoleMoveDirection(role3, direction3, time3, isWalk2, isDelay);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -1528,8 +1528,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// The name effeciency is used as it stands. It is required from five slots up, while
-	/// headSmooth defaults to true and snapBack to false.
+	/// moveTime is required from five slots up, while isWalk defaults to true and isDelay to false.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleMoveToPosition(IntPtr L)
@@ -1544,8 +1543,8 @@ public class Game_ModuleRoleWrap
 				Game.Role role = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				MapPos mapPos = StackTraits<MapPos>.Check(L, 3);
 				ActionDirection direction = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				float effeciency = (float)LuaDLL.luaL_checknumber(L, 5);
-				bool value = moduleRole.RoleMoveToPosition(role, mapPos, direction, effeciency, true, false);
+				float moveTime = (float)LuaDLL.luaL_checknumber(L, 5);
+				bool value = moduleRole.RoleMoveToPosition(role, mapPos, direction, moveTime, true, false);
 				LuaDLL.lua_pushboolean(L, value);
 				result = 1;
 			}
@@ -1555,9 +1554,9 @@ public class Game_ModuleRoleWrap
 				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				MapPos mapPos2 = StackTraits<MapPos>.Check(L, 3);
 				ActionDirection direction2 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				float effeciency2 = (float)LuaDLL.luaL_checknumber(L, 5);
-				bool headSmooth = LuaDLL.luaL_checkboolean(L, 6);
-				bool value2 = moduleRole2.RoleMoveToPosition(role2, mapPos2, direction2, effeciency2, headSmooth, false);
+				float moveTime2 = (float)LuaDLL.luaL_checknumber(L, 5);
+				bool isWalk = LuaDLL.luaL_checkboolean(L, 6);
+				bool value2 = moduleRole2.RoleMoveToPosition(role2, mapPos2, direction2, moveTime2, isWalk, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1567,10 +1566,10 @@ public class Game_ModuleRoleWrap
 				Game.Role role3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				MapPos mapPos3 = StackTraits<MapPos>.Check(L, 3);
 				ActionDirection direction3 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				float effeciency3 = (float)LuaDLL.luaL_checknumber(L, 5);
-				bool headSmooth2 = LuaDLL.luaL_checkboolean(L, 6);
-				bool snapBack = LuaDLL.luaL_checkboolean(L, 7);
-				bool value3 = moduleRole3.RoleMoveToPosition(role3, mapPos3, direction3, effeciency3, headSmooth2, snapBack);
+				float moveTime3 = (float)LuaDLL.luaL_checknumber(L, 5);
+				bool isWalk2 = LuaDLL.luaL_checkboolean(L, 6);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 7);
+				bool value3 = moduleRole3.RoleMoveToPosition(role3, mapPos3, direction3, moveTime3, isWalk2, isDelay);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -1587,7 +1586,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// Three to five slots. headSmooth defaults to true and snapBack to false.
+	/// Three to five slots. isWalk defaults to true and isDelay to false.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleMoveToTarget(IntPtr L)
@@ -1610,8 +1609,8 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target2 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool headSmooth = LuaDLL.luaL_checkboolean(L, 4);
-				bool value2 = moduleRole2.RoleMoveToTarget(role2, target2, headSmooth, false);
+				bool isWalk = LuaDLL.luaL_checkboolean(L, 4);
+				bool value2 = moduleRole2.RoleMoveToTarget(role2, target2, isWalk, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1620,9 +1619,9 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role role3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target3 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool headSmooth2 = LuaDLL.luaL_checkboolean(L, 4);
-				bool snapBack = LuaDLL.luaL_checkboolean(L, 5);
-				bool value3 = moduleRole3.RoleMoveToTarget(role3, target3, headSmooth2, snapBack);
+				bool isWalk2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value3 = moduleRole3.RoleMoveToTarget(role3, target3, isWalk2, isDelay);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -1640,7 +1639,7 @@ public class Game_ModuleRoleWrap
 
 	/// <summary>
 	/// Three to seven slots. Omitted values default to direction NONE, a null target,
-	/// default(MapPos) and bRepeatSkill false. To supply a target, a script must also pass a
+	/// default(MapPos) and isDelay false. To supply a target, a script must also pass a
 	/// direction, because arguments are positional.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -1702,8 +1701,8 @@ public class Game_ModuleRoleWrap
 				ActionDirection direction4 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
 				Game.Role target3 = (Game.Role)ToLua.CheckObject(L, 5, typeof(Game.Role));
 				MapPos targetPos2 = StackTraits<MapPos>.Check(L, 6);
-				bool bRepeatSkill = LuaDLL.luaL_checkboolean(L, 7);
-				bool value5 = moduleRole5.RoleAttack(attack5, skillCfgID5, direction4, target3, targetPos2, bRepeatSkill);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 7);
+				bool value5 = moduleRole5.RoleAttack(attack5, skillCfgID5, direction4, target3, targetPos2, isDelay);
 				LuaDLL.lua_pushboolean(L, value5);
 				result = 1;
 			}
@@ -1732,8 +1731,8 @@ public class Game_ModuleRoleWrap
 				Game.Role attack = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				int skillCfgID = (int)LuaDLL.luaL_checknumber(L, 3);
 				// Every shorter RoleAttackSyn form pads the call with trailing defaults. These are
-				// null target IDs and position list, two default(MapPos) values, rotationY 0f,
-				// bRepeatSkill false and isLocal false. Each extra Lua argument replaces exactly
+				// null target IDs and position list, two default(MapPos) values, moveTime 0f,
+				// animationLoop false and isDelay false. Each extra Lua argument replaces exactly
 				// one of these, from left to right.
 				bool value = moduleRole.RoleAttackSyn(attack, skillCfgID, ActionDirection.NONE, null, null, default(MapPos), default(MapPos), 0f, false, false);
 				LuaDLL.lua_pushboolean(L, value);
@@ -1785,8 +1784,8 @@ public class Game_ModuleRoleWrap
 				ActionDirection direction4 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
 				List<int> targetIDs3 = (List<int>)ToLua.CheckObject(L, 5, typeof(List<int>));
 				List<MapPos> targetPosList2 = (List<MapPos>)ToLua.CheckObject(L, 6, typeof(List<MapPos>));
-				MapPos targetPos = StackTraits<MapPos>.Check(L, 7);
-				bool value5 = moduleRole5.RoleAttackSyn(attack5, skillCfgID5, direction4, targetIDs3, targetPosList2, targetPos, default(MapPos), 0f, false, false);
+				MapPos position = StackTraits<MapPos>.Check(L, 7);
+				bool value5 = moduleRole5.RoleAttackSyn(attack5, skillCfgID5, direction4, targetIDs3, targetPosList2, position, default(MapPos), 0f, false, false);
 				LuaDLL.lua_pushboolean(L, value5);
 				result = 1;
 			}
@@ -1798,9 +1797,9 @@ public class Game_ModuleRoleWrap
 				ActionDirection direction5 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
 				List<int> targetIDs4 = (List<int>)ToLua.CheckObject(L, 5, typeof(List<int>));
 				List<MapPos> targetPosList3 = (List<MapPos>)ToLua.CheckObject(L, 6, typeof(List<MapPos>));
-				MapPos targetPos2 = StackTraits<MapPos>.Check(L, 7);
-				MapPos targetMovePos = StackTraits<MapPos>.Check(L, 8);
-				bool value6 = moduleRole6.RoleAttackSyn(attack6, skillCfgID6, direction5, targetIDs4, targetPosList3, targetPos2, targetMovePos, 0f, false, false);
+				MapPos position2 = StackTraits<MapPos>.Check(L, 7);
+				MapPos destPosition = StackTraits<MapPos>.Check(L, 8);
+				bool value6 = moduleRole6.RoleAttackSyn(attack6, skillCfgID6, direction5, targetIDs4, targetPosList3, position2, destPosition, 0f, false, false);
 				LuaDLL.lua_pushboolean(L, value6);
 				result = 1;
 			}
@@ -1812,10 +1811,10 @@ public class Game_ModuleRoleWrap
 				ActionDirection direction6 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
 				List<int> targetIDs5 = (List<int>)ToLua.CheckObject(L, 5, typeof(List<int>));
 				List<MapPos> targetPosList4 = (List<MapPos>)ToLua.CheckObject(L, 6, typeof(List<MapPos>));
-				MapPos targetPos3 = StackTraits<MapPos>.Check(L, 7);
-				MapPos targetMovePos2 = StackTraits<MapPos>.Check(L, 8);
-				float rotationY = (float)LuaDLL.luaL_checknumber(L, 9);
-				bool value7 = moduleRole7.RoleAttackSyn(attack7, skillCfgID7, direction6, targetIDs5, targetPosList4, targetPos3, targetMovePos2, rotationY, false, false);
+				MapPos position3 = StackTraits<MapPos>.Check(L, 7);
+				MapPos destPosition2 = StackTraits<MapPos>.Check(L, 8);
+				float moveTime = (float)LuaDLL.luaL_checknumber(L, 9);
+				bool value7 = moduleRole7.RoleAttackSyn(attack7, skillCfgID7, direction6, targetIDs5, targetPosList4, position3, destPosition2, moveTime, false, false);
 				LuaDLL.lua_pushboolean(L, value7);
 				result = 1;
 			}
@@ -1827,11 +1826,11 @@ public class Game_ModuleRoleWrap
 				ActionDirection direction7 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
 				List<int> targetIDs6 = (List<int>)ToLua.CheckObject(L, 5, typeof(List<int>));
 				List<MapPos> targetPosList5 = (List<MapPos>)ToLua.CheckObject(L, 6, typeof(List<MapPos>));
-				MapPos targetPos4 = StackTraits<MapPos>.Check(L, 7);
-				MapPos targetMovePos3 = StackTraits<MapPos>.Check(L, 8);
-				float rotationY2 = (float)LuaDLL.luaL_checknumber(L, 9);
-				bool bRepeatSkill = LuaDLL.luaL_checkboolean(L, 10);
-				bool value8 = moduleRole8.RoleAttackSyn(attack8, skillCfgID8, direction7, targetIDs6, targetPosList5, targetPos4, targetMovePos3, rotationY2, bRepeatSkill, false);
+				MapPos position4 = StackTraits<MapPos>.Check(L, 7);
+				MapPos destPosition3 = StackTraits<MapPos>.Check(L, 8);
+				float moveTime2 = (float)LuaDLL.luaL_checknumber(L, 9);
+				bool animationLoop = LuaDLL.luaL_checkboolean(L, 10);
+				bool value8 = moduleRole8.RoleAttackSyn(attack8, skillCfgID8, direction7, targetIDs6, targetPosList5, position4, destPosition3, moveTime2, animationLoop, false);
 				LuaDLL.lua_pushboolean(L, value8);
 				result = 1;
 			}
@@ -1843,14 +1842,14 @@ public class Game_ModuleRoleWrap
 				ActionDirection direction8 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
 				List<int> targetIDs7 = (List<int>)ToLua.CheckObject(L, 5, typeof(List<int>));
 				List<MapPos> targetPosList6 = (List<MapPos>)ToLua.CheckObject(L, 6, typeof(List<MapPos>));
-				MapPos targetPos5 = StackTraits<MapPos>.Check(L, 7);
-				MapPos targetMovePos4 = StackTraits<MapPos>.Check(L, 8);
-				float rotationY3 = (float)LuaDLL.luaL_checknumber(L, 9);
-				bool bRepeatSkill2 = LuaDLL.luaL_checkboolean(L, 10);
-				// isLocal can be set only through the full eleven-argument form. All shorter forms
+				MapPos position5 = StackTraits<MapPos>.Check(L, 7);
+				MapPos destPosition4 = StackTraits<MapPos>.Check(L, 8);
+				float moveTime3 = (float)LuaDLL.luaL_checknumber(L, 9);
+				bool animationLoop2 = LuaDLL.luaL_checkboolean(L, 10);
+				// isDelay can be set only through the full eleven-argument form. All shorter forms
 				// pass false.
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 11);
-				bool value9 = moduleRole9.RoleAttackSyn(attack9, skillCfgID9, direction8, targetIDs7, targetPosList6, targetPos5, targetMovePos4, rotationY3, bRepeatSkill2, isLocal);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 11);
+				bool value9 = moduleRole9.RoleAttackSyn(attack9, skillCfgID9, direction8, targetIDs7, targetPosList6, position5, destPosition4, moveTime3, animationLoop2, isDelay);
 				LuaDLL.lua_pushboolean(L, value9);
 				result = 1;
 			}
@@ -1867,7 +1866,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// immediate defaults to false when only the role is given.
+	/// isDelay defaults to false when only the role is given.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleBeAttack(IntPtr L)
@@ -1888,8 +1887,8 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role beAttacker2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				bool immediate = LuaDLL.luaL_checkboolean(L, 3);
-				bool value2 = moduleRole2.RoleBeAttack(beAttacker2, immediate);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 3);
+				bool value2 = moduleRole2.RoleBeAttack(beAttacker2, isDelay);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1906,8 +1905,8 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// The target position comes before the start position in both forms, and immediate defaults to
-	/// false.
+	/// The start position comes before the destination position in both forms, and isDelay
+	/// defaults to false.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleBeCrash(IntPtr L)
@@ -1920,9 +1919,9 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role beCrashRole = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				MapPos targetPos = StackTraits<MapPos>.Check(L, 3);
-				MapPos startPos = StackTraits<MapPos>.Check(L, 4);
-				bool value = moduleRole.RoleBeCrash(beCrashRole, targetPos, startPos, false);
+				MapPos position = StackTraits<MapPos>.Check(L, 3);
+				MapPos destPosition = StackTraits<MapPos>.Check(L, 4);
+				bool value = moduleRole.RoleBeCrash(beCrashRole, position, destPosition, false);
 				LuaDLL.lua_pushboolean(L, value);
 				result = 1;
 			}
@@ -1930,10 +1929,10 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role beCrashRole2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				MapPos targetPos2 = StackTraits<MapPos>.Check(L, 3);
-				MapPos startPos2 = StackTraits<MapPos>.Check(L, 4);
-				bool immediate = LuaDLL.luaL_checkboolean(L, 5);
-				bool value2 = moduleRole2.RoleBeCrash(beCrashRole2, targetPos2, startPos2, immediate);
+				MapPos position2 = StackTraits<MapPos>.Check(L, 3);
+				MapPos destPosition2 = StackTraits<MapPos>.Check(L, 4);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value2 = moduleRole2.RoleBeCrash(beCrashRole2, position2, destPosition2, isDelay);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1950,8 +1949,8 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// This uses the same argument layout as RoleBeCrash: role, target position, start position,
-	/// then an optional immediate flag that defaults to false.
+	/// This uses the same argument layout as RoleBeCrash: role, start position, destination
+	/// position, then an optional isDelay flag that defaults to false.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleBeFly(IntPtr L)
@@ -1964,9 +1963,9 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role beFlyRole = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				MapPos targetPos = StackTraits<MapPos>.Check(L, 3);
-				MapPos startPos = StackTraits<MapPos>.Check(L, 4);
-				bool value = moduleRole.RoleBeFly(beFlyRole, targetPos, startPos, false);
+				MapPos position = StackTraits<MapPos>.Check(L, 3);
+				MapPos destPosition = StackTraits<MapPos>.Check(L, 4);
+				bool value = moduleRole.RoleBeFly(beFlyRole, position, destPosition, false);
 				LuaDLL.lua_pushboolean(L, value);
 				result = 1;
 			}
@@ -1974,10 +1973,10 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role beFlyRole2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				MapPos targetPos2 = StackTraits<MapPos>.Check(L, 3);
-				MapPos startPos2 = StackTraits<MapPos>.Check(L, 4);
-				bool immediate = LuaDLL.luaL_checkboolean(L, 5);
-				bool value2 = moduleRole2.RoleBeFly(beFlyRole2, targetPos2, startPos2, immediate);
+				MapPos position2 = StackTraits<MapPos>.Check(L, 3);
+				MapPos destPosition2 = StackTraits<MapPos>.Check(L, 4);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value2 = moduleRole2.RoleBeFly(beFlyRole2, position2, destPosition2, isDelay);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -1994,8 +1993,8 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// Two to five slots. The shortest form passes isFly true, direction NONE and immediately
-	/// false, so a non-flying death needs an explicit false in slot 3.
+	/// Two to five slots. The shortest form passes playAction true, direction NONE and isDelay
+	/// false, so a death without the death action needs an explicit false in slot 3.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleDead(IntPtr L)
@@ -2016,8 +2015,8 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role deadRole2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				bool isFly = LuaDLL.luaL_checkboolean(L, 3);
-				bool value2 = moduleRole2.RoleDead(deadRole2, isFly, ActionDirection.NONE, false);
+				bool playAction = LuaDLL.luaL_checkboolean(L, 3);
+				bool value2 = moduleRole2.RoleDead(deadRole2, playAction, ActionDirection.NONE, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -2025,9 +2024,9 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role deadRole3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				bool isFly2 = LuaDLL.luaL_checkboolean(L, 3);
+				bool playAction2 = LuaDLL.luaL_checkboolean(L, 3);
 				ActionDirection direction = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				bool value3 = moduleRole3.RoleDead(deadRole3, isFly2, direction, false);
+				bool value3 = moduleRole3.RoleDead(deadRole3, playAction2, direction, false);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -2035,10 +2034,10 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole4 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role deadRole4 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				bool isFly3 = LuaDLL.luaL_checkboolean(L, 3);
+				bool playAction3 = LuaDLL.luaL_checkboolean(L, 3);
 				ActionDirection direction2 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				bool immediately = LuaDLL.luaL_checkboolean(L, 5);
-				bool value4 = moduleRole4.RoleDead(deadRole4, isFly3, direction2, immediately);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value4 = moduleRole4.RoleDead(deadRole4, playAction3, direction2, isDelay);
 				LuaDLL.lua_pushboolean(L, value4);
 				result = 1;
 			}
@@ -2055,7 +2054,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// animId is always required. isLocal defaults to false.
+	/// dist is always required. isDelay defaults to false.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleClickTarget(IntPtr L)
@@ -2069,8 +2068,8 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role role = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				int animId = (int)LuaDLL.luaL_checknumber(L, 4);
-				bool value = moduleRole.RoleClickTarget(role, target, animId, false);
+				int dist = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool value = moduleRole.RoleClickTarget(role, target, dist, false);
 				LuaDLL.lua_pushboolean(L, value);
 				result = 1;
 			}
@@ -2079,9 +2078,9 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target2 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				int animId2 = (int)LuaDLL.luaL_checknumber(L, 4);
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 5);
-				bool value2 = moduleRole2.RoleClickTarget(role2, target2, animId2, isLocal);
+				int dist2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value2 = moduleRole2.RoleClickTarget(role2, target2, dist2, isDelay);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -2107,54 +2106,54 @@ public class Game_ModuleRoleWrap
 			if (count == 2)
 			{
 				Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role attack = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				// With only the role given, collect time defaults to 2.14748365E+09f, the float
-				// that int.MaxValue rounds to (2147483647 becomes 2147483648). animId defaults to
-				// 9. Scripts that need a different duration or animation must pass them
+				// that int.MaxValue rounds to (2147483647 becomes 2147483648). action defaults to
+				// 9. Scripts that need a different duration or action must pass them
 				// explicitly, in order.
-				bool value = moduleRole.RoleCollectSyn(attack, 2.14748365E+09f, ActionDirection.NONE, 9, false);
+				bool value = moduleRole.RoleCollectSyn(role, 2.14748365E+09f, ActionDirection.NONE, Game.RoleActionType.COLLECT, false);
 				LuaDLL.lua_pushboolean(L, value);
 				result = 1;
 			}
 			else if (count == 3)
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role attack2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				float collectTime = (float)LuaDLL.luaL_checknumber(L, 3);
-				bool value2 = moduleRole2.RoleCollectSyn(attack2, collectTime, ActionDirection.NONE, 9, false);
+				bool value2 = moduleRole2.RoleCollectSyn(role2, collectTime, ActionDirection.NONE, Game.RoleActionType.COLLECT, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
 			else if (count == 4)
 			{
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role attack3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				float collectTime2 = (float)LuaDLL.luaL_checknumber(L, 3);
 				ActionDirection direction = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				bool value3 = moduleRole3.RoleCollectSyn(attack3, collectTime2, direction, 9, false);
+				bool value3 = moduleRole3.RoleCollectSyn(role3, collectTime2, direction, Game.RoleActionType.COLLECT, false);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
 			else if (count == 5)
 			{
 				Game.ModuleRole moduleRole4 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role attack4 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role4 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				float collectTime3 = (float)LuaDLL.luaL_checknumber(L, 3);
 				ActionDirection direction2 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				int animId = (int)LuaDLL.luaL_checknumber(L, 5);
-				bool value4 = moduleRole4.RoleCollectSyn(attack4, collectTime3, direction2, animId, false);
+				int action = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool value4 = moduleRole4.RoleCollectSyn(role4, collectTime3, direction2, action, false);
 				LuaDLL.lua_pushboolean(L, value4);
 				result = 1;
 			}
 			else if (count == 6)
 			{
 				Game.ModuleRole moduleRole5 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role attack5 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role5 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				float collectTime4 = (float)LuaDLL.luaL_checknumber(L, 3);
 				ActionDirection direction3 = (ActionDirection)ToLua.CheckObject(L, 4, typeof(ActionDirection));
-				int animId2 = (int)LuaDLL.luaL_checknumber(L, 5);
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 6);
-				bool value5 = moduleRole5.RoleCollectSyn(attack5, collectTime4, direction3, animId2, isLocal);
+				int action2 = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 6);
+				bool value5 = moduleRole5.RoleCollectSyn(role5, collectTime4, direction3, action2, isDelay);
 				LuaDLL.lua_pushboolean(L, value5);
 				result = 1;
 			}
@@ -2171,8 +2170,8 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// delayTime defaults to 0f and immediately to false. Passing immediately requires passing the
-	/// delay first.
+	/// time defaults to 0f and isDelay to false. Passing isDelay requires passing the
+	/// time first.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int RoleActive(IntPtr L)
@@ -2193,8 +2192,8 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role activeRole2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				float delayTime = (float)LuaDLL.luaL_checknumber(L, 3);
-				bool value2 = moduleRole2.RoleActive(activeRole2, delayTime, false);
+				float time = (float)LuaDLL.luaL_checknumber(L, 3);
+				bool value2 = moduleRole2.RoleActive(activeRole2, time, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -2202,9 +2201,9 @@ public class Game_ModuleRoleWrap
 			{
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role activeRole3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
-				float delayTime2 = (float)LuaDLL.luaL_checknumber(L, 3);
-				bool immediately = LuaDLL.luaL_checkboolean(L, 4);
-				bool value3 = moduleRole3.RoleActive(activeRole3, delayTime2, immediately);
+				float time2 = (float)LuaDLL.luaL_checknumber(L, 3);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 4);
+				bool value3 = moduleRole3.RoleActive(activeRole3, time2, isDelay);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -2221,7 +2220,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// head defaults to true and isLocal to false. The same defaults apply in
+	/// isWalk defaults to true and isDelay to false. The same defaults apply in
 	/// RolePhysicalAttackTarget below.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -2245,8 +2244,8 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role attacker2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target2 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool head = LuaDLL.luaL_checkboolean(L, 4);
-				bool value2 = moduleRole2.RoleAutoAttackTarget(attacker2, target2, head, false);
+				bool isWalk = LuaDLL.luaL_checkboolean(L, 4);
+				bool value2 = moduleRole2.RoleAutoAttackTarget(attacker2, target2, isWalk, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -2255,9 +2254,9 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role attacker3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target3 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool head2 = LuaDLL.luaL_checkboolean(L, 4);
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 5);
-				bool value3 = moduleRole3.RoleAutoAttackTarget(attacker3, target3, head2, isLocal);
+				bool isWalk2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value3 = moduleRole3.RoleAutoAttackTarget(attacker3, target3, isWalk2, isDelay);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -2294,8 +2293,8 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role attacker2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target2 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool head = LuaDLL.luaL_checkboolean(L, 4);
-				bool value2 = moduleRole2.RolePhysicalAttackTarget(attacker2, target2, head, false);
+				bool isWalk = LuaDLL.luaL_checkboolean(L, 4);
+				bool value2 = moduleRole2.RolePhysicalAttackTarget(attacker2, target2, isWalk, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -2304,9 +2303,9 @@ public class Game_ModuleRoleWrap
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
 				Game.Role attacker3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target3 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool head2 = LuaDLL.luaL_checkboolean(L, 4);
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 5);
-				bool value3 = moduleRole3.RolePhysicalAttackTarget(attacker3, target3, head2, isLocal);
+				bool isWalk2 = LuaDLL.luaL_checkboolean(L, 4);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value3 = moduleRole3.RolePhysicalAttackTarget(attacker3, target3, isWalk2, isDelay);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
@@ -2323,7 +2322,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// The skill config ID is required. isLocal defaults to false.
+	/// The skill config ID is required. isDelay defaults to false.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	private static int MoveAttackTarget(IntPtr L)
@@ -2348,8 +2347,8 @@ public class Game_ModuleRoleWrap
 				Game.Role ownerRole2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role targetRole2 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
 				int skillCfgID2 = (int)LuaDLL.luaL_checknumber(L, 4);
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 5);
-				bool value2 = moduleRole2.MoveAttackTarget(ownerRole2, targetRole2, skillCfgID2, isLocal);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 5);
+				bool value2 = moduleRole2.MoveAttackTarget(ownerRole2, targetRole2, skillCfgID2, isDelay);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
@@ -2366,7 +2365,7 @@ public class Game_ModuleRoleWrap
 	}
 
 	/// <summary>
-	/// offset defaults to 1, distance to 5 and isLocal to false. Both numbers are truncated to int
+	/// minDist defaults to 1, maxDist to 5 and isDelay to false. Both numbers are truncated to int
 	/// when supplied.
 	/// </summary>
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
@@ -2379,42 +2378,42 @@ public class Game_ModuleRoleWrap
 			if (count == 3)
 			{
 				Game.ModuleRole moduleRole = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role sprite = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				bool value = moduleRole.RoleFollow(sprite, target, 1, 5, false);
+				bool value = moduleRole.RoleFollow(role, target, 1, 5, false);
 				LuaDLL.lua_pushboolean(L, value);
 				result = 1;
 			}
 			else if (count == 4)
 			{
 				Game.ModuleRole moduleRole2 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role sprite2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role2 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target2 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				int offset = (int)LuaDLL.luaL_checknumber(L, 4);
-				bool value2 = moduleRole2.RoleFollow(sprite2, target2, offset, 5, false);
+				int minDist = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool value2 = moduleRole2.RoleFollow(role2, target2, minDist, 5, false);
 				LuaDLL.lua_pushboolean(L, value2);
 				result = 1;
 			}
 			else if (count == 5)
 			{
 				Game.ModuleRole moduleRole3 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role sprite3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role3 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target3 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				int offset2 = (int)LuaDLL.luaL_checknumber(L, 4);
-				int distance = (int)LuaDLL.luaL_checknumber(L, 5);
-				bool value3 = moduleRole3.RoleFollow(sprite3, target3, offset2, distance, false);
+				int minDist2 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int maxDist = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool value3 = moduleRole3.RoleFollow(role3, target3, minDist2, maxDist, false);
 				LuaDLL.lua_pushboolean(L, value3);
 				result = 1;
 			}
 			else if (count == 6)
 			{
 				Game.ModuleRole moduleRole4 = (Game.ModuleRole)ToLua.CheckObject(L, 1, typeof(Game.ModuleRole));
-				Game.Role sprite4 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
+				Game.Role role4 = (Game.Role)ToLua.CheckObject(L, 2, typeof(Game.Role));
 				Game.Role target4 = (Game.Role)ToLua.CheckObject(L, 3, typeof(Game.Role));
-				int offset3 = (int)LuaDLL.luaL_checknumber(L, 4);
-				int distance2 = (int)LuaDLL.luaL_checknumber(L, 5);
-				bool isLocal = LuaDLL.luaL_checkboolean(L, 6);
-				bool value4 = moduleRole4.RoleFollow(sprite4, target4, offset3, distance2, isLocal);
+				int minDist3 = (int)LuaDLL.luaL_checknumber(L, 4);
+				int maxDist2 = (int)LuaDLL.luaL_checknumber(L, 5);
+				bool isDelay = LuaDLL.luaL_checkboolean(L, 6);
+				bool value4 = moduleRole4.RoleFollow(role4, target4, minDist3, maxDist2, isDelay);
 				LuaDLL.lua_pushboolean(L, value4);
 				result = 1;
 			}
