@@ -322,7 +322,7 @@ public class Framework_AbstractAssetWrap {
 			o = LuaInterface.ToLua.ToObject(L, 1);
 			Framework.AbstractAsset obj = (Framework.AbstractAsset)o;
 			// The number is stored as-is as a double, with no rounding.
-			System.Double arg0 = (double)LuaDLL.luaL_checknumber(L, 2);
+			System.Double arg0 = LuaDLL.luaL_checknumber(L, 2);
 			obj.lastUseTime = arg0;
 			return 0;
 		}

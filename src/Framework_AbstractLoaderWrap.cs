@@ -253,7 +253,7 @@ public class Framework_AbstractLoaderWrap
 		{
 			// loadTimeOut is static, so no loader is taken from the stack and every loader shares
 			// this one value. The float widens to double for Lua.
-			LuaDLL.lua_pushnumber(L, (double)Framework.AbstractLoader.loadTimeOut);
+			LuaDLL.lua_pushnumber(L, Framework.AbstractLoader.loadTimeOut);
 			result = 1;
 		}
 		catch (Exception e)

@@ -398,7 +398,7 @@ public class Framework_AssetManagerWrap
 			Framework.AssetManager assetManager = (Framework.AssetManager)obj;
 			float num = assetManager.autoClearTime;
 			// Widening the float to double for Lua loses nothing.
-			LuaDLL.lua_pushnumber(L, (double)num);
+			LuaDLL.lua_pushnumber(L, num);
 			result = 1;
 		}
 		catch (Exception e)
@@ -418,7 +418,7 @@ public class Framework_AssetManagerWrap
 			obj = ToLua.ToObject(L, 1);
 			Framework.AssetManager assetManager = (Framework.AssetManager)obj;
 			float num = assetManager.autoClearCheckTime;
-			LuaDLL.lua_pushnumber(L, (double)num);
+			LuaDLL.lua_pushnumber(L, num);
 			result = 1;
 		}
 		catch (Exception e)
@@ -524,7 +524,7 @@ public class Framework_AssetManagerWrap
 			Framework.AssetManager assetManager = (Framework.AssetManager)obj;
 			// CheckDelegate turns a Lua function argument into the delegate type. Values of other
 			// types raise an error.
-			Framework.CheckAutoClearDelegate checkAutoClearDelegate = (Framework.CheckAutoClearDelegate)(object)ToLua.CheckDelegate<Framework.CheckAutoClearDelegate>(L, 2);
+			Framework.CheckAutoClearDelegate checkAutoClearDelegate = (Framework.CheckAutoClearDelegate)ToLua.CheckDelegate<Framework.CheckAutoClearDelegate>(L, 2);
 			assetManager.checkAutoClearDelegate = checkAutoClearDelegate;
 			result = 0;
 		}

@@ -328,7 +328,7 @@ public class Framework_AudioPlayerWrap
 			float volume = audioPlayer.volume;
 			// Widening from float to double is exact, so Lua sees the stored float value. For
 			// example, 0.1f reads back as 0.100000001490116.
-			LuaDLL.lua_pushnumber(L, (double)volume);
+			LuaDLL.lua_pushnumber(L, volume);
 			result = 1;
 		}
 		catch (Exception exception)
@@ -348,7 +348,7 @@ public class Framework_AudioPlayerWrap
 			obj = ToLua.ToObject(L, 1);
 			Framework.AudioPlayer audioPlayer = (Framework.AudioPlayer)obj;
 			float volumeInit = audioPlayer.volumeInit;
-			LuaDLL.lua_pushnumber(L, (double)volumeInit);
+			LuaDLL.lua_pushnumber(L, volumeInit);
 			result = 1;
 		}
 		catch (Exception exception)
@@ -368,7 +368,7 @@ public class Framework_AudioPlayerWrap
 			obj = ToLua.ToObject(L, 1);
 			Framework.AudioPlayer audioPlayer = (Framework.AudioPlayer)obj;
 			float spatialBlend = audioPlayer.spatialBlend;
-			LuaDLL.lua_pushnumber(L, (double)spatialBlend);
+			LuaDLL.lua_pushnumber(L, spatialBlend);
 			result = 1;
 		}
 		catch (Exception exception)
@@ -388,7 +388,7 @@ public class Framework_AudioPlayerWrap
 			obj = ToLua.ToObject(L, 1);
 			Framework.AudioPlayer audioPlayer = (Framework.AudioPlayer)obj;
 			float time = audioPlayer.time;
-			LuaDLL.lua_pushnumber(L, (double)time);
+			LuaDLL.lua_pushnumber(L, time);
 			result = 1;
 		}
 		catch (Exception exception)

@@ -567,7 +567,7 @@ public class Framework_LoadItemWrap
             // The Lua value at slot 2 is converted to a LoadCallback before it is stored. The
             // progress and error callback setters use the same conversion, so all three accept the
             // same kinds of Lua value.
-            var arg0 = (Framework.LoadCallback)(object)LuaInterface.ToLua.CheckDelegate<
+            var arg0 = (Framework.LoadCallback)LuaInterface.ToLua.CheckDelegate<
                 Framework.LoadCallback>(L, 2);
             obj.completeCallback = arg0;
             result = 0;
@@ -611,7 +611,7 @@ public class Framework_LoadItemWrap
         {
             o = LuaInterface.ToLua.ToObject(L, 1);
             var obj = (Framework.LoadItem)o;
-            var arg0 = (Framework.LoadCallback)(object)LuaInterface.ToLua.CheckDelegate<
+            var arg0 = (Framework.LoadCallback)LuaInterface.ToLua.CheckDelegate<
                 Framework.LoadCallback>(L, 2);
             obj.errorCallback = arg0;
             result = 0;
@@ -764,7 +764,7 @@ public class Framework_LoadItemWrap
         {
             o = LuaInterface.ToLua.ToObject(L, 1);
             var obj = (Framework.LoadItem)o;
-            var arg0 = (Framework.LoadCallback)(object)LuaInterface.ToLua.CheckDelegate<
+            var arg0 = (Framework.LoadCallback)LuaInterface.ToLua.CheckDelegate<
                 Framework.LoadCallback>(L, 2);
             obj.progressCallback = arg0;
             result = 0;

@@ -29,9 +29,9 @@ public class Framework_LuaSocketClientWrap
 		L.RegVar("COMPRESS_MIN_LEN", new LuaCSFunction(Framework_LuaSocketClientWrap.get_COMPRESS_MIN_LEN), new LuaCSFunction(Framework_LuaSocketClientWrap.set_COMPRESS_MIN_LEN));
 		// These three are registered as fixed numbers at registration time. Lua keeps these
 		// copies, so changing the C# values later will not update them.
-		L.RegConstant("BUFFER_SIZE", 65535.0);
-		L.RegConstant("HEADER_LENGTH", 4.0);
-		L.RegConstant("PROTOCOL_LENGTH", 6.0);
+		L.RegConstant("BUFFER_SIZE", Framework.LuaSocketClient.BUFFER_SIZE);
+		L.RegConstant("HEADER_LENGTH", Framework.LuaSocketClient.HEADER_LENGTH);
+		L.RegConstant("PROTOCOL_LENGTH", Framework.LuaSocketClient.PROTOCOL_LENGTH);
 		L.RegVar("HandleReconnectCacheMsg", new LuaCSFunction(Framework_LuaSocketClientWrap.get_HandleReconnectCacheMsg), new LuaCSFunction(Framework_LuaSocketClientWrap.set_HandleReconnectCacheMsg));
 		L.RegVar("id", new LuaCSFunction(Framework_LuaSocketClientWrap.get_id), new LuaCSFunction(Framework_LuaSocketClientWrap.set_id));
 		L.RegVar("host", new LuaCSFunction(Framework_LuaSocketClientWrap.get_host), new LuaCSFunction(Framework_LuaSocketClientWrap.set_host));
@@ -416,7 +416,7 @@ public class Framework_LuaSocketClientWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			Framework.LuaSocketClient luaSocketClient = (Framework.LuaSocketClient)obj;
-			Action<Framework.LuaSocketClient> value = (Action<Framework.LuaSocketClient>)((object)ToLua.CheckDelegate<Action<Framework.LuaSocketClient>>(L, 2));
+			Action<Framework.LuaSocketClient> value = (Action<Framework.LuaSocketClient>)ToLua.CheckDelegate<Action<Framework.LuaSocketClient>>(L, 2);
 			luaSocketClient.onConnectEvent = value;
 			result = 0;
 		}
@@ -436,7 +436,7 @@ public class Framework_LuaSocketClientWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			Framework.LuaSocketClient luaSocketClient = (Framework.LuaSocketClient)obj;
-			Action<Framework.LuaSocketClient, int> value = (Action<Framework.LuaSocketClient, int>)((object)ToLua.CheckDelegate<Action<Framework.LuaSocketClient, int>>(L, 2));
+			Action<Framework.LuaSocketClient, int> value = (Action<Framework.LuaSocketClient, int>)ToLua.CheckDelegate<Action<Framework.LuaSocketClient, int>>(L, 2);
 			luaSocketClient.onConnectErrorEvent = value;
 			result = 0;
 		}
@@ -456,7 +456,7 @@ public class Framework_LuaSocketClientWrap
 		{
 			obj = ToLua.ToObject(L, 1);
 			Framework.LuaSocketClient luaSocketClient = (Framework.LuaSocketClient)obj;
-			Action<Framework.LuaSocketClient> value = (Action<Framework.LuaSocketClient>)((object)ToLua.CheckDelegate<Action<Framework.LuaSocketClient>>(L, 2));
+			Action<Framework.LuaSocketClient> value = (Action<Framework.LuaSocketClient>)ToLua.CheckDelegate<Action<Framework.LuaSocketClient>>(L, 2);
 			luaSocketClient.onCloseEvent = value;
 			result = 0;
 		}
@@ -479,8 +479,8 @@ public class Framework_LuaSocketClientWrap
 		{
 			// luaL_checkboolean raises a Lua error for non-boolean values instead of coercing
 			// them, so a number such as 1 is rejected.
-			bool cOMPRESS = LuaDLL.luaL_checkboolean(L, 2);
-			Framework.LuaSocketClient.COMPRESS = cOMPRESS;
+			bool compress = LuaDLL.luaL_checkboolean(L, 2);
+			Framework.LuaSocketClient.COMPRESS = compress;
 			result = 0;
 		}
 		catch (Exception e)
@@ -496,8 +496,8 @@ public class Framework_LuaSocketClientWrap
 		int result;
 		try
 		{
-			bool eNCRYPT = LuaDLL.luaL_checkboolean(L, 2);
-			Framework.LuaSocketClient.ENCRYPT = eNCRYPT;
+			bool encrypt = LuaDLL.luaL_checkboolean(L, 2);
+			Framework.LuaSocketClient.ENCRYPT = encrypt;
 			result = 0;
 		}
 		catch (Exception e)
@@ -515,8 +515,8 @@ public class Framework_LuaSocketClientWrap
 		{
 			// The Lua number is truncated to int before it is stored. For example, 100.7 becomes
 			// 100.
-			int cOMPRESS_MIN_LEN = (int)LuaDLL.luaL_checknumber(L, 2);
-			Framework.LuaSocketClient.COMPRESS_MIN_LEN = cOMPRESS_MIN_LEN;
+			int compressMinLen = (int)LuaDLL.luaL_checknumber(L, 2);
+			Framework.LuaSocketClient.COMPRESS_MIN_LEN = compressMinLen;
 			result = 0;
 		}
 		catch (Exception e)

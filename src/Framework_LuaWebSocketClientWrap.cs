@@ -29,8 +29,8 @@ public class Framework_LuaWebSocketClientWrap
 			int num = LuaDLL.lua_gettop(L);
 			if (num == 1)
 			{
-				string str = ToLua.CheckString(L, 1);
-				Framework.LuaWebSocketClient obj = new Framework.LuaWebSocketClient(str);
+				string id = ToLua.CheckString(L, 1);
+				Framework.LuaWebSocketClient obj = new Framework.LuaWebSocketClient(id);
 				ToLua.PushObject(L, obj);
 				result = 1;
 			}

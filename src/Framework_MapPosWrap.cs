@@ -141,9 +141,9 @@ public class Framework_MapPosWrap
 			{
 				Framework.MapPos mapPos2 = (Framework.MapPos)ToLua.CheckObject(L, 1, typeof(Framework.MapPos));
 				Framework.MapPos a = StackTraits<Framework.MapPos>.Check(L, 2);
-				Framework.MapPos b2 = StackTraits<Framework.MapPos>.Check(L, 3);
-				bool b3 = mapPos2.Equals(a, b2);
-				LuaDLL.lua_pushboolean(L, b3);
+				Framework.MapPos b = StackTraits<Framework.MapPos>.Check(L, 3);
+				bool equal = mapPos2.Equals(a, b);
+				LuaDLL.lua_pushboolean(L, equal);
 				ToLua.SetBack(L, 1, mapPos2);
 				result = 1;
 			}
@@ -609,7 +609,7 @@ public class Framework_MapPosWrap
 				Framework.MapPos mapPos2 = StackTraits<Framework.MapPos>.Check(L, 2);
 				float realDistByRealPos = mapPos.GetRealDistByRealPos(mapPos2);
 				// The float distance is widened to double, Lua's number type, before it is pushed.
-				LuaDLL.lua_pushnumber(L, (double)realDistByRealPos);
+				LuaDLL.lua_pushnumber(L, realDistByRealPos);
 				ToLua.SetBack(L, 1, mapPos);
 				result = 1;
 			}
@@ -621,7 +621,7 @@ public class Framework_MapPosWrap
 				int realX = (int)LuaDLL.luaL_checknumber(L, 2);
 				int realY = (int)LuaDLL.luaL_checknumber(L, 3);
 				float realDistByRealPos2 = mapPos3.GetRealDistByRealPos(realX, realY);
-				LuaDLL.lua_pushnumber(L, (double)realDistByRealPos2);
+				LuaDLL.lua_pushnumber(L, realDistByRealPos2);
 				ToLua.SetBack(L, 1, mapPos3);
 				result = 1;
 			}
@@ -659,10 +659,10 @@ public class Framework_MapPosWrap
 			else if (num == 4)
 			{
 				Framework.MapPos mapPos2 = (Framework.MapPos)ToLua.CheckObject(L, 1, typeof(Framework.MapPos));
-				int num3 = (int)LuaDLL.luaL_checknumber(L, 2);
-				int num4 = (int)LuaDLL.luaL_checknumber(L, 3);
-				int n = (int)LuaDLL.luaL_checknumber(L, 4);
-				bool b2 = mapPos2.EqualsRange(num3, num4, n);
+				int x = (int)LuaDLL.luaL_checknumber(L, 2);
+				int y = (int)LuaDLL.luaL_checknumber(L, 3);
+				int range = (int)LuaDLL.luaL_checknumber(L, 4);
+				bool b2 = mapPos2.EqualsRange(x, y, range);
 				LuaDLL.lua_pushboolean(L, b2);
 				ToLua.SetBack(L, 1, mapPos2);
 				result = 1;
@@ -739,9 +739,9 @@ public class Framework_MapPosWrap
 			else if (num == 3)
 			{
 				Framework.MapPos mapPos3 = (Framework.MapPos)ToLua.CheckObject(L, 1, typeof(Framework.MapPos));
-				int num2 = (int)LuaDLL.luaL_checknumber(L, 2);
-				int num3 = (int)LuaDLL.luaL_checknumber(L, 3);
-				bool b2 = mapPos3.CheckAtOneLine(num2, num3);
+				int x = (int)LuaDLL.luaL_checknumber(L, 2);
+				int y = (int)LuaDLL.luaL_checknumber(L, 3);
+				bool b2 = mapPos3.CheckAtOneLine(x, y);
 				LuaDLL.lua_pushboolean(L, b2);
 				ToLua.SetBack(L, 1, mapPos3);
 				result = 1;

@@ -228,7 +228,7 @@ public class Framework_SystemUtilWrap
 			float value = SystemUtil.GetCpuUsage();
 			// The float is widened to double because Lua numbers are doubles, so no precision is
 			// lost.
-			LuaDLL.lua_pushnumber(L, (double)value);
+			LuaDLL.lua_pushnumber(L, value);
 			result = 1;
 		}
 		catch (Exception e)
@@ -246,7 +246,7 @@ public class Framework_SystemUtilWrap
 		{
 			ToLua.CheckArgsCount(L, 0);
 			float value = SystemUtil.GetMemoryUsage();
-			LuaDLL.lua_pushnumber(L, (double)value);
+			LuaDLL.lua_pushnumber(L, value);
 			result = 1;
 		}
 		catch (Exception e)
@@ -266,7 +266,7 @@ public class Framework_SystemUtilWrap
 			long value = SystemUtil.GetFreeMemoryB();
 			// Converting long to double stays exact only up to 2^53 bytes (about 9 PB), well above
 			// any real free-memory count.
-			LuaDLL.lua_pushnumber(L, (double)value);
+			LuaDLL.lua_pushnumber(L, value);
 			result = 1;
 		}
 		catch (Exception e)

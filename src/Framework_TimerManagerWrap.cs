@@ -246,7 +246,7 @@ public class Framework_TimerManagerWrap
 			o = ToLua.ToObject(L, 1);
 			Framework.TimerManager timerManager = (Framework.TimerManager)o;
 			float timeFloat = timerManager.timeFloat;
-			LuaDLL.lua_pushnumber(L, (double)timeFloat);
+			LuaDLL.lua_pushnumber(L, timeFloat);
 			result = 1;
 		}
 		catch (Exception e)
@@ -289,7 +289,7 @@ public class Framework_TimerManagerWrap
 			long timeMilliseconds = timerManager.timeMilliseconds;
 			// Converted to double for Lua; milliseconds beyond 2^53 would lose exactness, far past
 			// any realistic elapsed time.
-			LuaDLL.lua_pushnumber(L, (double)timeMilliseconds);
+			LuaDLL.lua_pushnumber(L, timeMilliseconds);
 			result = 1;
 		}
 		catch (Exception e)

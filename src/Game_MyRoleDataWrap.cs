@@ -90,8 +90,8 @@ public class Game_MyRoleDataWrap
 			// reports the nil-index message. A wrong type fails the cast and is reported the same
 			// way.
 			Game.MyRoleData myRoleData = (Game.MyRoleData)obj;
-			int mPMax = myRoleData.MPMax;
-			LuaDLL.lua_pushinteger(L, mPMax);
+			int mpMax = myRoleData.MPMax;
+			LuaDLL.lua_pushinteger(L, mpMax);
 			result = 1;
 		}
 		catch (Exception e)
@@ -109,8 +109,8 @@ public class Game_MyRoleDataWrap
 		{
 			obj = LuaInterface.ToLua.ToObject(L, 1);
 			Game.MyRoleData myRoleData = (Game.MyRoleData)obj;
-			int mPCur = myRoleData.MPCur;
-			LuaDLL.lua_pushinteger(L, mPCur);
+			int mpCur = myRoleData.MPCur;
+			LuaDLL.lua_pushinteger(L, mpCur);
 			result = 1;
 		}
 		catch (Exception e)
@@ -168,8 +168,8 @@ public class Game_MyRoleDataWrap
 			Game.MyRoleData myRoleData = (Game.MyRoleData)obj;
 			// Lua numbers arrive as doubles and the cast truncates toward zero. For example, 12.9
 			// becomes 12 and -3.7 becomes -3. Non-numbers raise a Lua error.
-			int mPMax = (int)LuaDLL.luaL_checknumber(L, 2);
-			myRoleData.MPMax = mPMax;
+			int mpMax = (int)LuaDLL.luaL_checknumber(L, 2);
+			myRoleData.MPMax = mpMax;
 			result = 0;
 		}
 		catch (Exception e)
@@ -189,8 +189,8 @@ public class Game_MyRoleDataWrap
 			Game.MyRoleData myRoleData = (Game.MyRoleData)obj;
 			// The MP value is not checked against MPMax here, so any value the cast produces is
 			// stored.
-			int mPCur = (int)LuaDLL.luaL_checknumber(L, 2);
-			myRoleData.MPCur = mPCur;
+			int mpCur = (int)LuaDLL.luaL_checknumber(L, 2);
+			myRoleData.MPCur = mpCur;
 			result = 0;
 		}
 		catch (Exception e)

@@ -2267,7 +2267,7 @@ public class Game_RoleDataWrap
 			o = ToLua.ToObject(L, 1);
 			Game.RoleData obj = (Game.RoleData)o;
 			// The value is read as a double, so enterTime keeps full Lua precision.
-			System.Double arg0 = (double)LuaDLL.luaL_checknumber(L, 2);
+			System.Double arg0 = LuaDLL.luaL_checknumber(L, 2);
 			obj.enterTime = arg0;
 			return 0;
 		}

@@ -27,9 +27,9 @@ public class Game_RoleHeadHUDWrap
 			// naming the ctor.
 			if (num == 2)
 			{
-				string @string = LuaInterface.ToLua.CheckString(L, 1);
-				string string2 = LuaInterface.ToLua.CheckString(L, 2);
-				Game.RoleHeadHUD obj = new Game.RoleHeadHUD(@string, string2);
+				string packageName = LuaInterface.ToLua.CheckString(L, 1);
+				string componentName = LuaInterface.ToLua.CheckString(L, 2);
+				Game.RoleHeadHUD obj = new Game.RoleHeadHUD(packageName, componentName);
 				LuaInterface.ToLua.PushObject(L, obj);
 				return 1;
 			}

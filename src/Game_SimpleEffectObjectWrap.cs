@@ -93,8 +93,8 @@ public class Game_SimpleEffectObjectWrap
 			Game.SimpleEffectObject simpleEffectObject = (Game.SimpleEffectObject)LuaInterface.ToLua.CheckObject<Game.SimpleEffectObject>(L, 1);
 			// luaL_checkboolean requires a real boolean here, so a number or nil in this slot
 			// fails.
-			bool disable = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
-			simpleEffectObject.SetPlayOnAwake(disable);
+			bool playOnAwake = LuaInterface.LuaDLL.luaL_checkboolean(L, 2);
+			simpleEffectObject.SetPlayOnAwake(playOnAwake);
 			return 0;
 		}
 		catch (System.Exception e)
@@ -236,18 +236,18 @@ public class Game_SimpleEffectObjectWrap
 	{
 		try
 		{
-			// All four arguments are mandatory. There is no overload that omits the completion
-			// callback.
+			// All four arguments are mandatory. There is no overload that omits either child
+			// name.
 			LuaInterface.ToLua.CheckArgsCount(L, 4);
 			Game.SimpleEffectObject simpleEffectObject = (Game.SimpleEffectObject)LuaInterface.ToLua.CheckObject<Game.SimpleEffectObject>(L, 1);
 			// The double from Lua is narrowed to float, so a delay such as 0.1 is passed as the
 			// nearest float value.
 			float seconds = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 2);
-			// The callback arrives as two strings instead of a delegate, the function name and the
-			// self value. CheckString rejects a missing argument in either slot.
-			string golua_callback_func = LuaInterface.ToLua.CheckString(L, 3);
-			string golua_callback_self = LuaInterface.ToLua.CheckString(L, 4);
-			simpleEffectObject.DestoryDelay(seconds, golua_callback_func, golua_callback_self);
+			// The names of the two children to destroy arrive as two strings. CheckString rejects
+			// a missing argument in either slot.
+			string childName1 = LuaInterface.ToLua.CheckString(L, 3);
+			string childName2 = LuaInterface.ToLua.CheckString(L, 4);
+			simpleEffectObject.DestoryDelay(seconds, childName1, childName2);
 			return 0;
 		}
 		catch (System.Exception e)

@@ -107,7 +107,7 @@ public class Game_SimpleMapObjectWrap
 				Framework.ActionDirection direction2 = (Framework.ActionDirection)ToLua.CheckObject(L, 3, typeof(Framework.ActionDirection));
 				// The Lua function is wrapped as a C# Action, and only this four-argument form can
 				// attach a completion callback.
-				Action completeCallback = (Action)(object)ToLua.CheckDelegate<Action>(L, 4);
+				Action completeCallback = (Action)ToLua.CheckDelegate<Action>(L, 4);
 				simpleMapObject3.PlayAction(action3, direction2, completeCallback);
 				return 0;
 			}
@@ -626,7 +626,7 @@ public class Game_SimpleMapObjectWrap
 			Game.SimpleMapObject simpleMapObject = (Game.SimpleMapObject)obj;
 			// This replaces the whole callback with the wrapped Lua function. It is not added to
 			// any existing one.
-			Action loadCallback = (Action)(object)ToLua.CheckDelegate<Action>(L, 2);
+			Action loadCallback = (Action)ToLua.CheckDelegate<Action>(L, 2);
 			simpleMapObject.loadCallback = loadCallback;
 			return 0;
 		}

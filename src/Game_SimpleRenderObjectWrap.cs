@@ -74,7 +74,7 @@ public class Game_SimpleRenderObjectWrap
 			if (num == 0)
 			{
 				Game.SimpleRenderObject obj = new Game.SimpleRenderObject();
-				LuaInterface.ToLua.PushObject(L, (object)obj);
+				LuaInterface.ToLua.PushObject(L, obj);
 				// The return value is the number of results pushed onto the Lua stack. The new
 				// object is the single result.
 				return 1;
