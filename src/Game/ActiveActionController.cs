@@ -4,7 +4,7 @@ using Framework;
 namespace Game
 {
     /// <summary>
-    /// Plays action 104 once in the given direction and then returns to idle. Its duration comes
+    /// Plays action ACTIVE once in the given direction and then returns to idle. Its duration comes
     /// from the role's time for that action.
     /// </summary>
     public class ActiveActionController : RoleActionController
@@ -22,7 +22,7 @@ namespace Game
             {
                 activeAction = action as ActiveAction;
                 _maxTime = _role.roleData.GetActionTime(104);
-                roleObject.PlayAction(104, activeAction.direction, false, true, () =>
+                roleObject.PlayAction(RoleActionType.ACTIVE, activeAction.direction, false, true, () =>
                 {
                     roleObject.PlayAction(roleData.idleAction, ActionDirection.NONE, true, false);
                 });

@@ -16,20 +16,20 @@ namespace Game
             if (action is DeadAction)
             {
                 _deadAction = action as DeadAction;
-                // Action 7 is used for the death animation and also sets the state's duration.
+                // The DEAD action is used for the death animation and also sets the state's duration.
                 _maxTime = roleData.GetActionTime(7);
                 
                 //播放死亡动作
                 if (_deadAction.playAction)
                 {
-                    roleObject.PlayAction(7, _deadAction.direction, false, true);
+                    roleObject.PlayAction(RoleActionType.DEAD, _deadAction.direction, false, true);
                 }
                 else
                 {
                     // Muted so skipping to the final frame plays no death sounds; completion turns
                     // sound back on.
                     roleObject.soundEffectEnabled = false;
-                    roleObject.PlayAction(7, _deadAction.direction, false, true);
+                    roleObject.PlayAction(RoleActionType.DEAD, _deadAction.direction, false, true);
                     roleObject.frameIndex = roleObject.maxFrameIndex;
                 }
 

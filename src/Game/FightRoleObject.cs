@@ -69,7 +69,7 @@ namespace Game
             }
             
             //走路和跑步音效如果不是主角自己就不播放了，不然满屏都会有
-            if (_action == 2 || _action == 3)
+            if (_action == RoleActionType.WALK || _action == RoleActionType.RUN)
             {
                 if (_roleData.isMyRole == false)
                 {
@@ -78,9 +78,9 @@ namespace Game
             }
             
             ActionResCFG actionResCfg;
-            // For action 4 the weapon's action config supplies the sounds when a weapon is
+            // For the ATTACK action the weapon's action config supplies the sounds when a weapon is
             // equipped.
-            if (_action == 4 && _roleData.avatar.weaponResCfg != null)
+            if (_action == RoleActionType.ATTACK && _roleData.avatar.weaponResCfg != null)
             {
                 actionResCfg = _roleData.avatar.weaponResCfg.GetAction(_action);
             }

@@ -487,7 +487,7 @@ namespace Game
             func.EndPCall();
         }
 
-        public static bool CheckRule(int mapID, int x, int y, int ruleID, int roleData)
+        public static bool CheckRule(int mapID, int x, int y, int ruleID, int ruleData)
         {
             LuaFunction func = func_CheckRule;
             // With no script function the rule check answers false, so missing script logic denies
@@ -499,7 +499,7 @@ namespace Game
             func.Push(x);
             func.Push(y);
             func.Push(ruleID);
-            func.Push(roleData);
+            func.Push(ruleData);
             func.PCall();
             // The result must be read between PCall and EndPCall, because EndPCall clears the
             // call's stack and the return value with it. The same order applies to every query
@@ -512,7 +512,7 @@ namespace Game
         /// <summary>
         /// Map-wide rule check; false when the function is missing.
         /// </summary>
-        public static bool CheckMapRule(int mapID, int ruleID, int roleData)
+        public static bool CheckMapRule(int mapID, int ruleID, int ruleData)
         {
             LuaFunction func = func_CheckMapRule;
             if (func == null) return false;
@@ -520,7 +520,7 @@ namespace Game
             func.Push(table);
             func.Push(mapID);
             func.Push(ruleID);
-            func.Push(roleData);
+            func.Push(ruleData);
             func.PCall();
             bool ret = func.CheckBoolean();
             func.EndPCall();
@@ -531,7 +531,7 @@ namespace Game
         /// Same contract as CheckRule but scoped to a named area; false when the function is
         /// missing.
         /// </summary>
-        public static bool CheckAreaRule(int mapID, string areaName, int ruleID, int roleData)
+        public static bool CheckAreaRule(int mapID, string areaName, int ruleID, int ruleData)
         {
             LuaFunction func = func_CheckAreaRule;
             if (func == null) return false;
@@ -540,7 +540,7 @@ namespace Game
             func.Push(mapID);
             func.Push(areaName);
             func.Push(ruleID);
-            func.Push(roleData);
+            func.Push(ruleData);
             func.PCall();
             bool ret = func.CheckBoolean();
             func.EndPCall();
@@ -943,7 +943,7 @@ namespace Game
             if (func == null) return;
 
             //isWalk true为行走 false为奔跑
-            int walkType = isWalk ? 1 : 2;
+            int walkType = (int)(isWalk ? EnumMoveType.walk : EnumMoveType.run);
 
             func.BeginPCall();
             func.Push(table);

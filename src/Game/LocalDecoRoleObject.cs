@@ -76,7 +76,7 @@ namespace Game
         public void OnShow()
         {
             _gameObject.SetActive(true);
-            PlayAction(1, _roleData.direction);
+            PlayAction(RoleActionType.IDLE, _roleData.direction);
 
             // The label is attached again only if the decoration still has text.
             if (_headInfo != null && _localDecoRoleData.mapUnit.showText != null)

@@ -117,7 +117,7 @@ namespace Game
 			{
 				effect.effectObject.renderer.sortingLayer = "BackEffects";
 			}
-			else if (effectData.type == EffectType.Skill || (int)effectData.type == 0)
+			else if (effectData.type == EffectType.Skill || effectData.type == EffectType.Common)
 			{
 				effect.effectObject.renderer.sortingLayer = "FrontObjects";
 			}

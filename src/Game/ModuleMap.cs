@@ -288,12 +288,12 @@ namespace Game
             if (!GetGridMoveable(x, y)) //有阻挡
                 return false;
 
-            //ruleID 13不可剧情通过
-            if (CheckRule(x, y, 13))
+            //ruleID cant_move不可剧情通过
+            if (CheckRule(x, y, (int)EnumSceneRule.cant_move))
                 return false;
 
             //在传送域上
-            if (!ignoreTransfer && CheckRule(x, y, 8))
+            if (!ignoreTransfer && CheckRule(x, y, (int)EnumSceneRule.transfer))
                 return false;
 
             return true;
@@ -547,22 +547,22 @@ namespace Game
         #region 阻挡处理
         public bool CantCrossPlayer(int x, int y)
         {
-            return CheckRule(x, y, 2);
+            return CheckRule(x, y, (int)EnumSceneRule.cant_cross_player);
         }
 
         public bool CantCrossPlayer(MapPos position)
         {
-            return CheckRule(position, 2);
+            return CheckRule(position, (int)EnumSceneRule.cant_cross_player);
         }
 
         public bool CantCrossMonster(int x, int y)
         {
-            return CheckRule(x, y, 3);
+            return CheckRule(x, y, (int)EnumSceneRule.cant_cross_monster);
         }
 
         public bool CantCrossMonster(MapPos position)
         {
-            return CheckRule(position, 3);
+            return CheckRule(position, (int)EnumSceneRule.cant_cross_monster);
         }
 
         public Vector2 GetScreenPosition(float mapX, float mapY)

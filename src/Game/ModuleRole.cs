@@ -501,9 +501,9 @@ namespace Game
 
 				if (roles != null && roles.Count > 0)
 				{
-					foreach (var go in roles)
+					foreach (var enemy in roles)
 					{
-						if (go.roleData.isAlive)
+						if (enemy.roleData.isAlive)
 						{
 							roleCount++;
 
@@ -616,7 +616,7 @@ namespace Game
 
 		public void SetFrameSync(int id, int roleResID, int frame)
 		{
-			// Frame count is taken from action 1 of the role resource. Without a config or that
+			// Frame count is taken from the IDLE action of the role resource. Without a config or that
 			// action, no sync object is set.
 			var cfg = App.tableManager.GetTxtDataTable<RoleResCFG>("RoleResCFG", roleResID);
 
@@ -625,7 +625,7 @@ namespace Game
 				return;
 			}
 
-			var actionRes = cfg.GetAction(1);
+			var actionRes = cfg.GetAction(RoleActionType.IDLE);
 
 			if (actionRes == null)
 			{
@@ -891,7 +891,7 @@ namespace Game
 			if(role.isControlRole)
 			{
 				GameLuaHelper.MapUpdatePosition(position.x, position.y, role.roleData.direction_int);
-				GameModules.scene.SetMapPosition(position, 1);
+				GameModules.scene.SetMapPosition(position, MapEnterType.normal);
 				GameModules.map.MoveMap(position.GetRealPosition2D());
 			}
 		}
@@ -1017,7 +1017,7 @@ namespace Game
 		/// The default time is int.MaxValue stored as a float, so the collect action effectively
 		/// runs until it is stopped.
 		/// </summary>
-		public bool RoleCollectSyn(Role role, float time = int.MaxValue, ActionDirection direction = ActionDirection.NONE, int action = 9, bool isDelay = false)
+		public bool RoleCollectSyn(Role role, float time = int.MaxValue, ActionDirection direction = ActionDirection.NONE, int action = RoleActionType.COLLECT, bool isDelay = false)
 		{
 			var actionCommand = App.objectPoolManager.GetObject<ACCollectSyn>();
 			actionCommand.time = time;

@@ -709,8 +709,8 @@ namespace Game
                             if (skillEffectCfg.effectType == SkillEffectType.MISSILE)
                             {
                                 MapPos startPos = roleData.position;
-                                UnityEngine.Vector3 startpos = new UnityEngine.Vector3(startPos.realX, roleData.position.realY + RoleSetting.MISSILE_HEIGHT);
-                                GameModules.effect.EmitMissile(skillEffectCfg, startpos, null, values, null);
+                                UnityEngine.Vector3 missileStart = new UnityEngine.Vector3(startPos.realX, roleData.position.realY + RoleSetting.MISSILE_HEIGHT);
+                                GameModules.effect.EmitMissile(skillEffectCfg, missileStart, null, values, null);
                             }
                         }
                     }
@@ -744,8 +744,8 @@ namespace Game
                                 // spritePos uses the same x/y packing as the target positions,
                                 // giving the start point of an unseen attacker.
                                 MapPos startPos = new MapPos(spritePos >> 16, spritePos & 0x0000ffff);
-                                UnityEngine.Vector3 startpos = new UnityEngine.Vector3(startPos.realX, startPos.realY + RoleSetting.MISSILE_HEIGHT);
-                                GameModules.effect.EmitMissile(skillEffectCfg, startpos, null, null, posValues);
+                                UnityEngine.Vector3 missileStart = new UnityEngine.Vector3(startPos.realX, startPos.realY + RoleSetting.MISSILE_HEIGHT);
+                                GameModules.effect.EmitMissile(skillEffectCfg, missileStart, null, null, posValues);
                             }
                         }
                     }
@@ -1016,7 +1016,7 @@ namespace Game
         /// Keeps one action/direction art file of a role resource from auto-clear; does nothing if
         /// the resource id is not in RoleResCFG.
         /// </summary>
-        public void AddIgonreList(int resID, int action = 1, int dir = 5)
+        public void AddIgonreList(int resID, int action = RoleActionType.IDLE, int dir = 5)
         {
             RoleResCFG roleResCfg = App.tableManager.GetTxtDataTable<RoleResCFG>("RoleResCFG", resID);
             if (roleResCfg == null)
@@ -1027,7 +1027,7 @@ namespace Game
             _assetIgnoreList.Add(url);
         }
 
-        public void RemoveIgonreList(int resID, int action = 1, int dir = 5)
+        public void RemoveIgonreList(int resID, int action = RoleActionType.IDLE, int dir = 5)
         {
             RoleResCFG roleResCfg = App.tableManager.GetTxtDataTable<RoleResCFG>("RoleResCFG", resID);
             if (roleResCfg == null)
@@ -1052,7 +1052,7 @@ namespace Game
             if (roleResCfg != null)
             {
                 App.logManager.Info("预加载角色资源：" + resID);
-                int[] actionIDs = new int[] { 1, 3, 4, 5, 7, 8 };
+                int[] actionIDs = new int[] { RoleActionType.IDLE, RoleActionType.RUN, RoleActionType.ATTACK, RoleActionType.SKILL, RoleActionType.DEAD, RoleActionType.PREPARE };
                 for (int i = 0; i < actionIDs.Length; ++i)
                 {
                     for (ActionDirection direction = ActionDirection.UP; direction <= ActionDirection.MAX; ++direction)
@@ -1072,7 +1072,7 @@ namespace Game
             RoleResCFG roleResCfg = App.tableManager.GetTxtDataTable<RoleResCFG>("RoleResCFG", resID);
             if (roleResCfg != null)
             {
-                int[] actionIDs = new int[] { 1, 3, 4, 5, 7, 8 };
+                int[] actionIDs = new int[] { RoleActionType.IDLE, RoleActionType.RUN, RoleActionType.ATTACK, RoleActionType.SKILL, RoleActionType.DEAD, RoleActionType.PREPARE };
                 for (int i = 0; i < actionIDs.Length; ++i)
                 {
                     for (ActionDirection direction = ActionDirection.UP; direction <= ActionDirection.MAX; ++direction)

@@ -524,12 +524,12 @@ namespace Game
                 // away. A one-cell hop moves without any state change.
                 if (this._controlRole.roleData.position.GetMapDistByMapPos(destination) > 1)
                 {
-                    GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_move);
+                    GameLuaHelper.ChangeAutoState(RoleControlState.auto_move);
                 }
             }
             else
             {
-                GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_err_no_path);
+                GameLuaHelper.ChangeAutoState(RoleControlState.auto_err_no_path);
             }
             // The controller is started even with a null path, so its destination is still
             // recorded for MoveToDestinationFindPath.
@@ -544,7 +544,7 @@ namespace Game
             this._isAutoMove = false;
             this._autoMoveController.Stop();
             GameLuaHelper.MapShowMovePath();
-            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_stand);
+            GameLuaHelper.ChangeAutoState(RoleControlState.auto_stand);
         }
 
         public void StartAutoFight()
@@ -556,7 +556,7 @@ namespace Game
             this.ResetRole();
             this._isAutoFight = true;
             this.StartIdleAutoPickup();
-            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_fight);
+            GameLuaHelper.ChangeAutoState(RoleControlState.auto_fight);
         }
 
         public void StopAutoFight()
@@ -568,7 +568,7 @@ namespace Game
             this._autoPickUpTarget = null;
             this.StopAutoMove();
             this.StopIdleAutoPickup();
-            GameLuaHelper.ChangeAutoState((int)RoleControlState.auto_stand);
+            GameLuaHelper.ChangeAutoState(RoleControlState.auto_stand);
         }
 
         public void StartIdleAutoPickup()
@@ -934,7 +934,7 @@ namespace Game
                         this.StopAutoMove();
                     }
                     // This interval is measured against App.timerManager.time, but the stamp
-                    // written at 855 comes from Time.realtimeSinceStartup.
+                    // written in HandleTouchRole and just below comes from Time.realtimeSinceStartup.
                     if (App.timerManager.time - this._lastPickUpTime >= RoleSetting.AUTO_PICK_UP_INTERVAL)
                     {
                         this._lastPickUpTime = Time.realtimeSinceStartup;
@@ -985,7 +985,7 @@ namespace Game
             if (IsLockMove())
                 return;
             // The target is cloned before the random offset is added, so the caller's position is
-            // left unchanged. The range check at 910 compares against the position without the
+            // left unchanged. The EqualsRange check below compares against the position without the
             // offset.
             List<MapPos> path = GameModules.map.FindMapPath(mapID, position.Clone().AddRandomOffset(offset));
             if (path == null)
@@ -1123,21 +1123,21 @@ namespace Game
             {
                 if (action.moveable)
                 {
-                    int direction;
-                    // The direction code passed to the scene is 2 for move actions 2 and 3, and 1
-                    // otherwise, including attacks.
+                    int enterType;
+                    // The enter type passed to the scene is move for walk and run actions, and
+                    // normal otherwise, including attacks.
                     if (action is AttackAction)
-                        direction = 1;
+                        enterType = MapEnterType.normal;
                     else
                     {
                         int actionID = (action as MoveAction).action;
-                        if (actionID == 2 || actionID == 3)
-                            direction = 2;
+                        if (actionID == RoleActionType.WALK || actionID == RoleActionType.RUN)
+                            enterType = MapEnterType.move;
                         else
-                            direction = 1;
+                            enterType = MapEnterType.normal;
                     }
-                    GameLuaHelper.MapUpdatePosition(role.roleData.destPosition.x, role.roleData.destPosition.y, (int)role.roleData.direction_int);
-                    GameModules.scene.SetMapPosition(role.roleData.destPosition, direction);
+                    GameLuaHelper.MapUpdatePosition(role.roleData.destPosition.x, role.roleData.destPosition.y, role.roleData.direction_int);
+                    GameModules.scene.SetMapPosition(role.roleData.destPosition, enterType);
 
                     // The auto-pickup timer restarts after each completed move, so pickup waits a
                     // full interval after the role stops.

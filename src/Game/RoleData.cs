@@ -947,7 +947,7 @@ namespace Game
         {
             get
             {
-                return 8;
+                return RoleActionType.PREPARE;
             }
         }
 
@@ -955,7 +955,7 @@ namespace Game
         {
             get
             {
-                return 1;
+                return RoleActionType.IDLE;
             }
         }
 

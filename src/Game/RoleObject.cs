@@ -834,14 +834,14 @@ namespace Game
 				{
 					tweenScaleOfXuruo = _avatarTransform.DOScale(_avatarTransform.localScale * scale, tweenTime);
 
-					// The fade only applies when view type 2 exists. The alpha value is tweened
+					// The fade only applies when view type AVATAR exists. The alpha value is tweened
 					// separately but written in the scale tween's update, then reset to 1 when the
 					// alpha tween finishes.
-					if (_viewDict.ContainsKey(2))
+					if (_viewDict.ContainsKey(RoleActionView.AVATAR))
 					{
 						float number = 1f;
 						BaseActionView view = null;
-						_viewDict.TryGetValue(2, out view);
+						_viewDict.TryGetValue(RoleActionView.AVATAR, out view);
 						AvatarActionView view2 = view as AvatarActionView;
 						tweenAlphaOfXuruo = DOTween.To(() => number, x => number = x, 0.4f, tweenTime);
 						tweenScaleOfXuruo.OnUpdate(delegate {
@@ -908,8 +908,8 @@ namespace Game
 			{
 				if (!_buff2DDict.ContainsKey(buffVo.buffID))
 				{
-					// Only 2D buffs with effect type 1 get a visual; others are silently skipped.
-					if (buffVo.buffCfg.EffectType != 1)
+					// Only 2D buffs with effect type Scene2DEffect get a visual; others are silently skipped.
+					if (!buffVo.buffCfg.IsScene2dBuff)
 					{
 						return;
 					}
