@@ -81,7 +81,7 @@ namespace Game
                 UnityEngine.Object preObj = assBundle.LoadAsset(PrefabName, typeof(GameObject));
                 _showRoot = UnityEngine.Object.Instantiate(preObj) as GameObject;
                 _showRoot.name = PrefabName;
-                LaunchShow curUI = UnityUtil.GetComponentAddIfMissed<LaunchShow>(_showRoot);
+                UnityUtil.GetComponentAddIfMissed<LaunchShow>(_showRoot);
                 // Unload(false) frees the bundle but keeps the instantiated prefab and its loaded
                 // assets.
                 assBundle.Unload(false);
@@ -106,7 +106,7 @@ namespace Game
 												UnityEngine.Object preObj = ab.LoadAsset(PrefabName, typeof(GameObject));
 												_showRoot = UnityEngine.Object.Instantiate(preObj) as GameObject;
 												_showRoot.name = PrefabName;
-												LaunchShow curUI = UnityUtil.GetComponentAddIfMissed<LaunchShow>(_showRoot);
+												UnityUtil.GetComponentAddIfMissed<LaunchShow>(_showRoot);
 											}
 										}
 									}, false, true, true);
@@ -194,8 +194,8 @@ namespace Game
             var screenHeight = (float)Screen.height;
             var wdiff = screenWidth / designWidth;
             var hdiff = screenHeight / designHei;
-            float pixelPerUnit = _selfCam.orthographicSize * 2 / Screen.height;
-            xuanfuBG.transform.localScale = new Vector3(xuanfuBGInitScale.x * wdiff * pixelPerUnit, xuanfuBGInitScale.y * hdiff * pixelPerUnit, 1);
+            float unitsPerPixel = _selfCam.orthographicSize * 2 / Screen.height;
+            xuanfuBG.transform.localScale = new Vector3(xuanfuBGInitScale.x * wdiff * unitsPerPixel, xuanfuBGInitScale.y * hdiff * unitsPerPixel, 1);
 
         }
 

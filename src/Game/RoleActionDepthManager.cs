@@ -129,10 +129,9 @@ namespace Game
             rightUpDepth[5] = 3;
             rightUpDepth[4] = 4;
 
-            var curDepth = rightUpDepth;
-            actionRendererDepthValues[7] = curDepth;
-            actionRendererDepthValues[1] = curDepth;
-            actionRendererDepthValues[8] = curDepth;
+            actionRendererDepthValues[7] = rightUpDepth;
+            actionRendererDepthValues[1] = rightUpDepth;
+            actionRendererDepthValues[8] = rightUpDepth;
 
             var downLeft = new Dictionary<int, int>();
             downLeft[1] = 0;
@@ -151,10 +150,9 @@ namespace Game
             leftUp[5] = 3;
             leftUp[3] = 4;
 
-            curDepth = leftUp;
-            actionRendererDepthValues[5] = curDepth;
-            actionRendererDepthValues[6] = curDepth;
-            actionRendererDepthValues[4] = curDepth;
+            actionRendererDepthValues[5] = leftUp;
+            actionRendererDepthValues[6] = leftUp;
+            actionRendererDepthValues[4] = leftUp;
         }
 
         public static bool CheckDepthChange(ActionDirection oldDirection, ActionDirection newDirection)
