@@ -21,7 +21,7 @@ namespace Game
             if (action is ActiveAction)
             {
                 activeAction = action as ActiveAction;
-                _maxTime = _role.roleData.GetActionTime(104);
+                _maxTime = _role.roleData.GetActionTime(RoleActionType.ACTIVE);
                 roleObject.PlayAction(RoleActionType.ACTIVE, activeAction.direction, false, true, () =>
                 {
                     roleObject.PlayAction(roleData.idleAction, ActionDirection.NONE, true, false);

@@ -17,7 +17,7 @@ namespace Game
             {
                 _deadAction = action as DeadAction;
                 // The DEAD action is used for the death animation and also sets the state's duration.
-                _maxTime = roleData.GetActionTime(7);
+                _maxTime = roleData.GetActionTime(RoleActionType.DEAD);
                 
                 //播放死亡动作
                 if (_deadAction.playAction)
