@@ -150,7 +150,9 @@ namespace Framework
         {
             curShotFileName = Application.persistentDataPath + "/Sceenshot_sc.png";
             Application.CaptureScreenshot("Sceenshot_sc.png");
-            SetShotInfo(curShotFileName);
+            // The capture is written at the end of the frame, so the file is read two timer
+            // frames later, when that end has passed whether or not the timers ran this frame.
+            App.timerManager.RegisterFrameOnce(2, () => SetShotInfo(curShotFileName));
         }
 
         /// <summary>

@@ -51,6 +51,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnIosScreenshotIsReadAfterTheFrameHasWrittenIt()
+        {
+            LuaManager lua = AppRunner.Lua();
+            lua.DoString("shot = nil GameLuaInterface = { SceneShot = function(self, texture) shot = texture end } function Shot() return shot end");
+            GameLuaHelper.Init();
+            File.Delete(Application.persistentDataPath + "/Sceenshot_sc.png");
+
+            SDKBack.Inst.PushQrCodeIosHelperBack("shot");
+            AppRunner.Frames(2);
+
+            Texture2D shot = (Texture2D)lua.CallFunction("Shot")[0];
+            Assert.Equal(Screen.width, shot.width);
+        }
+
+        [Fact]
         public void CaptureScreenFromLuaSavesTheAskedSize()
         {
             LuaManager lua = AppRunner.Lua();
