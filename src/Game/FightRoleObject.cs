@@ -156,7 +156,7 @@ namespace Game
                 _focusRenderer = App.objectPoolManager.GetObject<SimpleRenderObject>();
                 _focusRenderer.sortingLayer = "RoleObjects";
                 _focusRenderer.transform.SetParent(_transform, false);
-                _focusRenderer.roleResID = RoleSetting.FOCUS_RENDERER_ROLE_RES_ID;
+                _focusRenderer.roleResID = GetFocusRendererEffectID();
                 _focusRenderer.loop = true;
                 _focusRenderer.autoStop = false;
                 _focusRenderer.PlayAction(1, ActionDirection.DOWN);

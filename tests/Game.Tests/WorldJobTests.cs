@@ -565,6 +565,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ALockedBossShowsTheBossFocusMarkerAndAMonsterTheMonsters()
+        {
+            Join();
+            Spawn(EnumSpriteType.monster, 2, 2, 4, 200, 2003);
+            Spawn(EnumSpriteType.monster, 3, 4, 4, 200, 2001);
+            Frames(5);
+            Lua.DoString(@"
+                local controller, roles = Game.GameModules.role.controller, Game.GameModules.role
+                controller:LockTarget(roles:GetRoleByID(2))
+                controller:LockTarget(roles:GetRoleByID(3))");
+            Frames(5);
+
+            Assert.True(App.assetManager.HasAsset("assets/action/5/400329/400329_1_5.ab"));
+            Assert.True(App.assetManager.HasAsset("assets/action/5/400244/400244_1_5.ab"));
+        }
+
+        [Fact]
         public void ResetClearsRoles()
         {
             Join();
