@@ -923,15 +923,15 @@ namespace Game
                     GameLuaHelper.MapRemoveMovePathPoint(node.node.x, node.node.y);
                     if (!this._autoMoveController.hasNode)
                     {
-                        // When the node path is used up, finishing the map route must come before
-                        // StopAutoMove. FinishFindPath may start the next leg, and that sets
+                        // When the node path is used up, StopAutoMove must come before finishing
+                        // the map route. The route's callback may start a new move, and that sets
                         // _isAutoMove again.
+                        this.StopAutoMove();
+
                         if (this._mapMoveController.isFinish)
                         {
                             this.FinishFindPath();
                         }
-
-                        this.StopAutoMove();
                     }
                     // This interval is measured against App.timerManager.time, but the stamp
                     // written in HandleTouchRole and just below comes from Time.realtimeSinceStartup.
@@ -1064,14 +1064,15 @@ namespace Game
         void FinishFindPath()
         {
             // The map route is done when no waypoint is left. It also counts as done when only one
-            // waypoint is left and the role already stands on it. The callback is cleared after it
-            // runs, so it fires at most once.
+            // waypoint is left and the role already stands on it. The callback is cleared before it
+            // runs, so it fires at most once and a route it starts keeps its own callback.
             if (this._mapMoveController.isFinish || (this._mapMoveController.path.Count == 1 && this._controlRole.roleData.destPosition == this._mapMoveController.nextPos))
             {
                 this._mapMoveController.Stop();
-                if (this._callback != null)
-                    this._callback();
+                System.Action callback = this._callback;
                 this._callback = null;
+                if (callback != null)
+                    callback();
             }
             else
             {

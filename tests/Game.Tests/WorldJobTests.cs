@@ -275,6 +275,22 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnAutoMoveStartedWhenTheLastOneArrivesWalksOnAndCallsBack()
+        {
+            Role me = Join();
+            Lua.DoString(@"
+                arrived = nil
+                Game.GameModules.role:StartAutoMove(1001, 4, 2, 0, function()
+                    Game.GameModules.role:StartAutoMove(1001, 2, 4, 0, function() arrived = true end)
+                end)
+                function Arrived() return arrived == true end");
+            RealFrames(() => Lua.CallFunction("Arrived")[0] is true && me.roleData.IsIdleState());
+
+            Assert.Equal("2,4", At(1));
+            Assert.True(Lua.CallFunction("Arrived")[0] is true);
+        }
+
+        [Fact]
         public void AnAutoMoveToTheOtherMapWalksToTheExitAndGoesOnFromTheEntryAfterTheTransfer()
         {
             Role me = Join();
