@@ -963,6 +963,16 @@ namespace Game.Tests
 
             AvatarActionView view = (AvatarActionView)me.roleObject.GetView(RoleActionView.AVATAR);
             Assert.Equal("assets/action/1/101/101_1_5.ab", view.hatRenderer.actionAsset.url);
+
+            // A stand-alone avatar, as a UI shows one, loads its hat art too.
+            SimpleMapObject mapObject = new SimpleMapObject();
+            RoleAvatar avatar = new RoleAvatar();
+            avatar.SetAvatarResID(0, 0, 100, 0, 0);
+            avatar.hatResID = 101;
+            mapObject.avatar = avatar;
+            mapObject.GotoAndStop(1, ActionDirection.DOWN);
+            Frames(5);
+            Assert.Equal("assets/action/1/101/101_1_5.ab", mapObject.roleObject.actionView.hatRenderer.actionAsset.url);
         }
 
         [Fact]
